@@ -1,0 +1,11 @@
+namespace Unity.Collections
+{
+	/// <summary>
+	/// Zero means the copy was complete.
+	/// </summary>
+	public enum CopyError
+	{
+		None = 0,
+		Truncation = 1
+	}
+}

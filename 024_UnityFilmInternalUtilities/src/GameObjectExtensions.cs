@@ -1,0 +1,68 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using UnityEngine;
+
+namespace Unity.FilmInternalUtilities;
+public static class GameObjectExtensions
+{
+    private static readonly nint NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0;
+
+    private static readonly nint NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1263954, XrefRangeEnd = 1263962, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe static void DestroyChildrenImmediate(this GameObject go)
+    {
+        IntPtr exc = default;
+        // The native method's only argument is the object pointer. The call is static, so the
+        // instance argument is IntPtr.Zero.
+        void** ptr = stackalloc void*[1];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)go);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, ref exc);
+        // A native exception is only captured into exc. This turns it into a managed throw so a
+        // failure is not lost.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1263962, XrefRangeEnd = 1263969, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe static void DestroyChildrenImmediate(this Transform t)
+    {
+        IntPtr exc = default;
+        void** ptr = stackalloc void*[1];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)t);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0, IntPtr.Zero, (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1263969, XrefRangeEnd = 1263989, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component
+    {
+        IntPtr exc = default;
+        void** ptr = stackalloc void*[1];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gameObject);
+        // The handle comes from a per-T store because each component type uses its own native
+        // method instance.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        // Wraps the returned native pointer as a managed T.
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+    }
+
+    /// <summary>
+    /// Each closed T gets its own static Pointer field, so one native handle is cached per
+    /// component type.
+    /// </summary>
+    private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
+    {
+        internal static nint Pointer;
+    }
+}

@@ -1,0 +1,168 @@
+#nullable enable
+#pragma warning disable CS0109
+#pragma warning disable CS1591
+#region Library references
+using UnityEngine;
+#endregion
+
+namespace Unity.MeshSync
+{
+	public partial class BaseMeshSync : MonoBehaviour
+	{
+		static BaseMeshSync()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.MeshSync.dll", "Unity.MeshSync", "BaseMeshSync");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr);
+			NativeFieldInfoPtr_onSceneUpdateBegin = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onSceneUpdateBegin");
+			NativeFieldInfoPtr_onUpdateAudio = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateAudio");
+			NativeFieldInfoPtr_onUpdateTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateTexture");
+			NativeFieldInfoPtr_onUpdateMaterial = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateMaterial");
+			NativeFieldInfoPtr_onUpdateEntity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateEntity");
+			NativeFieldInfoPtr_onUpdateAnimation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateAnimation");
+			NativeFieldInfoPtr_onDeleteEntity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onDeleteEntity");
+			NativeFieldInfoPtr_onSceneUpdateEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onSceneUpdateEnd");
+			NativeFieldInfoPtr_onUpdateInstanceInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateInstanceInfo");
+			NativeFieldInfoPtr_onUpdateInstancedEntity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onUpdateInstancedEntity");
+			NativeFieldInfoPtr_onDeleteInstanceInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onDeleteInstanceInfo");
+			NativeFieldInfoPtr_onDeleteInstancedEntity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "onDeleteInstancedEntity");
+			NativeFieldInfoPtr_m_assetsFolder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_assetsFolder");
+			NativeFieldInfoPtr_m_rootObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_rootObject");
+			NativeFieldInfoPtr_m_usePhysicalCameraParams = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_usePhysicalCameraParams");
+			NativeFieldInfoPtr_m_useCustomCameraMatrices = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_useCustomCameraMatrices");
+			NativeFieldInfoPtr_m_materialList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_materialList");
+			NativeFieldInfoPtr_m_textureList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_textureList");
+			NativeFieldInfoPtr_m_audioList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_audioList");
+			NativeFieldInfoPtr_m_clientObjects_keys = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_clientObjects_keys");
+			NativeFieldInfoPtr_m_clientObjects_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_clientObjects_values");
+			NativeFieldInfoPtr_m_hostObjects_keys = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_hostObjects_keys");
+			NativeFieldInfoPtr_m_hostObjects_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_hostObjects_values");
+			NativeFieldInfoPtr_m_objIDTable_keys = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_objIDTable_keys");
+			NativeFieldInfoPtr_m_objIDTable_values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_objIDTable_values");
+			NativeFieldInfoPtr_m_objIDSeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_objIDSeed");
+			NativeFieldInfoPtr_m_baseMeshSyncVersion = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_baseMeshSyncVersion");
+			NativeFieldInfoPtr_CUR_BASE_MESHSYNC_VERSION = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "CUR_BASE_MESHSYNC_VERSION");
+			NativeFieldInfoPtr_m_saveAssetsInScene = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_saveAssetsInScene");
+			NativeFieldInfoPtr_m_markMeshesDynamic = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_markMeshesDynamic");
+			NativeFieldInfoPtr_m_needReassignMaterials = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_needReassignMaterials");
+			NativeFieldInfoPtr_m_keyValuesSerializationEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_keyValuesSerializationEnabled");
+			NativeFieldInfoPtr_m_cachedDefaultMaterial = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_cachedDefaultMaterial");
+			NativeFieldInfoPtr_m_clientObjects = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_clientObjects");
+			NativeFieldInfoPtr_m_hostObjects = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_hostObjects");
+			NativeFieldInfoPtr_m_objIDTable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_objIDTable");
+			NativeFieldInfoPtr_m_clientInstances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_clientInstances");
+			NativeFieldInfoPtr_m_clientInstancedEntities = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_clientInstancedEntities");
+			NativeFieldInfoPtr_m_onMaterialChangedInSceneViewCB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_onMaterialChangedInSceneViewCB");
+			NativeFieldInfoPtr_m_tmpI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_tmpI");
+			NativeFieldInfoPtr_m_tmpV2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_tmpV2");
+			NativeFieldInfoPtr_m_tmpV3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_tmpV3");
+			NativeFieldInfoPtr_m_tmpV4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_tmpV4");
+			NativeFieldInfoPtr_m_tmpC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "m_tmpC");
+			NativeFieldInfoPtr__Color = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_Color");
+			NativeFieldInfoPtr__MainTex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_MainTex");
+			NativeFieldInfoPtr__EmissionColor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_EmissionColor");
+			NativeFieldInfoPtr__EmissionMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_EmissionMap");
+			NativeFieldInfoPtr__EMISSION = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_EMISSION");
+			NativeFieldInfoPtr__Metallic = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_Metallic");
+			NativeFieldInfoPtr__Glossiness = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_Glossiness");
+			NativeFieldInfoPtr__MetallicGlossMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_MetallicGlossMap");
+			NativeFieldInfoPtr__METALLICGLOSSMAP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_METALLICGLOSSMAP");
+			NativeFieldInfoPtr__BumpMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_BumpMap");
+			NativeFieldInfoPtr__NORMALMAP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, "_NORMALMAP");
+			NativeMethodInfoPtr_add_onSceneUpdateBegin_Internal_add_Void_SceneHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663339);
+			NativeMethodInfoPtr_remove_onSceneUpdateBegin_Internal_rem_Void_SceneHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663340);
+			NativeMethodInfoPtr_add_onUpdateAudio_Internal_add_Void_UpdateAudioHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663341);
+			NativeMethodInfoPtr_remove_onUpdateAudio_Internal_rem_Void_UpdateAudioHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663342);
+			NativeMethodInfoPtr_add_onUpdateTexture_Internal_add_Void_UpdateTextureHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663343);
+			NativeMethodInfoPtr_remove_onUpdateTexture_Internal_rem_Void_UpdateTextureHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663344);
+			NativeMethodInfoPtr_add_onUpdateMaterial_Internal_add_Void_UpdateMaterialHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663345);
+			NativeMethodInfoPtr_remove_onUpdateMaterial_Internal_rem_Void_UpdateMaterialHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663346);
+			NativeMethodInfoPtr_add_onUpdateEntity_Internal_add_Void_UpdateEntityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663347);
+			NativeMethodInfoPtr_remove_onUpdateEntity_Internal_rem_Void_UpdateEntityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663348);
+			NativeMethodInfoPtr_add_onUpdateAnimation_Internal_add_Void_UpdateAnimationHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663349);
+			NativeMethodInfoPtr_remove_onUpdateAnimation_Internal_rem_Void_UpdateAnimationHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663350);
+			NativeMethodInfoPtr_add_onDeleteEntity_Internal_add_Void_DeleteEntityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663351);
+			NativeMethodInfoPtr_remove_onDeleteEntity_Internal_rem_Void_DeleteEntityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663352);
+			NativeMethodInfoPtr_add_onSceneUpdateEnd_Internal_add_Void_SceneHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663353);
+			NativeMethodInfoPtr_remove_onSceneUpdateEnd_Internal_rem_Void_SceneHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663354);
+			NativeMethodInfoPtr_add_onUpdateInstanceInfo_Internal_add_Void_UpdateInstanceInfoHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663355);
+			NativeMethodInfoPtr_remove_onUpdateInstanceInfo_Internal_rem_Void_UpdateInstanceInfoHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663356);
+			NativeMethodInfoPtr_add_onUpdateInstancedEntity_Internal_add_Void_UpdateInstancedEntityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663357);
+			NativeMethodInfoPtr_remove_onUpdateInstancedEntity_Internal_rem_Void_UpdateInstancedEntityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663358);
+			NativeMethodInfoPtr_add_onDeleteInstanceInfo_Internal_add_Void_DeleteInstanceHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663359);
+			NativeMethodInfoPtr_remove_onDeleteInstanceInfo_Internal_rem_Void_DeleteInstanceHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663360);
+			NativeMethodInfoPtr_add_onDeleteInstancedEntity_Internal_add_Void_DeleteInstanceHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663361);
+			NativeMethodInfoPtr_remove_onDeleteInstancedEntity_Internal_rem_Void_DeleteInstanceHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663362);
+			NativeMethodInfoPtr_Init_Internal_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663363);
+			NativeMethodInfoPtr_InitInternalV_FamAndAssem_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663364);
+			NativeMethodInfoPtr_GetAssetsFolder_Internal_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663365);
+			NativeMethodInfoPtr_SetAssetsFolder_Internal_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663366);
+			NativeMethodInfoPtr_GetRootObject_Internal_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663367);
+			NativeMethodInfoPtr_SetRootObject_Internal_Void_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663368);
+			NativeMethodInfoPtr_GetClientObjects_Internal_IDictionary_2_String_EntityRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663369);
+			NativeMethodInfoPtr_GetServerDocRootPath_FamAndAssem_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663370);
+			NativeMethodInfoPtr_SetSaveAssetsInScene_FamAndAssem_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663371);
+			NativeMethodInfoPtr_MarkMeshesDynamic_FamAndAssem_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663372);
+			NativeMethodInfoPtr_EnableKeyValuesSerialization_Internal_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663373);
+			NativeMethodInfoPtr_GetConfigV_Internal_Abstract_Virtual_New_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663374);
+			NativeMethodInfoPtr_get_useCustomCameraMatrices_Internal_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663375);
+			NativeMethodInfoPtr_set_useCustomCameraMatrices_Internal_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663376);
+			NativeMethodInfoPtr_get_materialList_Internal_get_List_1_MaterialHolder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663377);
+			NativeMethodInfoPtr_get_textureList_Internal_get_List_1_TextureHolder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663378);
+			NativeMethodInfoPtr_SerializeDictionary_Private_Void_Dictionary_2_K_V_byref_Il2CppArrayBase_1_K_byref_Il2CppArrayBase_1_V_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663379);
+			NativeMethodInfoPtr_DeserializeDictionary_Private_Void_Dictionary_2_K_V_byref_Il2CppArrayBase_1_K_byref_Il2CppArrayBase_1_V_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663380);
+			NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663381);
+			NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663382);
+			NativeMethodInfoPtr_OnBeforeSerializeMeshSyncPlayerV_FamAndAssem_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663383);
+			NativeMethodInfoPtr_OnAfterDeserializeMeshSyncPlayerV_FamAndAssem_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663384);
+			NativeMethodInfoPtr_Try_FamAndAssem_Boolean_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663385);
+			NativeMethodInfoPtr_MakeSureAssetDirectoryExists_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663386);
+			NativeMethodInfoPtr_IsAsset_Private_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663387);
+			NativeMethodInfoPtr_DestroyIfNotAsset_Private_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663388);
+			NativeMethodInfoPtr_BuildPath_Internal_String_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663389);
+			NativeMethodInfoPtr_FindTexture_Private_Static_Texture2D_Int32_List_1_TextureHolder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663390);
+			NativeMethodInfoPtr_FindMaterial_Internal_Material_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663391);
+			NativeMethodInfoPtr_EraseMaterialRecord_Internal_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663392);
+			NativeMethodInfoPtr_GetMaterialIndex_FamAndAssem_Int32_Material_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663393);
+			NativeMethodInfoPtr_FindAudio_Internal_AudioClip_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663394);
+			NativeMethodInfoPtr_GetObjectlID_Internal_Int32_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663395);
+			NativeMethodInfoPtr_CreateDefaultMaterial_Private_Static_Material_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663396);
+			NativeMethodInfoPtr_ForceRepaint_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663397);
+			NativeMethodInfoPtr_BeforeUpdateScene_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663398);
+			NativeMethodInfoPtr_UpdateScene_FamAndAssem_Void_SceneData_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663399);
+			NativeMethodInfoPtr_AfterUpdateScene_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663400);
+			NativeMethodInfoPtr_UpdateFileAsset_Private_Void_FileAssetData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663401);
+			NativeMethodInfoPtr_UpdateAudioAsset_Private_Void_AudioData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663402);
+			NativeMethodInfoPtr_UpdateTextureAsset_Private_Void_TextureData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663403);
+			NativeMethodInfoPtr_EncodeToPNG_Private_Il2CppStructArray_1_Byte_Texture2D_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663404);
+			NativeMethodInfoPtr_EncodeToEXR_Private_Il2CppStructArray_1_Byte_Texture2D_EXRFlags_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663405);
+			NativeMethodInfoPtr_UpdateMaterialAssetV_FamAndAssem_Abstract_Virtual_New_Void_MaterialData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663406);
+			NativeMethodInfoPtr_UpdateMaterialAssetByDefault_FamAndAssem_Void_MaterialData_ModelImporterSettings_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663407);
+			NativeMethodInfoPtr_ApplyMaterialDataToMaterial_Private_Static_Void_MaterialData_Material_List_1_TextureHolder_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663408);
+			NativeMethodInfoPtr_UpdateMeshEntity_Private_EntityRecord_MeshData_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663409);
+			NativeMethodInfoPtr_UpdateMeshEntity_Private_EntityRecord_MeshData_MeshSyncPlayerConfig_EntityRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663410);
+			NativeMethodInfoPtr_UpdateMeshEntity_Private_Void_byref_Mesh_MeshData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663411);
+			NativeMethodInfoPtr_UpdatePointsEntity_Private_EntityRecord_PointsData_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663412);
+			NativeMethodInfoPtr_UpdateTransformEntity_Private_EntityRecord_TransformData_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663413);
+			NativeMethodInfoPtr_UpdateTransformEntity_Private_Static_EntityRecord_TransformData_MeshSyncPlayerConfig_EntityRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663414);
+			NativeMethodInfoPtr_UpdateCameraEntity_Private_EntityRecord_CameraData_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663415);
+			NativeMethodInfoPtr_UpdateLightEntity_Private_EntityRecord_LightData_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663416);
+			NativeMethodInfoPtr_UpdateReference_Private_Void_EntityRecord_EntityRecord_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663417);
+			NativeMethodInfoPtr_UpdateInstancedEntity_Private_EntityRecord_TransformData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663418);
+			NativeMethodInfoPtr_UpdateInstanceInfo_Private_InstanceInfoRecord_InstanceInfoData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663419);
+			NativeMethodInfoPtr_UpdateConstraint_Private_Void_ConstraintData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663420);
+			NativeMethodInfoPtr_UpdateAnimationAsset_Private_Void_AnimationClipData_MeshSyncPlayerConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663421);
+			NativeMethodInfoPtr_ReassignMaterials_Private_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663422);
+			NativeMethodInfoPtr_AssignMaterials_Private_Void_EntityRecord_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663423);
+			NativeMethodInfoPtr_EraseInstanceRecord_Internal_Boolean_Identifier_Dictionary_2_String_R_Action_1_R_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663424);
+			NativeMethodInfoPtr_EraseInstanceInfoRecord_Internal_Boolean_Identifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663425);
+			NativeMethodInfoPtr_EraseInstancedEntityRecord_Internal_Boolean_Identifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663426);
+			NativeMethodInfoPtr_EraseEntityRecord_Internal_Boolean_Identifier_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663427);
+			NativeMethodInfoPtr_ApplyMaterialList_Private_Boolean_MaterialList_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663428);
+			NativeMethodInfoPtr_FindDefaultMaterial_Private_Material_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663429);
+			NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663430);
+			NativeMethodInfoPtr_OnEnable_FamAndAssem_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663431);
+			NativeMethodInfoPtr_OnDisable_FamAndAssem_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663432);
+			NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseMeshSync>.NativeClassPtr, 100663433);
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.Assertions;
+using Unity.MeshSync.SceneCacheSchema;
+
+namespace Unity.MeshSync {
+    /// <summary>
+    /// called with the type of a message the server received.
+    /// </summary>
+    public delegate void ServerMessageCallback(NetworkMessageType type);
+}

@@ -1,0 +1,9 @@
+using SysaTec.Event.Event.GameEvent;
+
+/// <summary>
+/// Lets an action pick its attack parameters from the action type given.
+/// </summary>
+public interface ISetAttackParams
+{
+    void SetAttackParams(ActionType type);
+}

@@ -1,0 +1,208 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppSystem.Collections;
+using Il2CppInterop.Common.Attributes;
+using UnityEngine;
+
+#pragma warning disable CS0108
+
+public partial class LevelLoadManager : Il2CppSystem.Object
+{
+	/// <summary>
+	/// Forwards to the native coroutine that finishes a player load; the caller must drive the
+	/// returned enumerator for the work to run.
+	/// </summary>
+	[CallerCount(2)]
+	[CachedScanResults(RefRangeStart = 169504UL, RefRangeEnd = 169506UL, XrefRangeStart = 169497UL, XrefRangeEnd = 169504UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe IEnumerator PlayerLoadComplete(LevelRoot levelRoot, Il2CppSystem.Action callBack)
+	{
+		// Throws on a null receiver before any argument is marshalled, so a disposed or collected
+		// wrapper fails here and not inside the native call.
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		// Two pointer-sized slots, one per argument, in the order the native signature declares:
+		// levelRoot first, then callBack.
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)2) * (UIntPtr)sizeof(IntPtr))];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(levelRoot);
+		// Slot 1 sits one pointer width past the start; the byte offset divided by sizeof(void*)
+		// gives index 1 on both 32- and 64-bit builds.
+		ptr[(UIntPtr)1 * (UIntPtr)sizeof(IntPtr) / (UIntPtr)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callBack);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_PlayerLoadComplete_Private_IEnumerator_LevelRoot_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		// Any managed exception thrown on the native side is rethrown here, so a failed call never
+		// reaches the return-value handling.
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		// A zero return means the native coroutine gave back null, so this returns null rather
+		// than a wrapper around a zero pointer.
+		return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(intPtr3) : null;
+	}
+
+	public unsafe bool LoadAddressEnd
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_get_LoadAddressEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// The native getter returns a boxed bool; unboxing reads its payload, so a null box
+			// would fault here instead of yielding false.
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+	}
+
+	/// <summary>
+	/// Returns the native coroutine that loads further level content for levelRoot; nothing happens
+	/// until the enumerator is iterated.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169506UL, XrefRangeEnd = 169512UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe IEnumerator LoadOther(LevelRoot levelRoot)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		// One slot for the single levelRoot argument; a null levelRoot is passed through as a zero
+		// pointer, not rejected here.
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(levelRoot);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_LoadOther_Private_IEnumerator_LevelRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(intPtr3) : null;
+	}
+
+	/// <summary>
+	/// Returns the native coroutine that fills the address cache; LoadAddressEnd reports the native
+	/// flag, which this wrapper does not set itself.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169512UL, XrefRangeEnd = 169517UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe IEnumerator LoadAddressCache()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_LoadAddressCache_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(intPtr3) : null;
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 169542UL, RefRangeEnd = 169543UL, XrefRangeStart = 169536UL, XrefRangeEnd = 169542UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe void TriggerReload()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_TriggerReload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169543UL, XrefRangeEnd = 169548UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe void UpdateActorStateToInteractiveManagerInAllLevel()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_UpdateActorStateToInteractiveManagerInAllLevel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Declared virtual on the managed side, yet it always invokes the single native method, so an
+	/// override here does not change native dispatch.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169548UL, XrefRangeEnd = 169589UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public virtual unsafe void Close()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169589UL, XrefRangeEnd = 169599UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe void EditorComponentProcess(LevelRoot levelRoot)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(levelRoot);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_EditorComponentProcess_Private_Void_LevelRoot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Static native method: the instance argument is IntPtr.Zero, so no receiver check is done.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169599UL, XrefRangeEnd = 169634UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe static void DoNPC(LevelRoot levelRoot)
+	{
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(levelRoot);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_DoNPC_Private_Static_Void_LevelRoot_0, IntPtr.Zero, (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Static and parameterless; the call passes a null argument array and a zero receiver.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 169723UL, RefRangeEnd = 169724UL, XrefRangeStart = 169634UL, XrefRangeEnd = 169723UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe static void StripCode()
+	{
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_StripCode_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Returns whatever flag the native build reports; a maintainer should not infer the platform
+	/// from managed code alone.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 169784UL, XrefRangeEnd = 169788UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe bool IsPS5Version()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_IsPS5Version_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	/// <summary>
+	/// Invokes a compiler-generated native helper named as it stands; the wrapper only forwards the
+	/// call and adds no logic.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 0UL, XrefRangeEnd = 0UL, MetadataInitTokenRva = 0UL, MetadataInitFlagRva = 0UL)]
+	public unsafe void _LoadBranchWorld_b__27_0()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr__LoadBranchWorld_b__27_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Forwards one AsyncOperation to a compiler-generated native callback; t may be null and is
+	/// sent as a zero pointer.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe void _Close_b__48_0(AsyncOperation t)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(t);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr__Close_b__48_0_Private_Void_AsyncOperation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+}

@@ -1,0 +1,97 @@
+namespace M120701  {
+    public abstract partial class AGDefine : Il2CppSystem.Object
+    {
+    public abstract partial class M120702Define : Il2CppSystem.Object
+    {
+        private static readonly nint NativeFieldInfoPtr_R9RayFirstSpeed;
+        private static readonly nint NativeFieldInfoPtr_R9RayLerp;
+        private static readonly nint NativeFieldInfoPtr_R9RayEndSpeed;
+        private static readonly nint NativeFieldInfoPtr_R9RayWidth;
+        private static readonly nint NativeFieldInfoPtr_R9RayBoomWidth;
+        private static readonly nint NativeFieldInfoPtr_R9RayTime;
+        private static readonly nint NativeFieldInfoPtr_R9RayAngle;
+        private static readonly nint NativeFieldInfoPtr_R8Time;
+        private static readonly nint NativeFieldInfoPtr_R8Radius;
+        private static readonly nint NativeFieldInfoPtr_R8Speed;
+        private static readonly nint NativeFieldInfoPtr_R10StartHeight;
+        private static readonly nint NativeFieldInfoPtr_R10AllHeight;
+        private static readonly nint NativeFieldInfoPtr_R10UpTime;
+        private static readonly nint NativeFieldInfoPtr_R10CheckDis;
+        private static readonly nint NativeFieldInfoPtr_R10BoomDis;
+        private static readonly nint NativeFieldInfoPtr_R10DelayTime;
+        private static readonly nint NativeFieldInfoPtr_R10MoveTimer;
+        private static readonly nint NativeFieldInfoPtr_R10WaitTime;
+        private static readonly nint NativeFieldInfoPtr_R10AccTime;
+        private static readonly nint NativeFieldInfoPtr_R10MoveSpeed;
+        private static readonly nint NativeFieldInfoPtr_R10Distence;
+        private static readonly nint NativeFieldInfoPtr_R11ShootTime;
+        private static readonly nint NativeFieldInfoPtr_R11Speed;
+        private static readonly nint NativeFieldInfoPtr_R11CheckRadius;
+        private static readonly nint NativeFieldInfoPtr_R11BoomRadius;
+        private static readonly nint NativeFieldInfoPtr_ComboAngle;
+        private static readonly nint NativeFieldInfoPtr_ComboDis;
+        private static readonly nint NativeFieldInfoPtr_R10L1;
+        private static readonly nint NativeFieldInfoPtr_R10D1;
+        private static readonly nint NativeFieldInfoPtr_R10S1;
+        private static readonly nint NativeFieldInfoPtr_R10L2;
+        private static readonly nint NativeFieldInfoPtr_R10D2;
+        private static readonly nint NativeFieldInfoPtr_R10S2;
+        private static readonly nint NativeFieldInfoPtr_R10RAD;
+        private static readonly nint NativeFieldInfoPtr_R10TIME;
+        private static readonly nint NativeFieldInfoPtr_R20L1;
+        private static readonly nint NativeFieldInfoPtr_R20D1;
+        private static readonly nint NativeFieldInfoPtr_R20S1;
+        private static readonly nint NativeFieldInfoPtr_R20L2;
+        private static readonly nint NativeFieldInfoPtr_R20D2;
+        private static readonly nint NativeFieldInfoPtr_R20S2;
+        private static readonly nint NativeFieldInfoPtr_R20RAD;
+        private static readonly nint NativeFieldInfoPtr_R20TIME;
+        private static readonly nint NativeFieldInfoPtr_R19L1;
+        private static readonly nint NativeFieldInfoPtr_R19D1;
+        private static readonly nint NativeFieldInfoPtr_R19S1;
+        private static readonly nint NativeFieldInfoPtr_R19L2;
+        private static readonly nint NativeFieldInfoPtr_R19D2;
+        private static readonly nint NativeFieldInfoPtr_R19S2;
+        private static readonly nint NativeFieldInfoPtr_LandRadius;
+        private static readonly nint NativeFieldInfoPtr_LandWaterFlower;
+        private static readonly nint NativeFieldInfoPtr_LandWave;
+        private static readonly nint NativeFieldInfoPtr_R19CheckRadius;
+        private static readonly nint NativeFieldInfoPtr_R1start1;
+        private static readonly nint NativeFieldInfoPtr_R1stop1;
+        private static readonly nint NativeFieldInfoPtr_R1start2;
+        private static readonly nint NativeFieldInfoPtr_R1stop2;
+        private static readonly nint NativeFieldInfoPtr_R2start1;
+        private static readonly nint NativeFieldInfoPtr_R2stop1;
+        private static readonly nint NativeFieldInfoPtr_R2start2;
+        private static readonly nint NativeFieldInfoPtr_R2stop2;
+        private static readonly nint NativeFieldInfoPtr_R4start1;
+        private static readonly nint NativeFieldInfoPtr_R4stop1;
+        private static readonly nint NativeFieldInfoPtr_R4start2;
+        private static readonly nint NativeFieldInfoPtr_R4stop2;
+        private static readonly nint NativeFieldInfoPtr_R5start1;
+        private static readonly nint NativeFieldInfoPtr_R5stop1;
+        private static readonly nint NativeFieldInfoPtr_R5start2;
+        private static readonly nint NativeFieldInfoPtr_R5stop2;
+        private static readonly nint NativeFieldInfoPtr_R5start3;
+        private static readonly nint NativeFieldInfoPtr_R5stop3;
+        private static readonly nint NativeFieldInfoPtr_R5start4;
+        private static readonly nint NativeFieldInfoPtr_R5stop4;
+        private static readonly nint NativeFieldInfoPtr_R5start5;
+        private static readonly nint NativeFieldInfoPtr_R5stop5;
+        private static readonly nint NativeFieldInfoPtr_R5start6;
+        private static readonly nint NativeFieldInfoPtr_R5stop6;
+        private static readonly nint NativeFieldInfoPtr_R1speed1;
+        private static readonly nint NativeFieldInfoPtr_R1speed2;
+        private static readonly nint NativeFieldInfoPtr_R2speed1;
+        private static readonly nint NativeFieldInfoPtr_R2speed2;
+        private static readonly nint NativeFieldInfoPtr_R4speed1;
+        private static readonly nint NativeFieldInfoPtr_R4speed2;
+        private static readonly nint NativeFieldInfoPtr_R5speed1;
+        private static readonly nint NativeFieldInfoPtr_R5speed2;
+        private static readonly nint NativeFieldInfoPtr_R5speed3;
+        private static readonly nint NativeFieldInfoPtr_R5speed4;
+        private static readonly nint NativeFieldInfoPtr_R5speed5;
+        private static readonly nint NativeFieldInfoPtr_R5speed6;
+    }
+    }
+}

@@ -1,0 +1,11 @@
+using SysaTec.Tasks;
+using UnityEngine;
+using DevelopDebug;
+using Unity.Mathematics;
+using CriWare;
+
+public partial class Monster10507NormalActionGroup : MonsterActionGroupParent
+{
+    //敌人数据
+    private Enemy10507Data _EnemyData;
+}

@@ -1,0 +1,38 @@
+using SysaTec.Tasks;
+using Event;
+using Event.Action;
+using SysaTec.MonoEx;
+using UnityEngine;
+using UnityEngine.Timeline;
+using UnityEngine.Playables;
+
+namespace MonsterShowSateDefine
+{
+    /// <summary>
+    /// 播放提前配置好的timeline
+    /// </summary>
+    public class Timeline : MonsterShowStateAction
+    {
+        /// <summary>
+        /// Left unset here; SetInformation does not assign it, so playback depends on it being
+        /// assigned elsewhere.
+        /// </summary>
+        public PlayableDirector _PlayableDirector;
+
+        public override void OnEnter(Monster monster)
+        {
+            base.OnEnter(monster);
+        }
+
+        public override void OnExit()
+        {
+            base.OnExit();
+        }
+
+        public override void SetInformation(MonsterShowState showInformation, Vector3 showPos, Quaternion showRot, ShowType showType, float height, IActor param)
+        {
+            base.SetInformation(showInformation, showPos, showRot, showType, height, param);
+        }
+    }
+
+}

@@ -1,0 +1,5 @@
+using SysaTec;
+
+public partial class Player : CustomMonoBehaviour
+{
+}

@@ -1,0 +1,44 @@
+using DG.Tweening;
+using DG.Tweening.Core;
+using DG.Tweening.Core.Easing;
+using DG.Tweening.Core.Enums;
+using DG.Tweening.Plugins;
+using DG.Tweening.Plugins.Core;
+using DG.Tweening.Plugins.Core.PathCore;
+using DG.Tweening.Plugins.Options;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine.UI;
+
+namespace DG.Tweening;
+
+public static partial class DOTweenModuleUI
+{
+	public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Exposes the native object's target field as a managed wrapper; the field is read and
+		/// written in native memory, so no copy of the reference is kept on the managed side.
+		/// </summary>
+		public unsafe LayoutElement target
+		{
+			get
+			{
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target);
+				nint num2 = *(nint*)num;
+				// A zero pointer in the field maps to null rather than a wrapper.
+				return (num2 == 0) ? null : Il2CppObjectPool.Get<LayoutElement>(num2);
+			}
+			set
+			{
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// The store goes through the GC write barrier so the collector sees the new
+				// reference; null stores a zero pointer.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+	}
+}

@@ -55,7 +55,7 @@ namespace AutoCamera.Runtime
             // Stays zero unless the native constructor throws, and is then rethrown as a managed
             // exception.
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoCameraBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoCameraBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -64,7 +64,7 @@ namespace AutoCamera.Runtime
                 IntPtr intPtr = default;
                 // Calls the method as resolved for this class, with no virtual lookup, unlike
                 // duration below.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AutoCameraClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AutoCameraClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime returns the struct boxed, and unboxing yields a pointer to the
                 // ClipCaps value.
@@ -83,7 +83,7 @@ namespace AutoCamera.Runtime
                 IntPtr intPtr = default;
                 // Resolves the override on the native object's actual class first, so a subclass's
                 // duration is what gets returned.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoCameraClip.NativeMethodInfoPtr_get_duration_Public_Virtual_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AutoCameraClip.NativeMethodInfoPtr_get_duration_Public_Virtual_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -96,7 +96,7 @@ namespace AutoCamera.Runtime
             // Stays zero unless the native constructor throws, and is then rethrown as a managed
             // exception.
             IntPtr intPtr = default;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoCameraClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoCameraClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

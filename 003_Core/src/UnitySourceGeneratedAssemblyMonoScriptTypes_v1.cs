@@ -19,7 +19,7 @@ public unsafe class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyste
         // A null argument array is passed because Get takes no parameters; ex receives any native
         // exception object.
         System.IntPtr ex = default; System.IntPtr *ex_1 = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, (void**)ex_1, ref ex);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, System.IntPtr.Zero, (void**)ex_1, out ex);
         // Converts a native exception into a managed throw; without this an error inside the
         // native call would pass silently and ret would be used anyway.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -35,7 +35,7 @@ public unsafe class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyste
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         System.IntPtr ex = default; System.IntPtr *ex_1 = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     

@@ -130,7 +130,7 @@ public sealed partial class ParticleSystem : Component
                 // ShapeModule is a value type, so the invoke needs the unboxed data pointer, not
                 // the boxed object. Passing the box would make the native getter read the object
                 // header as if it were the struct.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // A managed exception is raised here whenever the native call reported one, so the
                 // unboxing on the next line is never reached on a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -157,7 +157,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr exc = default(IntPtr);
                 // The returned pointer is unused because the native setter returns void. Errors
                 // are reported only through exc.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mesh_Public_set_Void_Mesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mesh_Public_set_Void_Mesh_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -172,7 +172,7 @@ public sealed partial class ParticleSystem : Component
                 // Null is allowed here as well and reaches the native setter as a zero pointer.
                 IntPtr* arg = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_meshRenderer_Public_set_Void_MeshRenderer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_meshRenderer_Public_set_Void_MeshRenderer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -190,7 +190,7 @@ public sealed partial class ParticleSystem : Component
                 // native side must not keep the pointer array itself.
                 IntPtr* arg = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_skinnedMeshRenderer_Public_set_Void_SkinnedMeshRenderer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_skinnedMeshRenderer_Public_set_Void_SkinnedMeshRenderer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -205,7 +205,7 @@ public sealed partial class ParticleSystem : Component
                 // Passing null clears the texture in the same way it clears the mesh.
                 IntPtr* arg = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture_Public_set_Void_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture_Public_set_Void_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arg, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -229,7 +229,7 @@ public sealed partial class ParticleSystem : Component
             };
             // Uses the unboxed pointer of the object just allocated by the chained constructor, so
             // the native constructor fills the same storage this wrapper refers to.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -249,7 +249,7 @@ public sealed partial class ParticleSystem : Component
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self)
             };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_ShapeModule_0, IntPtr.Zero, (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_ShapeModule_0, IntPtr.Zero, (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxed the same way as the instance getter, by reading the boxed bool's payload.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -271,7 +271,7 @@ public sealed partial class ParticleSystem : Component
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             // The value may be null; only the module in slot 0 is required to be non-null.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mesh_Injected_Private_Static_Void_byref_ShapeModule_Mesh_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mesh_Injected_Private_Static_Void_byref_ShapeModule_Mesh_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -284,7 +284,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_meshRenderer_Injected_Private_Static_Void_byref_ShapeModule_MeshRenderer_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_meshRenderer_Injected_Private_Static_Void_byref_ShapeModule_MeshRenderer_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -301,7 +301,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_skinnedMeshRenderer_Injected_Private_Static_Void_byref_ShapeModule_SkinnedMeshRenderer_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_skinnedMeshRenderer_Injected_Private_Static_Void_byref_ShapeModule_SkinnedMeshRenderer_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -317,7 +317,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture_Injected_Private_Static_Void_byref_ShapeModule_Texture2D_0, IntPtr.Zero, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture_Injected_Private_Static_Void_byref_ShapeModule_Texture2D_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -126,7 +126,7 @@ public sealed partial class ParticleSystem : Component
             // The module is a value type boxed on the native side, so the call receives the
             // unboxed data pointer as its instance; passing the box itself would make the native
             // constructor write its fields at the wrong address.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
             // Turns a native exception reported by the invoke into a managed throw, so a failed
             // call never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -144,7 +144,7 @@ public sealed partial class ParticleSystem : Component
             // pointers.
             void** ptr2 = stackalloc void*[(int)(nint)1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)field);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_AddInfluence_Public_Void_ParticleSystemForceField_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_AddInfluence_Public_Void_ParticleSystemForceField_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -158,7 +158,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ptr = default(IntPtr);
             // The native method takes no arguments, so a null argument array is passed.
             void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_RemoveAllInfluences_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), args, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_RemoveAllInfluences_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), args, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -173,7 +173,7 @@ public sealed partial class ParticleSystem : Component
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
             *(IntPtr*)((ulong)(nuint)ptr2 + (ulong)(nuint)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)field);
             // Static native methods are invoked with a zero instance pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_AddInfluence_Injected_Private_Static_Void_byref_ExternalForcesModule_ParticleSystemForceField_0, IntPtr.Zero, ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_AddInfluence_Injected_Private_Static_Void_byref_ExternalForcesModule_ParticleSystemForceField_0, IntPtr.Zero, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -185,7 +185,7 @@ public sealed partial class ParticleSystem : Component
             // Only the module itself is passed, so a single slot is enough.
             void** ptr2 = stackalloc void*[(int)(nint)1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_RemoveAllInfluences_Injected_Private_Static_Void_byref_ExternalForcesModule_0, IntPtr.Zero, ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_RemoveAllInfluences_Injected_Private_Static_Void_byref_ExternalForcesModule_0, IntPtr.Zero, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -293,7 +293,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[(int)(nint)1];
             *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)particleSystem);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -309,7 +309,7 @@ public sealed partial class ParticleSystem : Component
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 // The setter writes through the unboxed instance pointer, so the change lands in
                 // the native box that this wrapper refers to.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strength_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strength_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -324,7 +324,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -339,7 +339,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthY_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthY_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -354,7 +354,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthZ_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthZ_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -369,7 +369,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
                 *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_scrollSpeed_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, ref ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_scrollSpeed_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -387,7 +387,7 @@ public sealed partial class ParticleSystem : Component
             *(IntPtr*)((ulong)(nuint)ptr2 + (ulong)(nuint)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value);
             // A static call, so no instance pointer is given; the module travels in the first
             // argument slot.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strength_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurve_0, IntPtr.Zero, ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strength_Injected_Private_Static_Void_byref_NoiseModule_byref_MinMaxCurve_0, IntPtr.Zero, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

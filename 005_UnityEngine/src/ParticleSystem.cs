@@ -20,7 +20,7 @@ namespace UnityEngine
                 NativeMethodInfoPtr_Clear_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null,
-                ref il2CppException
+                out il2CppException
             );
             // Must follow the invoke directly: the native call cannot throw into managed code, so
             // any error it hit is only surfaced here as a managed exception.
@@ -40,7 +40,7 @@ namespace UnityEngine
                 NativeMethodInfoPtr_IsAlive_Public_Boolean_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null,
-                ref il2CppException
+                out il2CppException
             );
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // The invoke hands back a boxed native bool, so the result is unboxed and its payload
@@ -60,7 +60,7 @@ namespace UnityEngine
             IntPtr intPtr = default;
             // Here the exception slot is named intPtr, but it plays the same role as
             // il2CppException elsewhere: the native side writes any raised exception into it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0, default, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0, default, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -77,7 +77,7 @@ namespace UnityEngine
                 NativeMethodInfoPtr_AllocateAxisOfRotationAttribute_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null,
-                ref il2CppException
+                out il2CppException
             );
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
@@ -94,7 +94,7 @@ namespace UnityEngine
                 NativeMethodInfoPtr_AllocateMeshIndexAttribute_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null,
-                ref il2CppException
+                out il2CppException
             );
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
@@ -115,7 +115,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_has3DParticleRotations_Public_get_Boolean_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // Unboxing assumes the native getter returned a boxed bool; if the native
@@ -139,7 +139,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_hasNonUniformParticleSizes_Public_get_Boolean_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -159,7 +159,7 @@ namespace UnityEngine
                 NativeMethodInfoPtr_GetManagedJobHandle_Internal_JobHandle_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null,
-                ref il2CppException
+                out il2CppException
             );
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return *(Unity.Jobs.JobHandle*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -181,7 +181,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_main_Public_get_MainModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // The returned pointer is passed straight into the wrapper without a null check;
@@ -205,7 +205,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // As with main, a new EmissionModule is made on each read, so holding one
@@ -230,7 +230,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new ShapeModule(intPtr);
@@ -248,7 +248,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new VelocityOverLifetimeModule(intPtr);
@@ -266,7 +266,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new LimitVelocityOverLifetimeModule(intPtr);
@@ -284,7 +284,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new InheritVelocityModule(intPtr);
@@ -302,7 +302,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_lifetimeByEmitterSpeed_Public_get_LifetimeByEmitterSpeedModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new LifetimeByEmitterSpeedModule(intPtr);
@@ -320,7 +320,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new ForceOverLifetimeModule(intPtr);
@@ -338,7 +338,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new ColorOverLifetimeModule(intPtr);
@@ -356,7 +356,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new ColorBySpeedModule(intPtr);
@@ -374,7 +374,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new SizeOverLifetimeModule(intPtr);
@@ -392,7 +392,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new SizeBySpeedModule(intPtr);
@@ -410,7 +410,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new RotationOverLifetimeModule(intPtr);
@@ -428,7 +428,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new RotationBySpeedModule(intPtr);
@@ -446,7 +446,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new ExternalForcesModule(intPtr);
@@ -469,7 +469,7 @@ namespace UnityEngine
                     NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     null,
-                    ref il2CppException
+                    out il2CppException
                 );
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return new NoiseModule(intPtr);

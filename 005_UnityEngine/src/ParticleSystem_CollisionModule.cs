@@ -58,7 +58,7 @@ public sealed partial class ParticleSystem : Component {
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(particleSystem);
             // Instance calls on a value type need the unboxed data address, not the boxed object
             // header, as the target.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             // Turns a captured native exception into a managed throw; nothing is raised on
             // success.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -77,7 +77,7 @@ public sealed partial class ParticleSystem : Component {
                 IntPtr intPtr = default;
                 IntPtr* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dampen_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dampen_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -94,7 +94,7 @@ public sealed partial class ParticleSystem : Component {
                 IntPtr intPtr = default;
                 IntPtr* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bounce_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bounce_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -115,7 +115,7 @@ public sealed partial class ParticleSystem : Component {
             ptr[(nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
             // Passes boxed object pointers for by-reference parameters; the native side receives
             // them as references.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dampen_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dampen_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -133,7 +133,7 @@ public sealed partial class ParticleSystem : Component {
             *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             ptr[(nuint)sizeof(IntPtr) / (nuint)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
             // Zero target because the native method is static.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bounce_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bounce_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -21,7 +21,7 @@ public abstract class ObjectPrivateAbstractSealedUnique : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
         // Static call with no arguments: null instance and null argument array.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectPrivateAbstractSealedUnique.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectPrivateAbstractSealedUnique.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

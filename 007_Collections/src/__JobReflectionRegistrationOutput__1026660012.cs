@@ -25,7 +25,7 @@ public class __JobReflectionRegistrationOutput__1026660012 : Il2CppSystem.Object
         // The method is static and takes no arguments, so the instance is IntPtr.Zero and the
         // argument array is null. The return value is unused because the native method returns
         // void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__1026660012.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__1026660012.NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out exc);
         // A managed exception raised on the native side comes back through exc. It is rethrown
         // here rather than being dropped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ public class __JobReflectionRegistrationOutput__1026660012 : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__1026660012.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(__JobReflectionRegistrationOutput__1026660012.NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

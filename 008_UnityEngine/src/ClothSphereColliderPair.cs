@@ -40,7 +40,7 @@ public sealed class ClothSphereColliderPair : Il2CppSystem.ValueType
             // Instance methods on a value type expect a pointer to the unboxed data, so the boxed
             // object is unboxed before the invoke; the getter takes no arguments, hence the null
             // args array.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_first_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_first_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             // A managed exception thrown by the native getter is rethrown here before the result
             // pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,7 +60,7 @@ public sealed class ClothSphereColliderPair : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = IntPtr.Zero;
             IntPtr* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_second_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_second_Public_get_SphereCollider_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<SphereCollider>(resultPtr) : null;

@@ -234,7 +234,7 @@ namespace Unity.Burst.Intrinsics
                     // Static native members take no instance, so the target object is passed as
                     // zero. The args pointer is null because the getter has no parameters;
                     // il2cpp_runtime_invoke fills exception by reference when the call throws.
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSse2Supported_Public_Static_get_Boolean_0, (nint)0, (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSse2Supported_Public_Static_get_Boolean_0, (nint)0, (void**)args, out exception);
                     // This check must come right after the invoke and before any use of result. If
                     // the native side threw, exception holds the native exception object and this
                     // rethrows it in managed code instead of returning a value.
@@ -263,7 +263,7 @@ namespace Unity.Burst.Intrinsics
                 // The method is static and takes no arguments, so both the instance pointer and
                 // the argument array are null. A method taking parameters would need args to point
                 // at an array with one entry per parameter, in declaration order.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_si128_Public_Static_v128_0, (nint)0, (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_si128_Public_Static_v128_0, (nint)0, (void**)args, out exception);
                 // Same ordering rule as the property getter: the native exception has to be raised
                 // before the result is unboxed, or a failing call would be read as a zero vector
                 // or crash on a bad pointer.

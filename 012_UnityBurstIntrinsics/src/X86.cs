@@ -20,7 +20,7 @@ namespace Unity.Burst.Intrinsics
 				void** args = null;
 				// Static method with no parameters, so the instance pointer is zero and the
 				// argument array is null.
-				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0, (nint)0, args, ref exception);
+				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0, (nint)0, args, out exception);
 				// Must run before unboxing: when the native call fails, the returned pointer
 				// cannot be unboxed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,7 +39,7 @@ namespace Unity.Burst.Intrinsics
 			{
 				nint exception = default;
 				void** args = null;
-				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0, (nint)0, args, ref exception);
+				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0, (nint)0, args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v256*)IL2CPP.il2cpp_object_unbox(boxed);
 			}
@@ -50,7 +50,7 @@ namespace Unity.Burst.Intrinsics
 			{
 				nint exception = default;
 				void** args = null;
-				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0, (nint)0, args, ref exception);
+				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0, (nint)0, args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v256*)IL2CPP.il2cpp_object_unbox(boxed);
 			}
@@ -61,7 +61,7 @@ namespace Unity.Burst.Intrinsics
 			{
 				nint exception = default;
 				void** args = null;
-				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0, (nint)0, args, ref exception);
+				nint boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0, (nint)0, args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v256*)IL2CPP.il2cpp_object_unbox(boxed);
 			}

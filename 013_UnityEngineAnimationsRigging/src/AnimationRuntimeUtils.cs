@@ -66,7 +66,7 @@ public unsafe abstract class AnimationRuntimeUtils : Il2CppSystem.Object
 		*ptr = IL2CPP.il2cpp_object_unbox(intPtr);
 		// Static method, so the instance pointer is zero; any native exception lands in num
 		// instead of unwinding through this frame.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sum_Public_Static_Single_NativeArray_1_Single_0, IntPtr.Zero, (void**)ptr, ref num);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sum_Public_Static_Single_NativeArray_1_Single_0, IntPtr.Zero, (void**)ptr, out num);
 		// Rethrows a native exception as a managed one before the result is touched, since no
 		// usable result exists after a throw.
 		Il2CppException.RaiseExceptionIfNecessary(num);

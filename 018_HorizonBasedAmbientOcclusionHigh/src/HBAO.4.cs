@@ -114,7 +114,7 @@ public partial class HBAO : CustomPostProcessVolumeComponent
 				// The getter takes no arguments, so a null argument array is passed; any managed
 				// exception raised natively comes back through exc rather than being thrown across
 				// the boundary.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_directions_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_directions_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				// Must run before the unbox: when the native call throws, the returned pointer is
 				// not a valid boxed int.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -136,7 +136,7 @@ public partial class HBAO : CustomPostProcessVolumeComponent
 				IntPtr* param = null;
 				// Same pattern as directions: no arguments, exception out-parameter, boxed int
 				// result.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_steps_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_steps_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -149,7 +149,7 @@ public partial class HBAO : CustomPostProcessVolumeComponent
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// If the native constructor throws, this wrapper still points at an allocated but
 			// uninitialised native object.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

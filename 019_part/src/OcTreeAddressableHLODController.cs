@@ -26,7 +26,7 @@ public class OcTreeAddressableHLODController : AddressableHLODController
         IntPtr exception = IntPtr.Zero;
         // Looks up Awake through the native object's virtual table, so a further-derived native
         // type runs its own override.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OcTreeAddressableHLODController.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OcTreeAddressableHLODController.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns an exception raised inside native Awake into a managed throw.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -37,7 +37,7 @@ public class OcTreeAddressableHLODController : AddressableHLODController
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OcTreeAddressableHLODController>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(OcTreeAddressableHLODController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OcTreeAddressableHLODController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -28,7 +28,7 @@ public class OcTreeDefaultHLODController : DefaultHLODController
         IntPtr exception = IntPtr.Zero;
         // Dispatches through the native virtual table instead of calling the stored method
         // directly, so overrides in native subclasses still apply.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OcTreeDefaultHLODController.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OcTreeDefaultHLODController.NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception on the managed side.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -39,7 +39,7 @@ public class OcTreeDefaultHLODController : DefaultHLODController
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OcTreeDefaultHLODController>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(OcTreeDefaultHLODController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OcTreeDefaultHLODController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

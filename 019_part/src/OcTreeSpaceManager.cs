@@ -68,7 +68,7 @@ public class OcTreeSpaceManager : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OcTreeSpaceManager>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(OcTreeSpaceManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OcTreeSpaceManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -88,7 +88,7 @@ public class OcTreeSpaceManager : Il2CppSystem.Object
             OcTreeSpaceManager.NativeMethodInfoPtr_UpdateCamera_Public_Virtual_Final_New_Void_Transform_Camera_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)ptr,
-            ref exception);
+            out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -346,7 +346,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			// The struct is a value type, so the native constructor runs on the unboxed data
 			// inside the box, not on the box header; passing the boxed pointer would write the
 			// wrapper over the object header.
-			IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zeroPointerForRefReturn);
+			IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out zeroPointerForRefReturn);
 			// The native call reports a thrown exception through the out pointer instead of
 			// unwinding; this check turns it into a managed exception before the caller sees a
 			// half-built struct.
@@ -365,7 +365,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 				IntPtr zeroPointerForRefReturn = default(IntPtr);
 				// The getter takes no arguments, so a null argument array is passed; the unboxed
 				// pointer is used for the same reason as in the constructor.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_OrdinaryAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zeroPointerForRefReturn);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_OrdinaryAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zeroPointerForRefReturn);
 				// The exception check must come before the return value is used, because a failed
 				// call leaves the return pointer undefined.
 				Il2CppException.RaiseExceptionIfNecessary(zeroPointerForRefReturn);
@@ -393,7 +393,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zeroPointerForRefReturn = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_PowerfulAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zeroPointerForRefReturn);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_PowerfulAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zeroPointerForRefReturn);
 				Il2CppException.RaiseExceptionIfNecessary(zeroPointerForRefReturn);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -417,7 +417,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zeroPointerForRefReturn = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_Move_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zeroPointerForRefReturn);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_Move_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zeroPointerForRefReturn);
 				Il2CppException.RaiseExceptionIfNecessary(zeroPointerForRefReturn);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -441,7 +441,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zeroPointerForRefReturn = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_Camera_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref zeroPointerForRefReturn);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_Camera_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out zeroPointerForRefReturn);
 				Il2CppException.RaiseExceptionIfNecessary(zeroPointerForRefReturn);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;

@@ -32,7 +32,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             // The native constructor runs on the unboxed struct data, not on the boxed object
             // header, so the instance is unboxed first; passing the boxed pointer would make the
             // native code write its fields at the wrong offset.
-            IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
             // Rethrows a native failure as a managed exception; without this a failed constructor
             // would leave a half-built struct and report no error.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,7 +56,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IntPtr* param = null;
                 // The getter takes no arguments, so the argument array is null; the instance
                 // pointer is unboxed because the native getter expects the struct's data.
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_OrdinaryAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_OrdinaryAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Must come before the return pointer is used: after a native exception that
                 // pointer is not a valid object.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
                 // No arguments; the unboxed instance pointer is passed as in every getter here.
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_PowerfulAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_PowerfulAttack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read, since the result is not valid after a native
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -101,7 +101,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Camera_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Camera_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -121,7 +121,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_LookTarget_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_LookTarget_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -141,7 +141,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_CheckStatus_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_CheckStatus_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -161,7 +161,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Jump_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Jump_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -181,7 +181,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Map_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Map_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -201,7 +201,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_UseItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_UseItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -221,7 +221,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Roll_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Roll_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -241,7 +241,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Interaction_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_Interaction_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -261,7 +261,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeWeapon_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeWeapon_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -281,7 +281,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_UseCommonItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_UseCommonItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -301,7 +301,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_ChangePrevItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_ChangePrevItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -321,7 +321,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeNextItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeNextItem_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -341,7 +341,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_UseSpecialMagic_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_UseSpecialMagic_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -361,7 +361,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_WalkSlowly_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_WalkSlowly_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -385,7 +385,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_MoveUp_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_MoveUp_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -405,7 +405,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_MoveDown_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_MoveDown_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.
@@ -425,7 +425,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_MoveLeft_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+                IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.PCPlayerInputActions.NativeMethodInfoPtr_get_MoveLeft_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
                 // Checked before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Null when the native action is not set.

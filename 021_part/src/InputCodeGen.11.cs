@@ -31,7 +31,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
                 // The struct wrapper is boxed on the managed side, so the native call needs the
                 // unboxed address of the value as its receiver; a zero object pointer is passed
                 // through as zero rather than unboxed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_MoveRight_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_MoveRight_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 // The native call reports a managed exception through this out pointer instead of
                 // throwing; it must be checked before the return value is used, because the return
                 // value is meaningless when an exception was raised.
@@ -52,7 +52,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraUp_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraUp_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -68,7 +68,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraDown_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraDown_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -84,7 +84,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraLeft_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraLeft_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -100,7 +100,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraRight_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_CameraRight_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -119,7 +119,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_UseSpecialSkillModifier_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_UseSpecialSkillModifier_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -135,7 +135,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_UseSpecialSkillButton_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_UseSpecialSkillButton_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -151,7 +151,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_UseMagic1_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_UseMagic1_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -167,7 +167,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic4_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic4_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -183,7 +183,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic3_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic3_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -199,7 +199,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic2_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic2_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -215,7 +215,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic1_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_ChangeSpecialMagic1_Public_get_InputAction_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputAction>(intPtr3);
@@ -232,7 +232,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // The same unbox-and-invoke pattern as the property getters, with no arguments.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputActionMap>(intPtr3);
@@ -249,7 +249,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_Enable_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_Enable_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -263,7 +263,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_Disable_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_Disable_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -279,7 +279,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native getter returns a boxed Boolean, so the result is unboxed and read as
                 // a bool; there is no zero-pointer check here, unlike the object-returning
@@ -299,7 +299,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
             // A static method is invoked with a zero receiver.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_PCPlayerInputActions_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_PCPlayerInputActions_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputActionMap>(intPtr3);
@@ -317,7 +317,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             // The receiver is the unboxed struct address while the argument array holds the
             // interface pointer; since the set is a value type, any state the native side writes
             // lands in the boxed copy this wrapper points to.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_AddCallbacks_Public_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_AddCallbacks_Public_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -331,7 +331,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
             // The native method is private, but the wrapper calls it by its method-info pointer,
             // so access rules are not checked on this path.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -344,7 +344,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr num = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -358,7 +358,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
             // Argument and receiver handling match AddCallbacks; only the native method differs.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCPlayerInputActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IPCPlayerInputActions_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) == IntPtr.Zero) ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }

@@ -145,7 +145,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             // The handle is looked up through the object's actual class, so an override in a
             // native implementing class runs instead of the abstract slot. Calling the stored
             // handle directly would skip that dispatch.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnR1_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnR1_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             // This must run right after the invoke. It turns a non-zero exception pointer into a
             // managed exception, so native errors are not lost silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -162,7 +162,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnR2_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnR2_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -177,7 +177,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             // Virtual lookup on the runtime class selects the implementing override for OnL1.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnL1_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnL1_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -191,7 +191,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnL2_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnL2_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             // Native failures surface here as managed exceptions after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -207,7 +207,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             // The single slot holds a pointer to the unboxed context data, not to the box.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnTriangle_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnTriangle_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -223,7 +223,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             // Resolution goes through the runtime class, so a derived native implementation
             // handles OnSquare.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnSquare_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnSquare_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -237,7 +237,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnLeft_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             // This must stay after the invoke, or a native error reported in exception would be
             // dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -254,7 +254,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             // The slot count must equal the native method's parameter count, which is one here.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnRight_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnRight_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -269,7 +269,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IntPtr exception = default;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnDown_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnDown_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -285,7 +285,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             // A zero handle in the OnUp field would leave nothing to resolve, so the field must be
             // set during type initialization before this runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnUp_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputCodeGen.IUIActions.NativeMethodInfoPtr_OnUp_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -37,7 +37,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             // The getter takes no parameters, so the argument array passed to invoke is null
             // rather than an empty array.
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GamePadPlayerInput_Public_get_GamePadPlayerInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GamePadPlayerInput_Public_get_GamePadPlayerInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             // Must come before the result is wrapped: when the native getter throws, arg holds the
             // exception and result cannot be relied on, so the exception is rethrown here as a
             // managed one.
@@ -60,7 +60,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PCPlayerInput_Public_get_PCPlayerInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PCPlayerInput_Public_get_PCPlayerInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return new PCPlayerInputActions(result);
         }
@@ -77,7 +77,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UI_Public_get_UIActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UI_Public_get_UIActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return new UIActions(result);
         }
@@ -94,7 +94,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dev_Public_get_DevActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dev_Public_get_DevActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return new DevActions(result);
         }
@@ -109,7 +109,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardMouseScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardMouseScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             // The scheme is also rebuilt from the returned pointer on every read. Callers that
             // need it repeatedly can keep the returned value instead of crossing into the native
@@ -127,7 +127,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             // Like KeyboardMouseScheme, any exception from the native getter has already been
             // rethrown before this wrapper is built.
@@ -144,7 +144,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TouchScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TouchScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             // The same invoke and wrap steps as the other scheme getters.
             return new InputControlScheme(result);
@@ -160,7 +160,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             // The same invoke and wrap steps as the other scheme getters.
             return new InputControlScheme(result);
@@ -176,7 +176,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr arg = default;
             IntPtr* ptr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XRScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref arg);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XRScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             // The same invoke and wrap steps as the other scheme getters.
             return new InputControlScheme(result);

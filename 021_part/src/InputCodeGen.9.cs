@@ -21,7 +21,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			// Reads the error slot after the native call; a non-zero value means the native side
 			// threw, and the next line rethrows it in managed code. The method takes no arguments,
 			// so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -32,7 +32,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* value = null;
-			IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -47,7 +47,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 				IntPtr* value = null;
 				// The native getter hands back a boxed Boolean object, not a raw bool. It must be
 				// unboxed and read through a pointer, or the result would be the object's address.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)value, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Valid only once the exception check has passed; if the call threw, the returned
 				// pointer is not a boxed value and must not be read.
@@ -65,7 +65,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[(int)1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
 			// Passes zero as the instance pointer because the native operator is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GamePadPlayerInputActions_0, (IntPtr)0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GamePadPlayerInputActions_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			UnityEngine.InputSystem.InputActionMap inputActionMap;
@@ -94,7 +94,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
 			// The return value is unused because the native method returns void; only the
 			// exception slot is checked.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_AddCallbacks_Public_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_AddCallbacks_Public_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -108,7 +108,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
 			// The native target is private, but calling through its method pointer skips the
 			// access check, so this wrapper can expose it as public.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -120,7 +120,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[(int)1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -132,7 +132,7 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[(int)1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputCodeGen.GamePadPlayerInputActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IGamePadPlayerInputActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

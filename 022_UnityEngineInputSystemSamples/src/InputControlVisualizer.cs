@@ -87,7 +87,7 @@ public class InputControlVisualizer : InputVisualizer
             nint** ptr = null;
             // Any native exception is written into intPtr rather than thrown, so it must be
             // checked before the return value is used.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_visualization_Public_get_Mode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_visualization_Public_get_Mode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             // Rethrows the native exception as a managed one. Reading intPtr2 before this line
             // could unbox a null result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -106,7 +106,7 @@ public class InputControlVisualizer : InputVisualizer
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             nint intPtr = default(nint);
             nint** ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_controlPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_controlPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero native string converts to a managed null.
             return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -121,7 +121,7 @@ public class InputControlVisualizer : InputVisualizer
             // arguments through this array of pointers.
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_set_controlPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_set_controlPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -135,7 +135,7 @@ public class InputControlVisualizer : InputVisualizer
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             nint intPtr = default(nint);
             nint** ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_controlIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_controlIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Same unboxing as the visualization getter, here for an Int32.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -151,7 +151,7 @@ public class InputControlVisualizer : InputVisualizer
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             nint intPtr = default(nint);
             nint** ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_control_Public_get_InputControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_get_control_Public_get_InputControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint intPtr3 = intPtr2;
             // A zero pointer maps to null. Otherwise the pool returns a wrapper for that native
@@ -167,7 +167,7 @@ public class InputControlVisualizer : InputVisualizer
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -178,7 +178,7 @@ public class InputControlVisualizer : InputVisualizer
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnDisable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnDisable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -189,7 +189,7 @@ public class InputControlVisualizer : InputVisualizer
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnGUI_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnGUI_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -200,7 +200,7 @@ public class InputControlVisualizer : InputVisualizer
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_OnValidate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -211,7 +211,7 @@ public class InputControlVisualizer : InputVisualizer
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_ResolveControl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_ResolveControl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -222,7 +222,7 @@ public class InputControlVisualizer : InputVisualizer
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_SetupVisualizer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr_SetupVisualizer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -233,7 +233,7 @@ public class InputControlVisualizer : InputVisualizer
     {
         nint intPtr = default(nint);
         nint** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(InputControlVisualizer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

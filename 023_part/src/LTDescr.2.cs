@@ -14,7 +14,7 @@ public partial class LTDescr : Il2CppSystem.Object
         // The args array must hold one pointer per native parameter, in declaration order; the
         // no-argument setters pass null. The runtime writes any thrown native exception into the
         // exception slot instead of unwinding through managed frames.
-        nint r0 = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint r0 = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // This must run before the result is used. A native exception leaves r0 meaningless, and
         // without this check the failure would pass silently as a null or stale descriptor.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -73,7 +73,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IntPtr* obj = null;
         // This is an instance call: the handle picks the method and the second argument is this
         // object's native pointer. The return value is a native pointer to the animation, or zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_pause_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_pause_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         // The exception has to be raised before the return pointer is read. After a native throw,
         // that pointer is not a valid animation.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +106,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IntPtr exc = default;
         // There are no arguments, so a null argument pointer is passed.
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_resume_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_resume_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         // Any native exception is rethrown as a managed one before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
@@ -134,7 +134,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IntPtr exc = default;
         // Ease setters take no parameters, so the argument pointer is null.
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseLinear_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseLinear_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         // A failing native call surfaces here as a managed exception, and the ease setting is then
         // not known to have been applied.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -160,7 +160,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseSpring_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseSpring_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         // The native exception is raised before the return pointer is touched.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
@@ -185,7 +185,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInQuad_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         // The exception must be checked before the result is wrapped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
@@ -210,7 +210,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutQuad_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -233,7 +233,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutQuad_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -256,7 +256,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInCubic_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -279,7 +279,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutCubic_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -302,7 +302,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutCubic_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -325,7 +325,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInQuart_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -348,7 +348,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutQuart_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -371,7 +371,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutQuart_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -394,7 +394,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInQuint_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -417,7 +417,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutQuint_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -440,7 +440,7 @@ public partial class LTDescr : Il2CppSystem.Object
         // instead of through a local, which has the same effect for a method with no parameters.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutQuint_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // The exception is still raised before the result is read, exactly as in the other
         // setters.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -465,7 +465,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInSine_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -488,7 +488,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutSine_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -511,7 +511,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutSine_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -534,7 +534,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInExpo_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -557,7 +557,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseOutExpo_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -580,7 +580,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInOutExpo_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr a = intPtr;
         LTDescr result;
@@ -604,7 +604,7 @@ public partial class LTDescr : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* obj = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LTDescr.NativeMethodInfoPtr_setEaseInCirc_Public_LTDescr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
         // The exception check comes before wrapping. Any ease setter returns null only when the
         // native method returned null.
         Il2CppException.RaiseExceptionIfNecessary(exc);

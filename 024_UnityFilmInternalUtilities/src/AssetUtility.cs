@@ -29,7 +29,7 @@ namespace Unity.FilmInternalUtilities
             string result;
             IntPtr* parameters = stackalloc IntPtr[0];
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetUtility.NativeMethodInfoPtr_GetApplicationRootPath_Private_Static_String_0, IntPtr.Zero, (void**)parameters, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetUtility.NativeMethodInfoPtr_GetApplicationRootPath_Private_Static_String_0, IntPtr.Zero, (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             result = IL2CPP.Il2CppStringToManaged(intPtr);
             return result;
@@ -45,7 +45,7 @@ namespace Unity.FilmInternalUtilities
             var il2cppString = IL2CPP.ManagedStringToIl2Cpp(path);
             IntPtr* parameters = stackalloc IntPtr[] { il2cppString };
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetUtility.NativeMethodInfoPtr_ToAssetRelativePath_Public_Static_String_String_0, IntPtr.Zero, (void**)parameters, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetUtility.NativeMethodInfoPtr_ToAssetRelativePath_Public_Static_String_String_0, IntPtr.Zero, (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             result = IL2CPP.Il2CppStringToManaged(intPtr);
             return result;
@@ -61,7 +61,7 @@ namespace Unity.FilmInternalUtilities
             var il2cppString = IL2CPP.ManagedStringToIl2Cpp(path);
             IntPtr* parameters = stackalloc IntPtr[] { il2cppString };
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetUtility.NativeMethodInfoPtr_ToResourcesRelativePath_Public_Static_String_String_0, IntPtr.Zero, (void**)parameters, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetUtility.NativeMethodInfoPtr_ToResourcesRelativePath_Public_Static_String_String_0, IntPtr.Zero, (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             result = IL2CPP.Il2CppStringToManaged(intPtr);
             return result;

@@ -28,7 +28,7 @@ namespace Unity.FilmInternalUtilities
             IntPtr* parameters = stackalloc IntPtr[0];
             IntPtr exc = IntPtr.Zero;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetCapsV_Internal_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters,
-                ref exc);
+                out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -39,7 +39,7 @@ namespace Unity.FilmInternalUtilities
         {
             IntPtr* parameters = stackalloc IntPtr[0];
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(BaseTrack.NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, (void**)parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(BaseTrack.NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -25,7 +25,7 @@ public static class GameObjectExtensions
         // instance argument is IntPtr.Zero.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)go);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
         // A native exception is only captured into exc. This turns it into a managed throw so a
         // failure is not lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,7 +38,7 @@ public static class GameObjectExtensions
         IntPtr exc = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)t);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -51,7 +51,7 @@ public static class GameObjectExtensions
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gameObject);
         // The handle comes from a per-T store because each component type uses its own native
         // method instance.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Wraps the returned native pointer as a managed T.
         return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);

@@ -70,7 +70,7 @@ public class JsonAttribute : Il2CppSystem.Attribute
         IntPtr* intPtr = stackalloc System.IntPtr[1];
         *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
         IntPtr ptr = IntPtr.Zero;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         // A native exception is rethrown here, after the native object already exists.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -83,7 +83,7 @@ public class JsonAttribute : Il2CppSystem.Attribute
         IntPtr ptr = IntPtr.Zero;
         IntPtr* intPtr = null;
         // No arguments are passed, so the argument array is null.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Internal_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Internal_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
     }

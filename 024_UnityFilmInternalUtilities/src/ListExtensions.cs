@@ -21,7 +21,7 @@ public static class ListExtensions {
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(list);
 		// The native method is static, so the instance pointer is zero; the generic store supplies
 		// the method pointer for this particular T.
-		var obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveNullMembers_Internal_Static_Void_IList_1_T_0<T>.Pointer, nint.Zero, (void**)args, ref exc);
+		var obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveNullMembers_Internal_Static_Void_IList_1_T_0<T>.Pointer, nint.Zero, (void**)args, out exc);
 		// A native exception is surfaced here as a managed one before anything else runs.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -33,7 +33,7 @@ public static class ListExtensions {
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(list);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(otherList);
-		var obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AreElementsEqual_Internal_Static_Boolean_List_1_T_IList_1_T_0<T>.Pointer, nint.Zero, (void**)args, ref exc);
+		var obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AreElementsEqual_Internal_Static_Boolean_List_1_T_IList_1_T_0<T>.Pointer, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 		// The native bool comes back boxed, so it is unboxed and read through a pointer.

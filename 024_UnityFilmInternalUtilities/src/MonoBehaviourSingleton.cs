@@ -140,7 +140,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         IntPtr* intPtr = null;
         // Looks up the override on the object's actual native class, so a subclass's native
         // AwakeInternalV runs instead of the base one.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AwakeInternalV_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AwakeInternalV_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -151,7 +151,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         // This is a static call, so there is no instance pointer and there are no arguments.
         IntPtr ptr = IntPtr.Zero;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrCreateInstance_Public_Static_T_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrCreateInstance_Public_Static_T_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The result is wrapped only after any native exception has been rethrown.
         return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
@@ -164,7 +164,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         IntPtr ptr = IntPtr.Zero;
         IntPtr* intPtr = null;
         // A static call with no instance and no arguments.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MonoBehaviourSingleton_Quit_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MonoBehaviourSingleton_Quit_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -176,7 +176,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         IntPtr ptr = IntPtr.Zero;
         IntPtr* intPtr = null;
         // Called through the base method pointer without a virtual lookup, unlike AwakeInternalV.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -187,7 +187,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -200,7 +200,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         IntPtr* intPtr = null;
         // Uses the same virtual lookup as AwakeInternalV, so an override's default name is
         // returned.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDefaultNameV_Protected_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDefaultNameV_Protected_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Converts the returned native string to a managed one. A zero pointer yields null.
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -214,7 +214,7 @@ public class MonoBehaviourSingleton<T> : UnityEngine.MonoBehaviour where T : Uni
         // constructor then initialises it, and any exception it throws surfaces after allocation.
         IntPtr ptr = IntPtr.Zero;
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 }

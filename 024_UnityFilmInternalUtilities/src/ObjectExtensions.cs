@@ -16,7 +16,7 @@ public static class ObjectExtensions {
 		nint exc = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		var obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullRef_Public_Static_Boolean_Object_0, nint.Zero, (void**)args, ref exc);
+		var obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullRef_Public_Static_Boolean_Object_0, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 		// The boxed native bool result is unboxed and read directly.

@@ -19,7 +19,7 @@ public static class RenderTextureExtensions {
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(rt);
 		// The return value is ignored because the native method returns void.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Static_Void_RenderTexture_0, nint.Zero, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Static_Void_RenderTexture_0, nint.Zero, (void**)args, out exc);
 		// Any native exception is rethrown here, so a failed clear never returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

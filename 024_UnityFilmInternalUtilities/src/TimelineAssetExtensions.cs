@@ -12,7 +12,7 @@ public static class TimelineAssetExtensions {
 		nint exc = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(editorSettings);
-		var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFPS_Internal_Static_Double_EditorSettings_0, nint.Zero, (void**)args, ref exc);
+		var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFPS_Internal_Static_Double_EditorSettings_0, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 		// The boxed native double is unboxed and read through a pointer.

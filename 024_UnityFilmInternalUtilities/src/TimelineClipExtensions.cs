@@ -13,7 +13,7 @@ public static class TimelineClipExtensions {
 		nint exc = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
-		var obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetClipData_Internal_Static_T_TimelineClip_0<T>.Pointer, nint.Zero, (void**)args, ref exc);
+		var obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetClipData_Internal_Static_T_TimelineClip_0<T>.Pointer, nint.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 		// Converts the returned native pointer into a managed wrapper of type T.

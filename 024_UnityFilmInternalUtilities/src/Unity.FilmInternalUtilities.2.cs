@@ -38,7 +38,7 @@ namespace Unity.FilmInternalUtilities
 
             nint exception = default;
             // The method is static, so the instance pointer is 0.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateUniqueFolder_Public_Static_String_String_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateUniqueFolder_Public_Static_String_String_0, 0, (void**)args, out exception);
             // The exception is checked before the result is converted, so a native throw surfaces
             // as a managed exception and the result is never read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,7 +73,7 @@ namespace Unity.FilmInternalUtilities
             args[1] = IL2CPP.ManagedStringToIl2Cpp(className);
 
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddElement_Public_Static_T_VisualElement_String_0<T>.Pointer, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddElement_Public_Static_T_VisualElement_String_0<T>.Pointer, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }

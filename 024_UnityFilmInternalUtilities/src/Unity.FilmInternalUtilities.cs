@@ -20,7 +20,7 @@ namespace Unity.FilmInternalUtilities
             // Static generic method: the instance argument is zero, and the method pointer comes
             // from the per-T store below, so the first call for each new T pays for building the
             // closed generic method.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility.MethodInfoStoreGeneric_ConvertArray_Internal_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Object_0<T>.Pointer, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility.MethodInfoStoreGeneric_ConvertArray_Internal_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Object_0<T>.Pointer, (nint)0, (void**)args, out exception);
             // A managed exception thrown on the native side is only written into the out slot;
             // this rethrows it on the managed side, and it must run before the result is used,
             // since the result is meaningless when the call threw.
@@ -37,7 +37,7 @@ namespace Unity.FilmInternalUtilities
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(goName);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility.MethodInfoStoreGeneric_CreateGameObjectWithComponent_Internal_Static_T_String_0<T>.Pointer, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility.MethodInfoStoreGeneric_CreateGameObjectWithComponent_Internal_Static_T_String_0<T>.Pointer, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned component pointer into a managed wrapper of T. The flags mark
             // it as an object reference, not an inline value, so the pointer is read directly
@@ -178,7 +178,7 @@ namespace Unity.FilmInternalUtilities
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -189,7 +189,7 @@ namespace Unity.FilmInternalUtilities
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the bool boxed, so it is unboxed and read as a pointer; the
                 // value is only valid when no exception was raised above.
@@ -208,7 +208,7 @@ namespace Unity.FilmInternalUtilities
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(result, false, true);
                 }
@@ -221,7 +221,7 @@ namespace Unity.FilmInternalUtilities
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -237,7 +237,7 @@ namespace Unity.FilmInternalUtilities
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     nint exception = default;
                     nint* args = null;
-                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                    nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (result == (nint)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
@@ -250,7 +250,7 @@ namespace Unity.FilmInternalUtilities
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == (nint)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(result);
             }
@@ -262,7 +262,7 @@ namespace Unity.FilmInternalUtilities
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectUtility._FindSceneComponents_d__0<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == (nint)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
             }

@@ -34,7 +34,7 @@ namespace Unity.MeshSync
 			// at that argument's value.
 			void** intPtr = null;
 			// IntPtr.Zero stands in for the instance because the invoked method is static.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshData.NativeMethodInfoPtr_msMeshCreate_Private_Static_MeshData_0, IntPtr.Zero, intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshData.NativeMethodInfoPtr_msMeshCreate_Private_Static_MeshData_0, IntPtr.Zero, intPtr, out exc);
 			// Must run before the unbox. When the native call throws, exc is set and this rethrows
 			// it as a managed exception, so a failed call never reaches the dereference.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,7 +56,7 @@ namespace Unity.MeshSync
 		{
 			IntPtr exc = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshData.NativeMethodInfoPtr_Create_Public_Static_MeshData_0, IntPtr.Zero, intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshData.NativeMethodInfoPtr_Create_Public_Static_MeshData_0, IntPtr.Zero, intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(MeshData*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

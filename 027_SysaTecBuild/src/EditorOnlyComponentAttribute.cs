@@ -38,7 +38,7 @@ public class EditorOnlyComponentAttribute : Il2CppSystem.Attribute
         // which RaiseExceptionIfNecessary turns into a managed throw.
         IntPtr exception = IntPtr.Zero;
         // The argument list is null because the native constructor takes no parameters.
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -70,7 +70,7 @@ public class EditorOnlyGameObjectAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EditorOnlyGameObjectAttribute>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -100,7 +100,7 @@ public class CNRVerionOnlyGameObjectAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CNRVerionOnlyGameObjectAttribute>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -126,7 +126,7 @@ public class LevelEditOnlyGameObjectAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelEditOnlyGameObjectAttribute>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -152,7 +152,7 @@ public class EnableOnPlayModeAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnableOnPlayModeAttribute>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -178,7 +178,7 @@ public class EnableOnCNRAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnableOnCNRAttribute>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

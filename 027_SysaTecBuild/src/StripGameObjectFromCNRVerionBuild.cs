@@ -27,7 +27,7 @@ public class StripGameObjectFromCNRVerionBuild : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StripGameObjectFromCNRVerionBuild>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -186,7 +186,7 @@ public class ActionEditManager : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// Throws when the target wrapper is null, so instance calls on a collected or empty
 		// wrapper fail before reaching native code.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), args, out exception);
 		// A native exception comes back through the out pointer rather than unwinding; this
 		// rethrows it as a managed exception so callers never continue with a bogus result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

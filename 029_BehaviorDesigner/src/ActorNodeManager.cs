@@ -105,7 +105,7 @@ public class ActorNodeManager : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActorNodeManager>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
         // Any exception thrown by the native constructor is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -133,7 +133,7 @@ public unsafe AttributElement() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_objec
 		IntPtr exception = global::System.IntPtr.Zero;
 		// Runs the native parameterless constructor on the object just allocated by
 		// il2cpp_object_new. Without it the native fields keep their zeroed defaults.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, ref exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exception);
 		// A native exception comes back through the out pointer and is raised here as a managed
 		// exception, so constructor failures do not pass silently.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -25,7 +25,7 @@ public class Enemy90101Data : ScriptableObject
 		IntPtr exception = IntPtr.Zero;
 		// The native constructor takes no arguments, so a null parameter array is passed.
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(Enemy90101Data.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Enemy90101Data.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)parameters, out exception);
 		// Rethrows any exception the native constructor raised; without it a failed construction
 		// would return a half-initialised proxy silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

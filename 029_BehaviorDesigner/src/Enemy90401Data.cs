@@ -22,7 +22,7 @@ public class Enemy90401Data : ScriptableObject
 		IntPtr* parameters = null;
 		// Same pattern as the other boss data: the parameterless native constructor is invoked
 		// with no arguments and its exception slot is checked next.
-		IL2CPP.il2cpp_runtime_invoke(Enemy90401Data.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Enemy90401Data.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

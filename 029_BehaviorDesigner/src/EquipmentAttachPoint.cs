@@ -79,7 +79,7 @@ public class EquipmentAttachPoint : CustomMonoBehaviour
         nint exception = 0;
         // Runs the native parameterless constructor on the freshly allocated object, so field
         // defaults come from native code rather than from this wrapper.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         // A native exception is captured into the pointer and rethrown here as a managed
         // exception; without this check a failed constructor would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +159,7 @@ public class EquipmentAttachPoint : CustomMonoBehaviour
             nint exception = 0;
             // Invokes the native constructor with no arguments; the token was resolved against the
             // nested class pointer, not the outer one.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -233,7 +233,7 @@ public class EquipmentAttachPoint : CustomMonoBehaviour
             nint exception = 0;
             // The native exception pointer stays zero on success; any non-zero value is rethrown
             // on the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

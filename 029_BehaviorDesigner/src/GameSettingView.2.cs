@@ -319,7 +319,7 @@ public partial class GameSettingView : CustomMonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass25_0>.NativeClassPtr))
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -339,7 +339,7 @@ public partial class GameSettingView : CustomMonoBehaviour
 			nint exc = 0;
 			// The event handler runs in native code with this closure as its receiver. It reads
 			// the button and view fields set through the properties above.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__0_Internal_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Awake_b__0_Internal_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// The runtime reports a thrown native exception through exc instead of unwinding. This
 			// call turns a non-zero exc into a managed exception, so the caller never sees a
 			// silent failure.
@@ -403,7 +403,7 @@ public partial class GameSettingView : CustomMonoBehaviour
 			nint exc = 0;
 			// The closure's native constructor runs on the newly allocated object before any field
 			// on it is read or written.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -415,7 +415,7 @@ public partial class GameSettingView : CustomMonoBehaviour
 			nint exc = 0;
 			// The receiver is checked for a native object before the invoke. A wrapper without one
 			// throws instead of passing a zero receiver to native code.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnGraphicFunctionButtonClick_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnGraphicFunctionButtonClick_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// An exception thrown by the native handler comes back here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

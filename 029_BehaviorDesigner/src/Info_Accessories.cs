@@ -192,7 +192,7 @@ public class Info_Accessories : MonoBehaviour
 			IntPtr zero = IntPtr.Zero;
 			// The method-info pointer is resolved once in the static constructor; this call relies
 			// on that lookup having succeeded for this class.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr_get_Root_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr_get_Root_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			// A native exception is written into zero rather than thrown; this turns it into a
 			// managed exception before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -212,7 +212,7 @@ public class Info_Accessories : MonoBehaviour
 		// pointer. A null model passes a zero pointer rather than throwing here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(model);
-		IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr_CalculationAttributeByAccessories_Private_Void_AccessoriesDefine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr_CalculationAttributeByAccessories_Private_Void_AccessoriesDefine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -222,7 +222,7 @@ public class Info_Accessories : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr_Hide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -231,7 +231,7 @@ public class Info_Accessories : MonoBehaviour
 	public unsafe Info_Accessories() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Info_Accessories>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(Info_Accessories.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -65,7 +65,7 @@ public class Info_Weapon : CustomMonoBehaviour
         // A null argument array is passed because the native method takes no parameters.
         IntPtr* args = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Void_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Void_0, self, (void**)args, out exception);
         // The invoke reports failure only through the exception out pointer; without this check a
         // native exception would be swallowed and execution would continue.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,7 +78,7 @@ public class Info_Weapon : CustomMonoBehaviour
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Protected_Void_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Protected_Void_0, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -91,7 +91,7 @@ public class Info_Weapon : CustomMonoBehaviour
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowSkillInfo_Protected_Void_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowSkillInfo_Protected_Void_0, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -105,7 +105,7 @@ public class Info_Weapon : CustomMonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(weaponDefine);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDamage_Protected_Void_WeaponDefine_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDamage_Protected_Void_WeaponDefine_0, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -117,7 +117,7 @@ public class Info_Weapon : CustomMonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(weaponDefine);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowGrade_Private_Void_WeaponDefine_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowGrade_Private_Void_WeaponDefine_0, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -129,7 +129,7 @@ public class Info_Weapon : CustomMonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(weaponDefine);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNeed_Protected_Void_WeaponDefine_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNeed_Protected_Void_WeaponDefine_0, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -142,7 +142,7 @@ public class Info_Weapon : CustomMonoBehaviour
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Void_0, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Void_0, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -152,7 +152,7 @@ public class Info_Weapon : CustomMonoBehaviour
     {
         IntPtr* args = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Any exception raised by the native constructor is rethrown here as a managed exception,
         // so a failed construction never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);

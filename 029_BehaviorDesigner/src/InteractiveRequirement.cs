@@ -25,7 +25,7 @@ public class InteractiveRequirement : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteractiveRequirement>.NativeClassPtr))
 	{
 		IntPtr Arg = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref Arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out Arg);
 		Il2CppException.RaiseExceptionIfNecessary(Arg);
 	}
 

@@ -23,7 +23,7 @@ public class ItemBase : Il2CppSystem.Object
 		// chained constructor; a native exception lands in this slot instead of unwinding through
 		// native frames.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Rethrows any native exception as a managed one, so a failed native constructor surfaces
 		// here rather than leaving a silently half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public class ItemBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_get__Owner_Protected_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_get__Owner_Protected_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			Player result;
 			// A zero pointer means the native side returned null; passing it to the object pool
@@ -66,7 +66,7 @@ public class ItemBase : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// Dispatch goes through il2cpp_object_get_virtual_method so a native subclass override,
 		// such as ItemNone's, runs instead of the base slot.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemBase.NativeMethodInfoPtr_Action_Protected_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemBase.NativeMethodInfoPtr_Action_Protected_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Value-type returns come back boxed; unboxing yields a pointer to the raw float, which is
 		// read directly.
@@ -79,7 +79,7 @@ public class ItemBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_SetItemAction_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_SetItemAction_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -91,7 +91,7 @@ public class ItemBase : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// Resolved virtually, so a subclass's native cancel logic runs when this is called on a
 		// base-typed reference.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemBase.NativeMethodInfoPtr_ForceCancle_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemBase.NativeMethodInfoPtr_ForceCancle_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -101,7 +101,7 @@ public class ItemBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_ShowWeapon_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_ShowWeapon_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -111,7 +111,7 @@ public class ItemBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_WeaponViewForceCancle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ItemBase.NativeMethodInfoPtr_WeaponViewForceCancle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -224,7 +224,7 @@ public class ItemBase : Il2CppSystem.Object
 		public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemBase.__c__DisplayClass4_0>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemBase.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemBase.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -238,7 +238,7 @@ public class ItemBase : Il2CppSystem.Object
 			IntPtr* parameters = stackalloc IntPtr[1];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(par);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ItemBase.__c__DisplayClass4_0.NativeMethodInfoPtr__DoAction_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ItemBase.__c__DisplayClass4_0.NativeMethodInfoPtr__DoAction_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -25,7 +25,7 @@ public class LevelMark : MonoBehaviour
 		IntPtr intPtr = IntPtr.Zero;
 		// Runs the native SetPlayerPos with no arguments and passes the native object pointer as
 		// the instance; any managed exception is only raised after the call returns.
-		IL2CPP.il2cpp_runtime_invoke(LevelMark.NativeMethodInfoPtr_SetPlayerPos_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LevelMark.NativeMethodInfoPtr_SetPlayerPos_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -34,7 +34,7 @@ public class LevelMark : MonoBehaviour
 	public unsafe LevelMark() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelMark>.NativeClassPtr))
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(LevelMark.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LevelMark.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

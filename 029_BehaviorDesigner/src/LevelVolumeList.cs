@@ -62,7 +62,7 @@ public class LevelVolumeList : CustomMonoBehaviour
 		IntPtr intPtr3 = default(IntPtr);
 		// Runs the native constructor on the freshly allocated object; any native exception comes
 		// back through intPtr2 rather than being thrown directly.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 }

@@ -28,7 +28,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			IntPtr exc = IntPtr.Zero;
 			// The runtime writes any exception raised inside the native callback into exc instead
 			// of throwing across the boundary.
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Turns a native exception captured in exc into a managed throw; without this call, a
 			// failing callback would return as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(go1);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(obj1);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__2_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__2_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Same rule as the single-argument callbacks: a native failure is only seen through
 			// this check.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__3_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__3_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -79,7 +79,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_0.NativeMethodInfoPtr__ThunderStep_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -348,7 +348,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 		public unsafe __c__DisplayClass85_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster120601NormalActionGroup.__c__DisplayClass85_1>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A failure in the native constructor surfaces here as a managed exception, after the
 			// object was already allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -365,7 +365,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_1.NativeMethodInfoPtr__ThunderStep_b__4_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_1.NativeMethodInfoPtr__ThunderStep_b__4_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -380,7 +380,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_1.NativeMethodInfoPtr__ThunderStep_b__5_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Monster120601NormalActionGroup.__c__DisplayClass85_1.NativeMethodInfoPtr__ThunderStep_b__5_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

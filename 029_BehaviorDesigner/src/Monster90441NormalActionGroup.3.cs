@@ -210,7 +210,7 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 			IntPtr num = IntPtr.Zero;
 			// A null argument array is valid here because the constructor takes no parameters.
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 			// Any native exception comes back in num and is thrown again as a managed exception,
 			// so a failure in construction is not silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -228,7 +228,7 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 			// because il2cpp_runtime_invoke reads it right away.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_0.NativeMethodInfoPtr__CreatLightningAoe_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_0.NativeMethodInfoPtr__CreatLightningAoe_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -278,7 +278,7 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 		{
 			IntPtr num = IntPtr.Zero;
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -292,7 +292,7 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(effect);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_1.NativeMethodInfoPtr__CreatLightningAoe_b__1_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_1.NativeMethodInfoPtr__CreatLightningAoe_b__1_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 			// Native exceptions raised inside the callback come back to the caller as managed
 			// exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -306,7 +306,7 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 			IntPtr num = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_1.NativeMethodInfoPtr__CreatLightningAoe_b__2_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+			IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass46_1.NativeMethodInfoPtr__CreatLightningAoe_b__2_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}

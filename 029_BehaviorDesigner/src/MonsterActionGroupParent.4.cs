@@ -28,7 +28,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 		// Looking up the virtual method on the instance first makes this dispatch like a native
 		// virtual call; invoking the base method pointer directly would skip overrides.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetShieldStateShield_Public_Virtual_Void_Param_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetShieldStateShield_Public_Virtual_Void_Param_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		// Must follow the invoke immediately so a native exception surfaces as a managed one
 		// instead of being silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,7 +46,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetShieldStateParry_Public_Virtual_Void_Param_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetShieldStateParry_Public_Virtual_Void_Param_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -65,7 +65,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			// The getter takes no arguments, so a null argument array is passed instead of a stack
 			// buffer.
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot1Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot1Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Keeps the returned pointer for the pool lookup. num is compared against zero first
 			// because the pool is only asked for non-zero pointers.
@@ -85,7 +85,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot2Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot2Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -101,7 +101,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot3Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot3Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -117,7 +117,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot4Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot4Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -133,7 +133,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot5Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot5Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -149,7 +149,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot6Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot6Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -165,7 +165,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot7Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot7Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -181,7 +181,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			void** intPtr2 = null;
-			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot8Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Foot8Transform_Protected_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			System.IntPtr intPtr3 = num;
 			return (num != System.IntPtr.Zero) ? Il2CppObjectPool.Get<Transform>(intPtr3) : null;
@@ -199,7 +199,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Weak_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Weak_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -214,7 +214,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AfterPlayTime_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AfterPlayTime_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -229,7 +229,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HoverLeft_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HoverLeft_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -240,7 +240,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HoverRight_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HoverRight_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -251,7 +251,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInCombat_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInCombat_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -262,7 +262,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOutOfCombat_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOutOfCombat_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -273,7 +273,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMonsterActive_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMonsterActive_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -284,7 +284,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr intPtr = default(System.IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMonsterUnActive_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMonsterUnActive_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -303,7 +303,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		void** intPtr2 = null;
 		// The constructor is called directly, without a virtual lookup, because constructors are
 		// not dispatched through the vtable.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -320,7 +320,7 @@ public partial class MonsterActionGroupParent : ActionGroupParent<Monster>
 		// A single slot for par, with the same stack lifetime rule as in SetShieldStateShield.
 		void** intPtr2 = stackalloc void*[1];
 		intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DisableBigBossColliders_b__30_0_Private_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DisableBigBossColliders_b__30_0_Private_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

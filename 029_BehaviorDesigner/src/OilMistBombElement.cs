@@ -44,7 +44,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 		IntPtr returnException = IntPtr.Zero;
 		// Invokes the native Awake; any native exception comes back through returnException and is
 		// rethrown as a managed exception on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(0)]
@@ -52,7 +52,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 	public unsafe void OnFixedUpdate() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnFixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnFixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(0)]
@@ -64,7 +64,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(other);
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(2)]
@@ -74,7 +74,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)enemy);
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnHurt_Private_Void_IActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnHurt_Private_Void_IActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(0)]
@@ -82,7 +82,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 	public unsafe void Expand() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_Expand_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_Expand_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(2)]
@@ -90,7 +90,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 	public unsafe void Remove() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_Remove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_Remove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(0)]
@@ -98,7 +98,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 	public unsafe void OnDestroy() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	[CallerCount(48)]
@@ -106,7 +106,7 @@ public class OilMistBombElement : CustomMonoBehaviour {
 	public unsafe OilMistBombElement()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OilMistBombElement>.NativeClassPtr)) {
 		IntPtr returnException = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref returnException);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OilMistBombElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnException);
 		Il2CppException.RaiseExceptionIfNecessary(returnException);
 	}
 	/// <summary>

@@ -25,7 +25,7 @@ public class RubikCubeElement : CustomMonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// Any exception thrown by the native method is not raised directly. It is written into
 		// this out pointer instead and rethrown as a managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// This must run right after the invoke. If it is skipped, a native failure passes silently
 		// and the caller goes on as though the call worked.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public class RubikCubeElement : CustomMonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_OnUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_OnUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -54,7 +54,7 @@ public class RubikCubeElement : CustomMonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_SpecialEffect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_SpecialEffect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -67,7 +67,7 @@ public class RubikCubeElement : CustomMonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -94,7 +94,7 @@ public class RubikCubeElement : CustomMonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(Go);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(Obj);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr__OnUpdate_b__21_0_Private_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr__OnUpdate_b__21_0_Private_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -410,7 +410,7 @@ public class RubikCubeElement : CustomMonoBehaviour
 	public unsafe RubikCubeElement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RubikCubeElement>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RubikCubeElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -176,7 +176,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 		IntPtr intPtr3 = default(IntPtr);
 		// The method is resolved against the object's own type first so a native override is
 		// invoked instead of this base entry.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalInitialize_Protected_Virtual_Void_0), intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalInitialize_Protected_Virtual_Void_0), intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -188,7 +188,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 		IntPtr intPtr2 = default(IntPtr);
 		IntPtr intPtr3 = default(IntPtr);
 		// Dispatched virtually for the same reason as InternalInitialize.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalFinalize_Protected_Virtual_Void_0), intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalFinalize_Protected_Virtual_Void_0), intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -201,7 +201,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 		IntPtr intPtr3 = default(IntPtr);
 		// Invoked non-virtually on the stored handle, so a native override of StopPlay is not
 		// reached through this call.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopPlay_Private_Void_0, intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopPlay_Private_Void_0, intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -216,7 +216,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 			IntPtr intPtr3 = default(IntPtr);
 			// Calls the native getter rather than reading _StopAudioDef, so any logic inside it
 			// runs on every access.
-			intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StopAudioDef_Private_get_AudioDefine_0, intPtr, (void**)null, ref intPtr2);
+			intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StopAudioDef_Private_get_AudioDefine_0, intPtr, (void**)null, out intPtr2);
 			// The exception check must come before the result is used, since the returned pointer
 			// is not meaningful when the call faulted.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -235,7 +235,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 		IntPtr intPtr3 = default(IntPtr);
 		// Invoked directly, not through virtual lookup, so a native override of Stop is bypassed
 		// by this wrapper.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -250,7 +250,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 			IntPtr intPtr3 = default(IntPtr);
 			// Goes through the native getter, not the _AudioDef field, so its result may differ
 			// from the raw field.
-			intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioDef_Private_get_AudioDefine_0, intPtr, (void**)null, ref intPtr2);
+			intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioDef_Private_get_AudioDefine_0, intPtr, (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			IntPtr intPtr4 = intPtr3;
 			// A zero result maps to null, so callers must expect no configured cue.
@@ -267,7 +267,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 		IntPtr intPtr3 = default(IntPtr);
 		// Calls the native Play directly; exceptions raised there are rethrown here as managed
 		// exceptions.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -281,7 +281,7 @@ public class SimpleAudioSource : CriWare.CriAtomSource
 		IntPtr intPtr3 = default(IntPtr);
 		// Runs the native constructor on the newly allocated object; the pointer constructor above
 		// only wraps an existing object and runs none.
-		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, ref intPtr2);
+		intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 }

@@ -60,7 +60,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 			IntPtr zero = IntPtr.Zero;
 			// Invokes the native getter instead of reading the backing field, so any logic inside
 			// the native getter still runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_get_HasMonster_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_get_HasMonster_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 			// A managed exception raised by the native call is rethrown here before the result
 			// pointer is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -127,7 +127,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 		*array = IL2CPP.Il2CppObjectBaseToPtr(other);
 		// The native handler decides whether the collider belongs to a monster and updates the
 		// list and flag.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -139,7 +139,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// Per-frame work stays in native code; this wrapper only forwards the call and surfaces
 		// exceptions.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -153,7 +153,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 		*array = IL2CPP.Il2CppObjectBaseToPtr(other);
 		// Mirrors OnTriggerEnter with the exit handler, which is expected to remove the leaving
 		// monster.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -165,7 +165,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// Enable and disable are forwarded so native setup and teardown keep running when the
 		// component toggles.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -177,7 +177,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 		IntPtr zero = IntPtr.Zero;
 		// Forwards the teleport request to native code with no arguments; which Transfer is used
 		// is decided there.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_Transfer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_Transfer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -187,7 +187,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -197,7 +197,7 @@ public class TransferMonsterCloseCheck : CustomMonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransferMonsterCloseCheck>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TransferMonsterCloseCheck.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -38,7 +38,7 @@ public class UIList_ShopElement : UIListElement
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)root);
 		// Init is virtual, so the concrete method is looked up on the object's own native class
 		// first; a native subclass override runs instead of the base body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), UIList_ShopElement.NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), UIList_ShopElement.NativeMethodInfoPtr_Init_Public_Virtual_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, out exc);
 		// Turns a native exception into a managed throw here, so a failed native call never
 		// returns silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ public class UIList_ShopElement : UIListElement
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sInfo);
 		// SetInfo_Buy is private natively and not virtual, so the stored method pointer is invoked
 		// directly without a virtual lookup.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.NativeMethodInfoPtr_SetInfo_Buy_Private_Void_ShopItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.NativeMethodInfoPtr_SetInfo_Buy_Private_Void_ShopItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -66,7 +66,7 @@ public class UIList_ShopElement : UIListElement
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)info);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.NativeMethodInfoPtr_SetInfo_Sell_Private_Void_IUIInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.NativeMethodInfoPtr_SetInfo_Sell_Private_Void_IUIInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -77,7 +77,7 @@ public class UIList_ShopElement : UIListElement
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -353,7 +353,7 @@ public class UIList_ShopElement : UIListElement
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -372,7 +372,7 @@ public class UIList_ShopElement : UIListElement
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)passThroughParams);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.__c__DisplayClass6_0.NativeMethodInfoPtr__Init_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIList_ShopElement.__c__DisplayClass6_0.NativeMethodInfoPtr__Init_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

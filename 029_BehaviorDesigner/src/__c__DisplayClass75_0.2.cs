@@ -50,7 +50,7 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             // The native constructor runs on the object already allocated by the pointer
             // constructor chained above, so both steps are required to get an initialised
             // instance.
-            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
             // A managed exception is raised here if the native call reported one, so native
             // failures surface in the caller.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             *(long*)(intPtr2 + 8 / sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Arguments are passed as pointers to the native objects; null wrappers become zero
             // pointers.
-            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -83,7 +83,7 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             *(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(go);
             *(long*)(intPtr2 + 8 / sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__1_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__1_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -96,7 +96,7 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             // A single slot holds the pointer for par.
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(par);
-            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__3_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__3_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -109,7 +109,7 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             *(long*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(go);
             *(long*)(intPtr2 + 8 / sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__5_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(global::Monster1209NormalActionGroup.__c__DisplayClass75_0.NativeMethodInfoPtr__DoorRay_b__5_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

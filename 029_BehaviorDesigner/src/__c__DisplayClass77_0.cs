@@ -26,7 +26,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             // Each native call reports failure through this out pointer; it starts at zero and
             // stays zero on success.
             var refIl2CppException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out refIl2CppException);
             // A native exception is rethrown as a managed exception only after the call returns,
             // so nothing after this line runs when the native constructor fails.
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
@@ -50,7 +50,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
             // The method pointer is resolved once per type and must match both the parameter count
             // and the order of the stack array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__37_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__37_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             // The native exception is raised only after the invoke returns, so the caller sees it
             // as an ordinary managed exception.
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
@@ -63,7 +63,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__38_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__38_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -74,7 +74,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__39_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__39_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -85,7 +85,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__40_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__40_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -96,7 +96,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__41_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__41_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -107,7 +107,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__42_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__42_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -118,7 +118,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par1) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__43_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__43_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -132,7 +132,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__44_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__44_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -147,7 +147,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__48_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__48_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -158,7 +158,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__45_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__45_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -169,7 +169,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__46_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__46_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -180,7 +180,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__47_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__47_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -197,7 +197,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             // Either argument may be null and is passed as a zero pointer; the native side
             // receives both.
             IntPtr* ptr = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(go), IL2CPP.Il2CppObjectBaseToPtr(obj) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__49_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__49_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -211,7 +211,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__0_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 
@@ -222,7 +222,7 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var refIl2CppException = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(par) };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref refIl2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out refIl2CppException);
             Il2CppException.RaiseExceptionIfNecessary(refIl2CppException);
         }
 

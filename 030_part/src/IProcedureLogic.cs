@@ -18,7 +18,7 @@ public class IProcedureLogic : Il2CppObjectBase
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(base.Pointer,
                 IProcedureLogic.NativeMethodInfoPtr_OnLoadNewScene_Public_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // A native exception lands in ptr and is rethrown here as a managed one, so ptr must start
         // at zero.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -31,7 +31,7 @@ public class IProcedureLogic : Il2CppObjectBase
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(base.Pointer,
                 IProcedureLogic.NativeMethodInfoPtr_StartGame_Public_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -42,7 +42,7 @@ public class IProcedureLogic : Il2CppObjectBase
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(base.Pointer,
                 IProcedureLogic.NativeMethodInfoPtr_Close_Public_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -19,7 +19,7 @@ public class MonoSingleton<T> : CustomMonoBehaviour where T : CustomMonoBehaviou
             IntPtr ptr2 = IntPtr.Zero;
             // A static getter, so the instance pointer is zero. This runs the native getter
             // instead of reading the field, so any work that getter does happens here.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MonoSingleton<T>.NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, ref ptr2);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MonoSingleton<T>.NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             // The invoke result is passed with the boxed flag set. _Instance below reads raw field
             // storage and leaves that flag clear.
@@ -37,7 +37,7 @@ public class MonoSingleton<T> : CustomMonoBehaviour where T : CustomMonoBehaviou
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(base.Pointer,
                 MonoSingleton<T>.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -49,7 +49,7 @@ public class MonoSingleton<T> : CustomMonoBehaviour where T : CustomMonoBehaviou
         IntPtr ptr = IntPtr.Zero;
         // Awake is private on the native side, so it is invoked through its fixed handle rather
         // than through virtual dispatch.
-        IL2CPP.il2cpp_runtime_invoke(MonoSingleton<T>.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(MonoSingleton<T>.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -61,7 +61,7 @@ public class MonoSingleton<T> : CustomMonoBehaviour where T : CustomMonoBehaviou
         // The chained constructor allocated a bare native object of the closed class, and the
         // native constructor still has to run on it.
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(MonoSingleton<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(MonoSingleton<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

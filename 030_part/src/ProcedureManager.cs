@@ -47,7 +47,7 @@ public abstract class ProcedureManager : Il2CppSystem.Object
         // through as a zero pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(procedureLogic);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_RegionLogic_Public_Static_Void_IProcedureLogic_0, IntPtr.Zero, (void**)intPtr, ref ptr2);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_RegionLogic_Public_Static_Void_IProcedureLogic_0, IntPtr.Zero, (void**)intPtr, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -60,7 +60,7 @@ public abstract class ProcedureManager : Il2CppSystem.Object
         // Same single-slot argument layout as RegionLogic.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(procedureLogic);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_UnRegionLogic_Public_Static_Void_IProcedureLogic_0, IntPtr.Zero, (void**)intPtr, ref ptr2);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_UnRegionLogic_Public_Static_Void_IProcedureLogic_0, IntPtr.Zero, (void**)intPtr, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -71,7 +71,7 @@ public abstract class ProcedureManager : Il2CppSystem.Object
     {
         IntPtr ptr2 = IntPtr.Zero;
         // Any native exception raised during this call comes back in ptr2 and is rethrown here.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_StartGameInitAllLogic_Public_Static_Void_0, IntPtr.Zero, null, ref ptr2);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_StartGameInitAllLogic_Public_Static_Void_0, IntPtr.Zero, null, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -81,7 +81,7 @@ public abstract class ProcedureManager : Il2CppSystem.Object
     public static unsafe void OnLoadNewScene()
     {
         IntPtr ptr2 = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_OnLoadNewScene_Public_Static_Void_0, IntPtr.Zero, null, ref ptr2);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_OnLoadNewScene_Public_Static_Void_0, IntPtr.Zero, null, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -91,7 +91,7 @@ public abstract class ProcedureManager : Il2CppSystem.Object
     public static unsafe void CloseAllLogic()
     {
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_CloseAllLogic_Public_Static_Void_0, IntPtr.Zero, null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(ProcedureManager.NativeMethodInfoPtr_CloseAllLogic_Public_Static_Void_0, IntPtr.Zero, null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

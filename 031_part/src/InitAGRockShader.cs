@@ -61,7 +61,7 @@ public class InitAGRockShader : Il2CppSystem.Object
 		// The native object is already allocated by the base call, and this runs its parameterless
 		// native constructor on it. The argument array is null because the constructor takes no
 		// arguments.
-		IL2CPP.il2cpp_runtime_invoke(InitAGRockShader.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(InitAGRockShader.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
 		// Rethrows any native exception as a managed one, so callers never get a half-constructed
 		// wrapper without an error.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -340,7 +340,7 @@ public class InitAGRockShader : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// Init is static, so the instance pointer is IntPtr.Zero and no wrapper object is needed.
 		// It only triggers the native initialisation and reads back nothing.
-		IL2CPP.il2cpp_runtime_invoke(InitAGRockShader.NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(InitAGRockShader.NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

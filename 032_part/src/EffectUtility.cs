@@ -136,7 +136,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 		args[6] = IL2CPP.Il2CppObjectBaseToPtr(effectRoot);
 		// The method is static, so the instance pointer is zero. The native method hands back an
 		// enumerator; the effect checks happen as that enumerator is stepped.
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeFx_Public_Static_IEnumerator_Il2CppStringArray_Stopwatch_FileStream_StreamWriter_Slider_Text_Transform_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeFx_Public_Static_IEnumerator_Il2CppStringArray_Stopwatch_FileStream_StreamWriter_Slider_Text_Transform_0, IntPtr.Zero, (void**)args, out exception);
 		// A native exception is turned into a managed throw here, before the return value is used.
 		// On failure `returned` is never wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -847,7 +847,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// Dispose takes no arguments, so null is passed for the argument array.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -859,7 +859,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// MoveNext returns true while more steps remain. Each call runs the next step of the
 			// effect check on the native side.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A bool comes back from the runtime as a boxed object, so it is unboxed and read as
 			// one byte.
@@ -878,7 +878,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (returned == IntPtr.Zero)
@@ -901,7 +901,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			// method.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -913,7 +913,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (returned == IntPtr.Zero)
@@ -1299,7 +1299,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			// Methods of a value type expect a pointer to the raw value, not to the box. The box
 			// is therefore unboxed before the invoke. Passing the box pointer would shift every
 			// field read.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string result is converted to a managed string.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -1316,7 +1316,7 @@ public abstract class EffectUtility : Il2CppSystem.Object
 			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sw);
 			// Unboxed for the same reason as ToString. The native Write writes this report through
 			// the given writer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Void_StreamWriter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Void_StreamWriter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

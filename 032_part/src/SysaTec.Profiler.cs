@@ -301,7 +301,7 @@ public class EffectProfiler : MonoBehaviour
         void* ptr = null;
         // Any managed exception thrown inside the native method is reported through intPtr2 rather
         // than unwinding here. The returned object pointer is unused because the method is void.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         // This turns a native exception into a managed throw. Without it, a failure inside Awake
         // would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -316,7 +316,7 @@ public class EffectProfiler : MonoBehaviour
         void* ptr = null;
         // StartCheck is invoked with no arguments. Its effect on the buttons, slider and labels
         // happens entirely on the native side.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartCheck_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartCheck_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -328,7 +328,7 @@ public class EffectProfiler : MonoBehaviour
         IntPtr intPtr2 = default(IntPtr);
         void* ptr = null;
         // Pause and Stop follow the same call shape as StartCheck. Only the method handle differs.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -339,7 +339,7 @@ public class EffectProfiler : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default(IntPtr);
         void* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         // This must run right after the invoke, while intPtr2 still holds the exception from this
         // call.
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -397,7 +397,7 @@ public class EffectProfiler : MonoBehaviour
         void* ptr = null;
         // The constructor takes no arguments. Any exception it raises is rethrown on the next
         // line, after allocation has already happened.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 }

@@ -36,7 +36,7 @@ namespace SysaTec.Tasks
             IntPtr ex = default;
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(task);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddTask_Public_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddTask_Public_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
             // A native exception comes back through ex and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -48,7 +48,7 @@ namespace SysaTec.Tasks
         {
             IntPtr ex = default;
             IntPtr* __args = null;
-            var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
+            var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native call returns the bool boxed, so it must be unboxed before reading.
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__retVal);
@@ -62,7 +62,7 @@ namespace SysaTec.Tasks
             // constructor.
             IntPtr ex = default;
             IntPtr* __args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         static TaskGroup()

@@ -38,7 +38,7 @@ namespace SysaTec.Tasks
             IntPtr exception = IntPtr.Zero;
             // For a method returning bool the runtime hands back a boxed object, so callers such
             // as UnboxBool must unbox this pointer rather than read it as the value.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
             // The native exception comes back through the out slot instead of unwinding, so
             // without this check a failed call would return silently with a meaningless result.
             Il2CppException.RaiseExceptionIfNecessary(exception);

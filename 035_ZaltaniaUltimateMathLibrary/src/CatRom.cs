@@ -56,7 +56,7 @@ public class CatRom<V> : Spline<V> where V : new()
 			IntPtr num = default(IntPtr);
 			IntPtr* exc = null;
 			// A null argument array is passed because the getter takes no parameters.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_tMin_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)exc, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_tMin_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)exc, out num);
 			// Rethrows a native exception as a managed one before the result is unboxed, so a
 			// failed call never dereferences a null box.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -74,7 +74,7 @@ public class CatRom<V> : Spline<V> where V : new()
 			IntPtr num = default(IntPtr);
 			IntPtr* exc = null;
 			// Same virtual dispatch and unboxing as tMin.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_tMax_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)exc, ref num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_tMax_Public_Virtual_get_Single_0), ((Il2CppObjectBase)this).Pointer, (void**)exc, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

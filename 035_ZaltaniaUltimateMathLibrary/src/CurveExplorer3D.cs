@@ -32,7 +32,7 @@ public class CurveExplorer3D : CurveExplorer<Vector3>
         // The native method takes no parameters, so a null argument array is passed.
         nint* param = null;
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCurve_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCurve_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // A native exception comes back only through exc. Without this check it would be lost and
         // the call would look like it succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ public class CurveExplorer3D : CurveExplorer<Vector3>
         // native constructor on it, so it is initialised before the wrapper is returned.
         nint* param = null;
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -23,7 +23,7 @@ public class ICurve<V> : Il2CppObjectBase where V : new()
 			IntPtr num = default(IntPtr);
 			IntPtr* exc = null;
 			// Virtual lookup picks the implementing class's getter for this abstract member.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_curve_Public_Abstract_Virtual_New_get_Curve_1_V_0), ((Il2CppObjectBase)this).Pointer, (void**)exc, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_curve_Public_Abstract_Virtual_New_get_Curve_1_V_0), ((Il2CppObjectBase)this).Pointer, (void**)exc, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr2 = intPtr;
 			// A native null comes back as managed null; otherwise the pool returns a wrapper for

@@ -19,7 +19,7 @@ namespace UnityEngine.ParticleSystemJobs
 		{
 			nint exception = default;
 			// Static call, so the instance is 0 and no argument array is passed.
-			nint result = IL2CPP.il2cpp_runtime_invoke(IJobParticleSystemParallelForBatchExtensions.MethodInfoStoreGeneric_GetReflectionData_Internal_Static_IntPtr_0<T>.Pointer, 0, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IJobParticleSystemParallelForBatchExtensions.MethodInfoStoreGeneric_GetReflectionData_Internal_Static_IntPtr_0<T>.Pointer, 0, null, out exception);
 			// Checked before unboxing, because the result is not a valid boxed value when the call
 			// throws.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

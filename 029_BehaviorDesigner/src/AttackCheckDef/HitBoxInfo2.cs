@@ -61,7 +61,7 @@ namespace AttackCheckDef
 	            // The object is allocated first by the chained constructor; this call then runs
 	            // the native constructor body on it with no arguments.
 	            IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer,
-	                (void**) null, ref ex);
+	                (void**) null, out ex);
 	            // Rethrows any native constructor failure as a managed exception, leaving the
 	            // allocated object unconstructed.
 	            Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -82,7 +82,7 @@ namespace AttackCheckDef
 	                var ex = IntPtr.Zero;
 	                // The native getter returns the float boxed as an object, so the result
 	                // pointer must be unboxed before it is read.
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_timePoint_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_timePoint_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                // A managed exception thrown inside the native getter comes back through ex
 	                // and is rethrown here, before the return value is touched.
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -99,7 +99,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex = IntPtr.Zero;
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_posOffsetx_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_posOffsetx_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }
@@ -112,7 +112,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex = IntPtr.Zero;
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_posOffsety_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_posOffsety_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }
@@ -125,7 +125,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex = IntPtr.Zero;
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_posOffsetz_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_posOffsetz_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }
@@ -138,7 +138,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex = IntPtr.Zero;
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_rotx_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_rotx_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }
@@ -151,7 +151,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex = IntPtr.Zero;
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_roty_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_roty_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }
@@ -167,7 +167,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex = IntPtr.Zero;
-	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_rotz_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_rotz_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }
@@ -180,7 +180,7 @@ namespace AttackCheckDef
 	            {
 	                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	                var ex                    = IntPtr.Zero;
-	                var intPtr                = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_rotw_Public_get_Single_0, this.Pointer, (void**) null, ref ex);
+	                var intPtr                = IL2CPP.il2cpp_runtime_invoke(HitBoxInfo2.NativeMethodInfoPtr_get_rotw_Public_get_Single_0, this.Pointer, (void**) null, out ex);
 	                Il2CppException.RaiseExceptionIfNecessary(ex);
 	                return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
 	            }

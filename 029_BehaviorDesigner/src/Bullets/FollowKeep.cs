@@ -32,7 +32,7 @@ namespace Bullets
 				void** ptr = null;
 				// The type is a value type, so the instance call runs against the unboxed data
 				// pointer of this boxed object rather than the box itself.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				// Any exception thrown on the native side lands in intPtr and is rethrown here as
 				// a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ namespace Bullets
 				IntPtr intPtr2 = FollowKeep.NativeMethodInfoPtr_set_follow_Private_set_Void_Transform_0;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -68,7 +68,7 @@ namespace Bullets
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr @static = FollowKeep.NativeMethodInfoPtr_get_frequence_Public_get_Single_0;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native getter returns the float boxed; the result is unboxed and read in
 				// place, so intPtr2 must be a non-null boxed Single or this dereference faults.
@@ -85,7 +85,7 @@ namespace Bullets
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr @static = FollowKeep.NativeMethodInfoPtr_get_damagefrequence_Public_get_Single_0;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -104,7 +104,7 @@ namespace Bullets
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr @static = FollowKeep.NativeMethodInfoPtr_get_speedFunc_Public_get_Func_2_Single_Single_0;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<float, float>>(intPtr2) : null;
 			}
@@ -117,7 +117,7 @@ namespace Bullets
 				IntPtr intPtr2 = FollowKeep.NativeMethodInfoPtr_set_speedFunc_Private_set_Void_Func_2_Single_Single_0;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -136,7 +136,7 @@ namespace Bullets
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr @static = FollowKeep.NativeMethodInfoPtr_get_stopFunc_Public_get_Func_5_GameObject_Vector3_Transform_Single_Boolean_0;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(@static, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<GameObject, Vector3, Transform, float, bool>>(intPtr2) : null;
 			}
@@ -149,7 +149,7 @@ namespace Bullets
 				IntPtr intPtr2 = FollowKeep.NativeMethodInfoPtr_set_stopFunc_Private_set_Void_Func_5_GameObject_Vector3_Transform_Single_Boolean_0;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}

@@ -29,7 +29,7 @@ namespace Bullets
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				// A null argument array is passed because the getter takes no parameters.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_get_Use_Public_get_Boolean_0, num, null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_get_Use_Public_get_Boolean_0, num, null, out zero);
 				// The native exception slot must be checked before the result is used. A failed
 				// native call turns into a managed exception here, and the result pointer is then
 				// never unboxed.
@@ -52,7 +52,7 @@ namespace Bullets
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_get__Owner_Public_get_IActor_0, num, null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_get__Owner_Public_get_IActor_0, num, null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				// A zero native pointer maps to null. Otherwise the wrapper comes from
@@ -72,7 +72,7 @@ namespace Bullets
 				IntPtr zero2 = IntPtr.Zero;
 				// This goes through the native setter. __Owner_k__BackingField writes the same
 				// storage directly and skips whatever the setter does.
-				IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_set__Owner_Private_set_Void_IActor_0, num, (void**)ptr, ref zero2);
+				IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_set__Owner_Private_set_Void_IActor_0, num, (void**)ptr, out zero2);
 				Il2CppException.RaiseExceptionIfNecessary(zero2);
 			}
 		}
@@ -89,7 +89,7 @@ namespace Bullets
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_get__OrignPoint_Public_get_GameObject_0, num, null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_get__OrignPoint_Public_get_GameObject_0, num, null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
@@ -103,7 +103,7 @@ namespace Bullets
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr zero2 = IntPtr.Zero;
 				// A null value reaches the native setter as a zero pointer and clears the origin.
-				IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_set__OrignPoint_Private_set_Void_GameObject_0, num, (void**)ptr, ref zero2);
+				IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_set__OrignPoint_Private_set_Void_GameObject_0, num, (void**)ptr, out zero2);
 				Il2CppException.RaiseExceptionIfNecessary(zero2);
 			}
 		}
@@ -118,7 +118,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_RegisterKeep_Public_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_RegisterKeep_Public_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -132,7 +132,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnShoot_Public_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnShoot_Public_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -146,7 +146,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnKeep_Public_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnKeep_Public_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -160,7 +160,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnEnd_Public_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnEnd_Public_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -174,7 +174,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_PhysicsCheck_Private_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_PhysicsCheck_Private_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -188,7 +188,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnLateUpdate_Private_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnLateUpdate_Private_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -202,7 +202,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnLateFixedUpdate_Private_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_OnLateFixedUpdate_Private_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -217,7 +217,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_ObjectPoolReset_Public_Virtual_Final_New_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_ObjectPoolReset_Public_Virtual_Final_New_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -231,7 +231,7 @@ namespace Bullets
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_ResetThis_Public_Void_0, num, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr_ResetThis_Public_Void_0, num, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -248,7 +248,7 @@ namespace Bullets
 			// the NotNull check succeeds here.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(RayFactory.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

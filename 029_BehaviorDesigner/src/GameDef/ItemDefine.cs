@@ -434,7 +434,7 @@ public class ItemDefine : Il2CppSystem.Object
 		// The native constructor runs after il2cpp_object_new has already allocated the object, so
 		// the wrapper exists before the game's own field initialisers run; reading fields before
 		// this call would see zeroed memory.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		// Any managed exception thrown by the native constructor is only captured in the exception
 		// pointer, never propagated; without this check a failed construction would silently leave
 		// a half-initialised record.

@@ -91,7 +91,7 @@ public class MovieDefine : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		// The constructor takes no arguments, so the argument array is null; any native exception
 		// is written into val.
-		IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+		IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 		// Turns a native exception from the constructor into a managed throw instead of leaving a
 		// half-built object unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(val);

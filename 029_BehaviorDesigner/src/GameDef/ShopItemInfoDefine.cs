@@ -213,7 +213,7 @@ public class ShopItemInfoDefine : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		// No arguments are passed; a native exception lands in val instead of unwinding through
 		// managed code.
-		IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+		IL2CPP.il2cpp_runtime_invoke((nint)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 		// Raises a managed exception when val is non-zero, so a failed native constructor is never
 		// silent.
 		Il2CppException.RaiseExceptionIfNecessary(val);

@@ -102,7 +102,7 @@ public class WeaponTrailInfo : Il2CppSystem.Object
 		// The native constructor reports failure through this out pointer, not by throwing, so it
 		// is checked right after the invoke.
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(WeaponTrailInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(WeaponTrailInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -425,7 +425,7 @@ public partial class Enemy40001Data : ScriptableObject
 		// just created. Without this call the asset's fields keep the bare zeroed state of a fresh
 		// allocation rather than the defaults the native constructor sets. No arguments are
 		// passed, matching the parameterless native method this handle refers to.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// This turns a native exception into a managed one. It must follow the invoke and come
 		// before the constructor returns, so the caller never receives an object whose native
 		// construction failed.

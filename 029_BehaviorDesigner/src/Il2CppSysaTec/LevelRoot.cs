@@ -183,7 +183,7 @@ public partial class LevelRoot : CustomMonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -196,7 +196,7 @@ public partial class LevelRoot : CustomMonoBehaviour
             // False means the native coroutine has finished; the managed side only forwards the
             // call and keeps no state of its own.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime invoke boxes the native bool result, so it must be unboxed before
             // reading; reading the returned pointer directly would give the object address, not
@@ -213,7 +213,7 @@ public partial class LevelRoot : CustomMonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result means the native current item is null.
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
@@ -231,7 +231,7 @@ public partial class LevelRoot : CustomMonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -244,7 +244,7 @@ public partial class LevelRoot : CustomMonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
             }

@@ -38,7 +38,7 @@ namespace LevelEdit
             // Allocation and construction are separate: il2cpp_object_new only reserves the native
             // object, and this call runs the native parameterless constructor on it so its field
             // initializers apply. No arguments are passed, hence the null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception comes back through the out pointer rather than being thrown, so
             // it has to be rethrown here or a failed constructor would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -117,7 +117,7 @@ namespace LevelEdit
         {
             System.IntPtr exception = System.IntPtr.Zero;
             System.IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -115,7 +115,7 @@ internal static unsafe class NativeAccess
 		IntPtr exception = IntPtr.Zero;
 		// A managed exception thrown inside the native call comes back through the out parameter
 		// and not as a thrown exception.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
 		// This rethrows it on the managed side. Because of that, callers never go on with the
 		// result of a call that failed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -144,7 +144,7 @@ public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 			// The wrapper allocates the native object first, then runs the native constructor on
 			// it with no arguments; skipping this call would leave the captured fields at their
 			// zeroed defaults.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native exception is reported through the out pointer and only becomes a managed
 			// throw here, so this check must follow every invoke.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -164,7 +164,7 @@ public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
 			// The callback runs on the native side against the captured state of this instance, so
 			// fields set through the properties above are what it sees.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NecroSkillAction4_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NecroSkillAction4_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -302,7 +302,7 @@ public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 			nint exc = default(nint);
 			// Runs the native constructor with no arguments on the freshly allocated object,
 			// matching the pattern of the other closure classes.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -390,7 +390,7 @@ public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 			nint exc = default(nint);
 			// Exceptions from the native constructor come back through this out pointer and are
 			// rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -118,7 +118,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 			IntPtr val3 = default(IntPtr);
 			// The native call returns its bool boxed, and it is unboxed below. val3 receives any
 			// exception raised on the native side.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val3);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val3);
 			// A native exception is rethrown as a managed one here, before the boxed result is
 			// read. On failure the unbox is never reached.
 			Il2CppException.RaiseExceptionIfNecessary(val3);
@@ -135,7 +135,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		// it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -154,7 +154,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		// The override is resolved on the native object's actual class, so a subclass such as
 		// WaitEnd runs its own OnEnter even when called through this base type. A null monster is
 		// passed as a zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_New_Void_Monster_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_New_Void_Monster_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -168,7 +168,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		IntPtr val2 = default(IntPtr);
 		// Same virtual dispatch as OnEnter, with no arguments. This runs for every late update, so
 		// its cost is paid each frame.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLateUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -180,7 +180,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLateFixedUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLateFixedUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -194,7 +194,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		IntPtr val2 = default(IntPtr);
 		// Dispatched virtually, so an override on the native subclass runs instead of this base
 		// body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExit_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnExit_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -208,7 +208,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		IntPtr val2 = default(IntPtr);
 		// Unlike the lifecycle methods, Reset is invoked directly on this method handle, so a
 		// subclass override is not selected.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -222,7 +222,7 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		// The chained constructor has already allocated the native object. This call runs the
 		// native constructor body on that object.
 		IntPtr val2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 

@@ -76,7 +76,7 @@ public class WaitEnd : MonsterShowStateAction
 		*args = IL2CPP.Il2CppObjectBaseToPtr(monster);
 		// Dispatch stays virtual here as well, so an override further down on the native side is
 		// still honored.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Monster_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Monster_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -90,7 +90,7 @@ public class WaitEnd : MonsterShowStateAction
 		IntPtr val2 = default(IntPtr);
 		// Runs the native WaitEnd constructor body on the object that the chained constructor
 		// allocated.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 

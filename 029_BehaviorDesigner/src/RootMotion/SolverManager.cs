@@ -212,7 +212,7 @@ public class SolverManager : CustomMonoBehaviour
     IntPtr obj = default(IntPtr);
     // Arguments are passed as null because the native method takes none. Any native exception is
     // written to obj rather than thrown.
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     // Rethrows a native exception as a managed one. Dropping this line would let native failures
     // pass silently.
     Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -226,7 +226,7 @@ public class SolverManager : CustomMonoBehaviour
     // The call is resolved through the object's own vtable, so an override in a native subclass
     // runs instead of the base body. Invoking the stored method pointer directly would skip that
     // override.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitiateSolver_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitiateSolver_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -237,7 +237,7 @@ public class SolverManager : CustomMonoBehaviour
     IntPtr obj = default(IntPtr);
     // Dispatched virtually like InitiateSolver, so the update logic of the concrete solver type
     // runs.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateSolver_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateSolver_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -248,7 +248,7 @@ public class SolverManager : CustomMonoBehaviour
     IntPtr obj = default(IntPtr);
     // Dispatched virtually so the concrete solver's transform reset runs, not only the base
     // version.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixTransforms_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixTransforms_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -256,7 +256,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe UnityEngine.Animator GetAnimator()
   {
     IntPtr obj = default(IntPtr);
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimator_Public_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimator_Public_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
     IntPtr intPtr2 = intPtr;
     // A zero return means the native method returned null. It is mapped to null rather than
@@ -269,7 +269,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void OnDisable()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -278,7 +278,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void OnEnable()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -287,7 +287,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void Awake()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -298,7 +298,7 @@ public class SolverManager : CustomMonoBehaviour
     get
     {
       IntPtr obj = default(IntPtr);
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_animatePhysics_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_animatePhysics_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
       // The runtime returns value types boxed, so the bool is read from the unboxed payload. The
       // result pointer is unboxed without a null check.
@@ -311,7 +311,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void Initiate()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initiate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initiate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -320,7 +320,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void OnUpdate()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -331,7 +331,7 @@ public class SolverManager : CustomMonoBehaviour
     get
     {
       IntPtr obj = default(IntPtr);
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAnimated_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAnimated_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
       // Boxed bool result, unboxed as in animatePhysics.
       return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -343,7 +343,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void OnFixedUpdate()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -352,7 +352,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void OnLateUpdate()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -361,7 +361,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void UpdateSolverExternal()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSolverExternal_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSolverExternal_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -370,7 +370,7 @@ public class SolverManager : CustomMonoBehaviour
   public unsafe void OnDestroy()
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     Il2CppException.RaiseExceptionIfNecessary(obj);
   }
 
@@ -380,7 +380,7 @@ public class SolverManager : CustomMonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SolverManager>.NativeClassPtr))
   {
     IntPtr obj = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
     // If the native constructor throws, the exception surfaces here. The native allocation has
     // already happened by that point.
     Il2CppException.RaiseExceptionIfNecessary(obj);

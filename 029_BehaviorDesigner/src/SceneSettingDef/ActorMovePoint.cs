@@ -51,7 +51,7 @@ namespace SceneSettingDef {
             // Runs the native parameterless constructor on the object just allocated by the
             // chained constructor. Allocation alone leaves the native fields at their defaults, so
             // without this call the native initialisation would be skipped.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any managed exception thrown by the native call comes back through exc and is
             // rethrown here; every invoke in this class follows the same pattern.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,7 +66,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 163006, RefRangeEnd = 163015, XrefRangeStart = 163006, XrefRangeEnd = 163015, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_ProtoVector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_ProtoVector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero return means the native getter produced no vector, and the property then
                 // yields null rather than a wrapper around a null pointer.
@@ -81,7 +81,7 @@ namespace SceneSettingDef {
                 // ProtoVector3 argument.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Position_Public_set_Void_ProtoVector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Position_Public_set_Void_ProtoVector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -94,7 +94,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19337, RefRangeEnd = 19338, XrefRangeStart = 19337, XrefRangeEnd = 19338, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MyPointType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MyPointType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns value types boxed, so the result is unboxed and dereferenced
                 // as an int. This assumes no exception was raised. The check on the line above
@@ -111,7 +111,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -122,7 +122,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 191530, RefRangeEnd = 191531, XrefRangeStart = 191530, XrefRangeEnd = 191531, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -132,7 +132,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanRepeatSpawn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanRepeatSpawn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -145,7 +145,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpawned_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpawned_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -156,7 +156,7 @@ namespace SceneSettingDef {
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 248579, RefRangeEnd = 248581, XrefRangeStart = 248579, XrefRangeEnd = 248581, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 IntPtr exc = IntPtr.Zero;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnMonsterID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OwnMonsterID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }

@@ -15,7 +15,7 @@ namespace SenseUVAnimator
 			// A null argument array matches the zero-parameter native signature. Any native
 			// exception is caught into the exception out-value and is not allowed to unwind
 			// through managed frames.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Init_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Init_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Turns a non-zero native exception pointer into a managed exception. If this line
 			// were skipped, a failure inside the native Init would pass silently.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -28,7 +28,7 @@ namespace SenseUVAnimator
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr* args = null;
 			global::System.IntPtr exception = global::System.IntPtr.Zero;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Play_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Play_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -41,7 +41,7 @@ namespace SenseUVAnimator
 			global::System.IntPtr exception = global::System.IntPtr.Zero;
 			// OnUpdate is private on the native side but is exposed here. Calling it by hand runs
 			// one extra update step on top of whatever the runtime schedules itself.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_OnUpdate_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_OnUpdate_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -54,7 +54,7 @@ namespace SenseUVAnimator
 			global::System.IntPtr exception = global::System.IntPtr.Zero;
 			// Run is private on the native side and is exposed here. It is invoked the same way as
 			// the public methods, with no arguments.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Run_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Run_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -65,7 +65,7 @@ namespace SenseUVAnimator
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr* args = null;
 			global::System.IntPtr exception = global::System.IntPtr.Zero;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Stop_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_Stop_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -78,7 +78,7 @@ namespace SenseUVAnimator
 			global::System.IntPtr exception = global::System.IntPtr.Zero;
 			// OnEnable is private natively. Calling it from managed code repeats the enable logic
 			// without actually changing the component's enabled state.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_OnEnable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr_OnEnable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -93,7 +93,7 @@ namespace SenseUVAnimator
 		{
 			global::System.IntPtr* args = null;
 			global::System.IntPtr exception = global::System.IntPtr.Zero;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::SenseUVAnimator.UVAnimator.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

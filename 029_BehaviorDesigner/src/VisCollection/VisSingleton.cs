@@ -67,7 +67,7 @@ public class VisSingleton<T> : CustomMonoBehaviour where T : Component
 		{
 			IntPtr obj = default(IntPtr);
 			// A static call, so the instance pointer passed is zero.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, ref obj);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The final true marks the pointer as a boxed return value from invoke, while the
 			// _instance read passes false for a raw field value.
@@ -83,7 +83,7 @@ public class VisSingleton<T> : CustomMonoBehaviour where T : Component
 		IntPtr obj = default(IntPtr);
 		// Resolves the override on the runtime object first, so a native subclass's Awake runs
 		// instead of the base one.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -93,7 +93,7 @@ public class VisSingleton<T> : CustomMonoBehaviour where T : Component
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VisSingleton<T>>.NativeClassPtr))
 	{
 		IntPtr obj = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

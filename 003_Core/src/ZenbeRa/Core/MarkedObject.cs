@@ -33,7 +33,7 @@ public class MarkedObject<T> : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ex = default; System.IntPtr *ex_1 = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectReference_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, ref ex);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectReference_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // ret is already an object pointer, not a field address, which is why the flags differ
             // from the raw field access.
@@ -50,7 +50,7 @@ public class MarkedObject<T> : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ex = default; System.IntPtr *ex_1 = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMarked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, ref ex);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMarked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native getter hands back a boxed bool, so it has to be unboxed before it is
             // read.

@@ -25,7 +25,7 @@ public unsafe class ObjectWithExtensionAttribute : UnityEngine.PropertyAttribute
             // Throws early if this proxy no longer points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ex = default; System.IntPtr *ex_1 = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Extension_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, ref ex);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Extension_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native string is copied into a new managed string, so later edits to the
             // returned value do not reach the native field.
@@ -43,7 +43,7 @@ public unsafe class ObjectWithExtensionAttribute : UnityEngine.PropertyAttribute
         // argument.
         System.IntPtr ex = default; System.IntPtr *ex_1 = stackalloc System.IntPtr[1];
         *ex_1 = IL2CPP.ManagedStringToIl2Cpp(_extension);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ex_1, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     

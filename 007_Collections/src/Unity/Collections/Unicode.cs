@@ -127,7 +127,7 @@ public struct Unicode
             // The getter takes no arguments, so no argument array is passed.
             void** ptr = null;
             // The getter is static, so there is no instance and IntPtr.Zero goes in its place.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReplacementCharacter_Public_Static_get_Rune_0, IntPtr.Zero, ptr, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReplacementCharacter_Public_Static_get_Rune_0, IntPtr.Zero, ptr, out exc);
             // This must run before the unbox. If the call threw, __result is not a boxed Rune and
             // must not be dereferenced.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -163,7 +163,7 @@ public struct Unicode
             void** ptr = null;
             // This makes the same static, argument-free call as ReplacementCharacter. The same
             // rule applies: check for an exception before unboxing.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BadRune_Public_Static_get_Rune_0, IntPtr.Zero, ptr, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BadRune_Public_Static_get_Rune_0, IntPtr.Zero, ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Rune*) IL2CPP.il2cpp_object_unbox(__result);
         }

@@ -40,7 +40,7 @@ public class ActionTypeRef : EnumTypeRef<ActionType>
         void** args = null;
         // Dispatch goes through the object's own virtual slot, so a native subclass override runs
         // rather than this class's method body.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_ActionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_ActionType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed native result is unboxed and read in place as an ActionType.
         return *(ActionType*)IL2CPP.il2cpp_object_unbox(result).ToPointer();

@@ -31,7 +31,7 @@ public class AudioTypeRef : EnumTypeRef<AudioType>
         IntPtr exception = IntPtr.Zero;
         void** args = stackalloc void*[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(name).ToPointer();
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // A native constructor failure surfaces here as a managed exception after allocation has
         // already happened.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ public class AudioTypeRef : EnumTypeRef<AudioType>
         void** args = null;
         // Dispatch through the virtual slot lets the native override decide the returned
         // AudioType.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_AudioType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_AudioType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(AudioType*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
     }

@@ -39,7 +39,7 @@ public class DamageSourceTypeRef : EnumTypeRef<DamageSourceType>
         IntPtr exception = IntPtr.Zero;
         void** args = null;
         // The virtual lookup on the live object picks the most derived native implementation.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_DamageSourceType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_DamageSourceType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed value, which is unboxed and read as DamageSourceType.
         return *(DamageSourceType*)IL2CPP.il2cpp_object_unbox(result).ToPointer();

@@ -59,7 +59,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         IntPtr exception = IntPtr.Zero;
         void** args = null;
         // Called virtually so a subclass override on the native side is the one that runs.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_New_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumType_Public_Virtual_New_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result comes back boxed and is converted to the managed T wrapper.
         return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -75,7 +75,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         *args = IL2CPP.Il2CppObjectBaseToPtr(obj).ToPointer();
         // Equality is decided entirely by the native implementation and not by managed reference
         // identity.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
     }
@@ -87,7 +87,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The hash comes from the native side, keeping it consistent with the native Equals.
         return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
@@ -100,7 +100,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         IntPtr exception = IntPtr.Zero;
         void** args = stackalloc void*[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(enumTypeRef).ToPointer();
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_EnumTypeRef_1_T_0, IntPtr.Zero, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_EnumTypeRef_1_T_0, IntPtr.Zero, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed enum result is converted to the managed T.
         return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -112,7 +112,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         IntPtr exception = IntPtr.Zero;
         void** args = stackalloc void*[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(enumTypeRef).ToPointer();
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_EnumTypeRef_1_T_0, IntPtr.Zero, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_EnumTypeRef_1_T_0, IntPtr.Zero, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -125,7 +125,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         void** args = stackalloc void*[2];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(enumTypeRef1).ToPointer();
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(enumTypeRef2).ToPointer();
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EnumTypeRef_1_T_EnumTypeRef_1_T_0, IntPtr.Zero, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_EnumTypeRef_1_T_EnumTypeRef_1_T_0, IntPtr.Zero, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native operator returns a boxed bool that is unboxed here.
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
@@ -139,7 +139,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         void** args = stackalloc void*[2];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(enumTypeRef1).ToPointer();
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(enumTypeRef2).ToPointer();
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EnumTypeRef_1_T_EnumTypeRef_1_T_0, IntPtr.Zero, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_EnumTypeRef_1_T_EnumTypeRef_1_T_0, IntPtr.Zero, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
     }
@@ -150,7 +150,7 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
     {
         IntPtr exception = IntPtr.Zero;
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

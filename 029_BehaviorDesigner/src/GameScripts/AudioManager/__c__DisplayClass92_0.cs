@@ -181,7 +181,7 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 			// This first allocates the native object through the chained constructor and then runs
 			// the native constructor on it; the returned object is not used because the
 			// constructor returns void.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			// Turns a native exception into a managed one, so a failure is not silently ignored.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -200,7 +200,7 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(gameobj);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
 			// Runs the native callback body, which reads the fields captured on this instance.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlayEffectSound_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlayEffectSound_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

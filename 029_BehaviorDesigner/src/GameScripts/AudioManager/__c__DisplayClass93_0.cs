@@ -52,7 +52,7 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// No arguments are passed, so a null argument array is enough.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -71,7 +71,7 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(gameObj);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlaySoundByAISAC_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__PlaySoundByAISAC_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// A nonzero exception pointer means the native body threw, and it is raised here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

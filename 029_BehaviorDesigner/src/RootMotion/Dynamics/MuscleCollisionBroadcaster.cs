@@ -64,7 +64,7 @@ public class MuscleCollisionBroadcaster : UnityEngine.MonoBehaviour
 		IntPtr* intPtr = null;
 		// The native constructor takes no arguments, so a null argument array is passed. Any
 		// native exception is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

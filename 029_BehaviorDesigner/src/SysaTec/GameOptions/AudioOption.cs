@@ -24,7 +24,7 @@ namespace SysaTec.GameOptions
 				// The getter takes no arguments, so a null argument array is passed. If the native
 				// code throws, the runtime writes the exception object into zero, and the returned
 				// pointer is then not a usable boxed value.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_overall_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_overall_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				// The native exception has to be turned into a managed one before the unbox below.
 				// Unboxing runs only when the call succeeded, so a failed call cannot read through
 				// an invalid result pointer.
@@ -46,7 +46,7 @@ namespace SysaTec.GameOptions
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_music_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_music_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -63,7 +63,7 @@ namespace SysaTec.GameOptions
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_audio_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_audio_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -80,7 +80,7 @@ namespace SysaTec.GameOptions
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_dialogue_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_dialogue_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -97,7 +97,7 @@ namespace SysaTec.GameOptions
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_cg_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_cg_volume_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -116,7 +116,7 @@ namespace SysaTec.GameOptions
 				void** ptr = null;
 				// mixing_Mode is read the same way as the volumes, as a boxed int. What each
 				// number means as a mode is decided by native code.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_mixing_Mode_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr_get_mixing_Mode_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -133,7 +133,7 @@ namespace SysaTec.GameOptions
 			// overrides Apply has its own version run. This is why Apply goes through
 			// il2cpp_object_get_virtual_method while the getters invoke their method pointer
 			// directly.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AudioOption.NativeMethodInfoPtr_Apply_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AudioOption.NativeMethodInfoPtr_Apply_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// Any exception thrown by the native Apply comes back here as a managed exception.
 			// Apply has no return value, so the result pointer is never read.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -148,7 +148,7 @@ namespace SysaTec.GameOptions
 			void** ptr = null;
 			// Reset is also dispatched through the object's runtime class, so an override on a
 			// native subclass takes effect.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AudioOption.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AudioOption.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -163,7 +163,7 @@ namespace SysaTec.GameOptions
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -389,7 +389,7 @@ namespace SysaTec.GameOptions
 				// constructor so its fields are initialised.
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.Preferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AudioOption.Preferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

@@ -86,7 +86,7 @@ namespace SysaTec.Logic{
             var il2CPPException = IntPtr.Zero;
             // Allocation above only reserves the native object; this invokes its parameterless
             // constructor so native field initializers run before the wrapper is used.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             // Turns a non-zero native exception pointer into a managed exception, so a failed
             // native call never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
@@ -218,7 +218,7 @@ namespace SysaTec.Logic{
             var il2CPPException = IntPtr.Zero;
             // The native method is looked up through the object's vtable first, so an override in
             // a native subclass is the one that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
         }
 
@@ -232,7 +232,7 @@ namespace SysaTec.Logic{
             get
             {
                 var il2CPPException = IntPtr.Zero;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FunctionActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FunctionActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
                 // The native invoke returns value types boxed; the bool is read from the unboxed
                 // payload.
@@ -246,7 +246,7 @@ namespace SysaTec.Logic{
         {
             var il2CPPException = IntPtr.Zero;
             // Non-virtual call: the method pointer is used as is, with no vtable lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartTimeCount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartTimeCount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
         }
 
@@ -255,7 +255,7 @@ namespace SysaTec.Logic{
         public unsafe void StopTimeCount()
         {
             var il2CPPException = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopTimeCount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopTimeCount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
         }
 
@@ -266,7 +266,7 @@ namespace SysaTec.Logic{
             var il2CPPException = IntPtr.Zero;
             // Returns the native iterator without running it; its body only advances when MoveNext
             // is called, for example by a coroutine runner.
-            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayTime_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayTime_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
             // A zero return becomes null, same as the reference-field getters.
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
@@ -277,7 +277,7 @@ namespace SysaTec.Logic{
         public unsafe int3 GetPlayTime()
         {
             var il2CPPException = IntPtr.Zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayTime_Public_int3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayTime_Public_int3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
             // The int3 result comes back boxed and is copied out of the unboxed payload.
             return *(int3*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -289,7 +289,7 @@ namespace SysaTec.Logic{
         {
             var il2CPPException = IntPtr.Zero;
             // Virtual dispatch as in Init, so a native override of Close is honoured.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Close_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Close_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
             Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
         }
 
@@ -393,7 +393,7 @@ namespace SysaTec.Logic{
                     var il2CPPException = IntPtr.Zero;
                     // Calls the explicit IEnumerator<object>.Current implementation; the pointer
                     // is used directly, with no vtable lookup.
-                    var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+                    var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
                     Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
                     var value2 = value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                     return value2;
@@ -409,7 +409,7 @@ namespace SysaTec.Logic{
                     var il2CPPException = IntPtr.Zero;
                     // Calls the non-generic IEnumerator.Current implementation; null is returned
                     // when the native value is zero.
-                    var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+                    var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
                     Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
                     var value2 = value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                     return value2;
@@ -423,7 +423,7 @@ namespace SysaTec.Logic{
                 var il2CPPException = IntPtr.Zero;
                 // Invokes the native IDisposable.Dispose of the iterator; exceptions raised there
                 // are rethrown as managed exceptions.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
             }
 
@@ -434,7 +434,7 @@ namespace SysaTec.Logic{
                 var il2CPPException = IntPtr.Zero;
                 // The boolean result comes back boxed; true means the iterator produced another
                 // value in Current, false means it has finished.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
                 var value = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
                 return value;
@@ -447,7 +447,7 @@ namespace SysaTec.Logic{
                 var il2CPPException = IntPtr.Zero;
                 // Invokes the native IEnumerator.Reset; any exception it raises surfaces as a
                 // managed exception through the check below.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CPPException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CPPException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CPPException);
             }
         }

@@ -55,7 +55,7 @@ namespace SysaTec.Logic
 			IntPtr exc = default(IntPtr);
 			// Static call, so the instance is IntPtr.Zero and the argument array is null. The
 			// Int32 comes back boxed as a native object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IDGenerator.NativeMethodInfoPtr_GenerateMonsterID_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IDGenerator.NativeMethodInfoPtr_GenerateMonsterID_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 			// Raises a managed exception before the unbox, so a failed native call never
 			// dereferences an invalid result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ namespace SysaTec.Logic
 			IntPtr exc = default(IntPtr);
 			// Same calling pattern as GenerateMonsterID: a static call with no arguments and a
 			// boxed Int32 result.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IDGenerator.NativeMethodInfoPtr_GenerateAssistantID_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IDGenerator.NativeMethodInfoPtr_GenerateAssistantID_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -82,7 +82,7 @@ namespace SysaTec.Logic
 			IntPtr exc = default(IntPtr);
 			// Same calling pattern as GenerateMonsterID: a static call with no arguments and a
 			// boxed Int32 result.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IDGenerator.NativeMethodInfoPtr_GenerateNPCID_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IDGenerator.NativeMethodInfoPtr_GenerateNPCID_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

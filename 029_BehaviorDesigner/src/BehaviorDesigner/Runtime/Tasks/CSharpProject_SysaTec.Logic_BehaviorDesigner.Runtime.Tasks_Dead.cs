@@ -87,7 +87,7 @@ public class Dead : Action
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj = default(nint);
 		nint* exc = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 		// A native exception is reported through obj and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -98,7 +98,7 @@ public class Dead : Action
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj = default(nint);
 		nint* exc = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 		// This check has to come before the unbox: on a native exception the returned pointer
 		// cannot be read as a boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -116,7 +116,7 @@ public class Dead : Action
 		// on it, and any exception it raises is rethrown.
 		nint obj = default(nint);
 		nint* exc = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -200,7 +200,7 @@ public class DefenseIdle : Action
 		nint* exc = null;
 		// Dispatch is resolved on the object's native class, so the native subclass's OnStart
 		// runs.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 		// The native exception is rethrown here as a managed exception after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
@@ -212,7 +212,7 @@ public class DefenseIdle : Action
 		nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint obj = default(nint);
 		nint* exc = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(num, NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 		// This must run before the unbox, because after a native exception the result pointer is
 		// not a valid boxed TaskStatus.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -228,7 +228,7 @@ public class DefenseIdle : Action
 		nint obj = default(nint);
 		nint* exc = null;
 		// The native constructor sets up the freshly allocated object that this() created.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref obj);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

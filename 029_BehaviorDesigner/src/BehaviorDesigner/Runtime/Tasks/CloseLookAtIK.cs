@@ -50,7 +50,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 			IntPtr zero = IntPtr.Zero;
 			// Looks up the virtual slot on the object itself, so a native subclass override runs
 			// instead of this class's body.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CloseLookAtIK.NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CloseLookAtIK.NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			// The native call reports failure through the out pointer; this turns a non-zero value
 			// into a managed exception before returning.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -62,7 +62,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CloseLookAtIK.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CloseLookAtIK.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -74,7 +74,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 			IntPtr zero = IntPtr.Zero;
 			// The native result is a boxed status; it is unboxed only after the exception check,
 			// since a failed call gives no usable box.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CloseLookAtIK.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CloseLookAtIK.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -84,7 +84,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 		public unsafe CloseLookAtIK() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CloseLookAtIK>.NativeClassPtr))
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloseLookAtIK.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CloseLookAtIK.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

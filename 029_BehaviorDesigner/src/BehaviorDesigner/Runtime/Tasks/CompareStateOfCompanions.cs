@@ -190,7 +190,7 @@ public class CompareStateOfCompanions : Conditional
 		nint ptr = default(nint);
 		// Resolved through the object's virtual table so that a native subclass override of
 		// OnStart runs, not only this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		// A native exception is returned through ptr rather than thrown; this rethrows it as a
 		// managed exception before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -204,7 +204,7 @@ public class CompareStateOfCompanions : Conditional
 		nint ptr = default(nint);
 		// The native call returns TaskStatus boxed; it is unboxed below and read as the enum
 		// value.
-		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
@@ -217,7 +217,7 @@ public class CompareStateOfCompanions : Conditional
 		nint ptr = default(nint);
 		// ActiveCompanion is private and non-virtual, so its method handle is invoked directly
 		// without virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveCompanion_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveCompanion_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -227,7 +227,7 @@ public class CompareStateOfCompanions : Conditional
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CompareStateOfCompanions>.NativeClassPtr))
 	{
 		nint ptr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -67,7 +67,7 @@ public class EventRegisterNPCHP : BehaviorDesigner.Runtime.Tasks.Action
 		System.IntPtr num = default(System.IntPtr);
 		// The method is looked up virtually on the object itself, so a native subclass override
 		// runs instead of this class's body.
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventRegisterNPCHP.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventRegisterNPCHP.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// A native exception is turned into a managed one here, before the result pointer is
 		// unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -89,7 +89,7 @@ public class EventRegisterNPCHP : BehaviorDesigner.Runtime.Tasks.Action
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventRegisterNPCHP>.NativeClassPtr))
 	{
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EventRegisterNPCHP.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EventRegisterNPCHP.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -40,7 +40,7 @@ public class EventReliveActor : BehaviorDesigner.Runtime.Tasks.Action
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr num = default(System.IntPtr);
 		// Dispatched virtually so a native override runs; this wrapper passes no arguments.
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventReliveActor.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventReliveActor.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// Raised before unboxing so a failed call never reads a result that does not exist.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(TaskStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -57,7 +57,7 @@ public class EventReliveActor : BehaviorDesigner.Runtime.Tasks.Action
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventReliveActor>.NativeClassPtr))
 	{
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EventReliveActor.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EventReliveActor.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

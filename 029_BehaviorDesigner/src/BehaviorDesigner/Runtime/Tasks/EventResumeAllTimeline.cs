@@ -23,7 +23,7 @@ public class EventResumeAllTimeline : BehaviorDesigner.Runtime.Tasks.Action
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = default(System.IntPtr);
 		// Virtual lookup on the live object, so a native override of OnStart is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventResumeAllTimeline.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventResumeAllTimeline.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Any exception thrown by the native OnStart is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -39,7 +39,7 @@ public class EventResumeAllTimeline : BehaviorDesigner.Runtime.Tasks.Action
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventResumeAllTimeline>.NativeClassPtr))
 	{
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EventResumeAllTimeline.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EventResumeAllTimeline.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

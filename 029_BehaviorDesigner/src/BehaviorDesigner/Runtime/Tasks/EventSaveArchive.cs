@@ -24,7 +24,7 @@ public class EventSaveArchive : BehaviorDesigner.Runtime.Tasks.Action
 		System.IntPtr exc = default(System.IntPtr);
 		// The call takes no arguments and returns nothing, so only an exception can report
 		// failure.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventSaveArchive.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtr(this), EventSaveArchive.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Rethrows a native failure here instead of letting it pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -40,7 +40,7 @@ public class EventSaveArchive : BehaviorDesigner.Runtime.Tasks.Action
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventSaveArchive>.NativeClassPtr))
 	{
 		System.IntPtr exc = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EventSaveArchive.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(EventSaveArchive.NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

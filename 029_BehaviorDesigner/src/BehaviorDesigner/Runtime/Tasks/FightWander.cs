@@ -280,7 +280,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             // Resolves the virtual slot on the actual native object, so an override in a native
             // subclass runs instead of this class's own body. There are no arguments, so the
             // argument array is null.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FightWander.NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FightWander.NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception is written into the out pointer instead of unwinding through
             // managed frames. This line turns it into a managed exception; skipping it would let a
             // failed call look successful.
@@ -296,7 +296,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             void** ptr = null;
             // Dispatched virtually, the same way as OnAwake, so native subclass overrides are
             // honoured.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FightWander.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FightWander.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -308,7 +308,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
             // The native call returns the task status boxed as an object, not as a raw enum value.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FightWander.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FightWander.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Unboxing gives a pointer to the enum stored inside the boxed object. This relies on
             // the managed TaskStatus having the same underlying size as the native one.
@@ -324,7 +324,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             void** ptr = null;
             // Invoked with the method pointer directly, not through a virtual lookup, because the
             // native method is private and has no override to resolve.
-            IL2CPP.il2cpp_runtime_invoke(FightWander.NativeMethodInfoPtr_ChooseNewPosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FightWander.NativeMethodInfoPtr_ChooseNewPosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -336,7 +336,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             void** ptr = null;
             // Runs the native parameterless constructor on the new object so its native defaults
             // are set. Until this returns, the field values are whatever allocation left behind.
-            IL2CPP.il2cpp_runtime_invoke(FightWander.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(FightWander.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -19,7 +19,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             nint* ptr = null;
             // The method is resolved through the object's virtual table, not called directly by
             // handle. This way an override in a native subclass runs instead of the base body.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // If the native call failed, num holds the native exception, and the exception is
             // raised here as a managed one. Without this check the failure would be lost silently.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -32,7 +32,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -45,7 +45,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             nint* ptr = null;
             // This method is not virtual, so the handle is invoked directly with no vtable lookup.
             // A subclass override on the native side would not be reached through this call.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr_AttackCanDestroyObstacle_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr_AttackCanDestroyObstacle_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -56,7 +56,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr_GetNormalizedDir_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr_GetNormalizedDir_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native call returns a boxed Vector2. It is unboxed and copied out by value, so a
             // change to the returned vector does not write back into the task.
@@ -70,7 +70,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_HasPath_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_HasPath_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The result arrives as a boxed bool and is read through the unbox pointer. The
             // exception check above must run first, because num2 is not valid if the call failed.
@@ -84,7 +84,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_Velocity_Protected_Virtual_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_Velocity_Protected_Virtual_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Velocity is returned as a boxed Vector3 and copied out by value. This follows the
             // same unbox pattern as GetNormalizedDir.
@@ -100,7 +100,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             nint* ptr = null;
             // DonotHasMovePath is called directly by handle, unlike the virtual HasPath, so no
             // native override of it is dispatched.
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr_DonotHasMovePath_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr_DonotHasMovePath_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
         }
@@ -112,7 +112,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_HasArrived_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_HasArrived_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
         }
@@ -124,7 +124,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_Stop_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NavMeshMovement.NativeMethodInfoPtr_Stop_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -134,7 +134,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             nint num = 0;
             nint* ptr = null;
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NavMeshMovement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

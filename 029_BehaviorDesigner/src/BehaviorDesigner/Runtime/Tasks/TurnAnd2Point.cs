@@ -31,7 +31,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __returnedException = IntPtr.Zero;
-            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __returnedException);
+            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __returnedException);
             Il2CppException.RaiseExceptionIfNecessary(__returnedException);
         }
 
@@ -41,7 +41,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __returnedException = IntPtr.Zero;
-            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __returnedException);
+            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __returnedException);
             Il2CppException.RaiseExceptionIfNecessary(__returnedException);
             return *(TaskStatus*)(IntPtr)IL2CPP.il2cpp_object_unbox(__returnedObject);
         }
@@ -52,7 +52,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __returnedException = IntPtr.Zero;
-            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __returnedException);
+            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __returnedException);
             Il2CppException.RaiseExceptionIfNecessary(__returnedException);
         }
 
@@ -62,7 +62,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __returnedException = IntPtr.Zero;
-            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_HasArrived_Protected_Virtual_Boolean_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __returnedException);
+            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TurnAnd2Point.NativeMethodInfoPtr_HasArrived_Protected_Virtual_Boolean_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __returnedException);
             Il2CppException.RaiseExceptionIfNecessary(__returnedException);
             return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(__returnedObject);
         }
@@ -72,7 +72,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         public unsafe TurnAnd2Point() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TurnAnd2Point>.NativeClassPtr))
         {
             IntPtr __returnedException = IntPtr.Zero;
-            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke(TurnAnd2Point.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __returnedException);
+            IntPtr __returnedObject = IL2CPP.il2cpp_runtime_invoke(TurnAnd2Point.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __returnedException);
             Il2CppException.RaiseExceptionIfNecessary(__returnedException);
         }
 

@@ -149,7 +149,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint* intPtr4 = null;
 		// The virtual lookup runs on the object's actual native class, so a native override of
 		// Enter in a further derived class is the one that runs, not this class's own body.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		// This turns a nonzero exception slot into a managed exception after the native call has
 		// finished. If this line is removed, failures inside the native Enter pass silently and
 		// the group may be left half entered.
@@ -168,7 +168,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint* intPtr4 = null;
 		// Exit resolves through the virtual table just as Enter does. Any exception raised while
 		// the boss leaves this state is turned into a managed exception by the next line.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		// A native exception from Exit becomes a managed exception here, after the call has
 		// returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -185,7 +185,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint* intPtr4 = null;
 		// R1Down dispatches virtually, so a derived native class can replace this attack routine.
 		// The native result slot is ignored because the method returns void.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -198,7 +198,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint* intPtr4 = null;
 		// R2Down follows the same pattern as R1Down: a virtual lookup, no arguments, and any
 		// native exception rethrown afterwards.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -214,7 +214,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		// R4 to R15 all use the same call shape and differ only in the method handle. Copying this
 		// body for a new routine means changing only the handle, and the handle must name a method
 		// that takes no parameters, because no arguments are passed.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R4_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R4_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		// A native exception from this routine becomes a managed exception at this point. The same
 		// holds in every routine below.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -228,7 +228,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R5 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R5_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R5_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -240,7 +240,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R6 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R6_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R6_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -252,7 +252,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R7 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R7_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R7_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R8 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R8_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R8_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -276,7 +276,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R9 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R9_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R9_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -288,7 +288,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R10 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R10_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R10_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -300,7 +300,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R11 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R11_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R11_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -312,7 +312,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R12 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R12_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R12_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -324,7 +324,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R13 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R13_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R13_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -336,7 +336,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint exc = default(nint);
 		nint* intPtr4 = null;
 		// R14 dispatches virtually with no arguments.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R14_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R14_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -349,7 +349,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		nint* intPtr4 = null;
 		// R15 dispatches virtually with no arguments. No routine numbered R3 is declared among
 		// these handles, so R3 cannot be reached through this group.
-		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R15_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, ref exc);
+		nint intPtr6 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Monster10560NormalActionGroup.NativeMethodInfoPtr_R15_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr4, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

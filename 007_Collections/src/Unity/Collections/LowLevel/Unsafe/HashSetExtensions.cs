@@ -47,7 +47,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             IntPtr __exception = default;
             // The instance argument is IntPtr.Zero because the target is a static extension
             // method. The container travels as the first ordinary argument, not as "this".
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             // This must run right after the invoke and before the method returns. Otherwise a
             // native failure would pass silently and the set could be left in a partly changed
@@ -74,7 +74,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             // A non-zero exception pointer is rethrown here as a managed exception. A zero pointer
             // means the union finished and nothing is raised.
@@ -103,7 +103,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             IntPtr __exception = default;
             // Removal happens in place on the native set. The call returns nothing useful to
             // managed code, and only the exception slot is checked afterwards.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -128,7 +128,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             IntPtr __exception = default;
             // The static target means no instance pointer is passed. Both operands sit in the
             // argument block in parameter order.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -150,7 +150,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -174,7 +174,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -196,7 +196,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -218,7 +218,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -240,7 +240,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -262,7 +262,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -284,7 +284,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -306,7 +306,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -328,7 +328,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -350,7 +350,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -372,7 +372,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -394,7 +394,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -415,7 +415,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -438,7 +438,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -460,7 +460,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -483,7 +483,7 @@ namespace Unity.Collections.LowLevel.Unsafe {
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 
             IntPtr __exception = default;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, ref __exception);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(__methodInfo, IntPtr.Zero, (void**)__args, out __exception);
 
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

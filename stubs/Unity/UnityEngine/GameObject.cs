@@ -1,0 +1,115 @@
+// Stand-in for UnityEngine.GameObject: a named, active or inactive holder of components, with a transform.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal readonly List<Component> Components = new();
+        private bool _activeSelf = true;
+        private Transform _transform;
+
+        static GameObject()
+        {
+            Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+        }
+
+        public GameObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GameObject() : this("New Game Object")
+        {
+        }
+
+        public GameObject(string name) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+            EngineHost.Track(this);
+            AddComponent<Transform>();
+        }
+
+        public Transform transform => _transform ??= Components.OfType<Transform>().FirstOrDefault();
+
+        public GameObject gameObject => this;
+
+        public string tag { get; set; } = "Untagged";
+
+        public int layer { get; set; }
+
+        public bool activeSelf => _activeSelf;
+
+        public bool activeInHierarchy => _activeSelf && (transform?.parent == null || transform.parent.gameObject.activeInHierarchy);
+
+        public void SetActive(bool value)
+        {
+            if (_activeSelf == value)
+                return;
+            _activeSelf = value;
+            foreach (var behaviour in Components.OfType<Behaviour>().ToList())
+                if (behaviour.enabled)
+                    EngineHost.Send(behaviour, value ? "OnEnable" : "OnDisable");
+        }
+
+        public bool CompareTag(string tag) => this.tag == tag;
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type type)
+        {
+            var component = (Component)Activator.CreateInstance(type);
+            component.Owner = this;
+            Components.Add(component);
+            EngineHost.Added(component);
+            return component;
+        }
+
+        public T GetComponent<T>() => Components.OfType<T>().FirstOrDefault();
+
+        public Component GetComponent(Type type) => Components.FirstOrDefault(type.IsInstanceOfType);
+
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = GetComponent<T>();
+            return component != null;
+        }
+
+        public T[] GetComponents<T>() => Components.OfType<T>().ToArray();
+
+        public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
+
+        public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
+
+        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive) =>
+            SelfAndDescendants().Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.Components.OfType<T>()).ToArray();
+
+        public T GetComponentInParent<T>()
+        {
+            for (var t = transform; t != null; t = t.parent)
+                if (t.gameObject.GetComponent<T>() is { } found)
+                    return found;
+            return default;
+        }
+
+        internal IEnumerable<GameObject> SelfAndDescendants()
+        {
+            yield return this;
+            if (transform == null)
+                yield break;
+            foreach (var child in transform.Children.ToList())
+                foreach (var g in child.gameObject.SelfAndDescendants())
+                    yield return g;
+        }
+
+        public static GameObject Find(string name) => EngineHost.Live<GameObject>().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+
+        public static GameObject FindWithTag(string tag) => EngineHost.Live<GameObject>().FirstOrDefault(g => g.tag == tag);
+
+        public static GameObject[] FindGameObjectsWithTag(string tag) => EngineHost.Live<GameObject>().Where(g => g.tag == tag).ToArray();
+    }
+}

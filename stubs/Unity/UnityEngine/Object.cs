@@ -1,0 +1,79 @@
+// Stand-in for UnityEngine.Object: engine objects keep their name and die when destroyed.
+using System;
+using System.Linq;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Object : Il2CppSystem.Object
+    {
+        private static int _nextInstanceId;
+        private readonly int _instanceId = ++_nextInstanceId;
+
+        static Object()
+        {
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+        }
+
+        public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
+        {
+        }
+
+        public virtual string name { get; set; } = "";
+
+        internal bool Destroyed { get; set; }
+
+        public int GetInstanceID() => _instanceId;
+
+        public override string ToString() => name;
+
+        public static void Destroy(Object obj) => EngineHost.Destroy(obj);
+
+        public static void Destroy(Object obj, float t) => EngineHost.Destroy(obj);
+
+        public static void DestroyImmediate(Object obj) => EngineHost.Destroy(obj);
+
+        public static void DontDestroyOnLoad(Object target)
+        {
+        }
+
+        public static T FindObjectOfType<T>() where T : Object => EngineHost.Live<T>().FirstOrDefault();
+
+        public static T[] FindObjectsOfType<T>() where T : Object => EngineHost.Live<T>().ToArray();
+
+        public static T Instantiate<T>(T original) where T : Object => EngineHost.Instantiate(original, null);
+
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => EngineHost.Instantiate(original, parent);
+
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            var copy = EngineHost.Instantiate(original, null);
+            var transform = (copy as GameObject)?.transform ?? (copy as Component)?.transform;
+            if (transform != null)
+            {
+                transform.position = position;
+                transform.rotation = rotation;
+            }
+            return copy;
+        }
+
+        public static bool operator ==(Object x, Object y)
+        {
+            var xNull = x is null || x.Destroyed;
+            var yNull = y is null || y.Destroyed;
+            return xNull || yNull ? xNull && yNull : ReferenceEquals(x, y) || x.Pointer == y.Pointer;
+        }
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        public static implicit operator bool(Object exists) => exists != null;
+
+        public override bool Equals(object other) => other is Object o && this == o;
+
+        public override int GetHashCode() => _instanceId;
+    }
+}

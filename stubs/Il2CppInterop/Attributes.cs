@@ -14,12 +14,12 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public sealed class CachedScanResultsAttribute : Attribute
     {
-        public long RefRangeStart;
-        public long RefRangeEnd;
-        public long XrefRangeStart;
-        public long XrefRangeEnd;
-        public long MetadataInitTokenRva;
-        public long MetadataInitFlagRva;
+        public ulong RefRangeStart;
+        public ulong RefRangeEnd;
+        public ulong XrefRangeStart;
+        public ulong XrefRangeEnd;
+        public ulong MetadataInitTokenRva;
+        public ulong MetadataInitFlagRva;
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
@@ -37,5 +37,31 @@ namespace Il2CppInterop.Runtime.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Event | AttributeTargets.Field)]
     public sealed class HideFromIl2CppAttribute : Attribute
     {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Injection
+{
+    /// <summary>What <see cref="Il2CppSetOptionAttribute"/> switches off in the native code of a class.</summary>
+    public enum Option
+    {
+        NullChecks = 1,
+        ArrayBoundsChecks = 2,
+        DivideByZeroChecks = 3,
+    }
+
+    /// <summary>A native code-generation option on an injected class; the host has nothing to switch.</summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true, Inherited = false)]
+    public sealed class Il2CppSetOptionAttribute : Attribute
+    {
+        public Il2CppSetOptionAttribute(Option option, object value)
+        {
+            Option = option;
+            Value = value;
+        }
+
+        public Option Option { get; }
+
+        public object Value { get; }
     }
 }

@@ -75,15 +75,13 @@ public static unsafe class IL2CPP
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) =>
         obj?.Pointer ?? throw new NullReferenceException();
 
-    /// <summary>Turns a native pointer (or a pointer to a field holding one) into a managed value.</summary>
+    /// <summary>Turns a native pointer (or the address of a field holding the value) into a managed value.</summary>
     public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
     {
-        if (isFieldPointer && !typeof(T).IsValueType)
-            objectPointer = *(IntPtr*)objectPointer;
-        if (typeof(T) == typeof(string))
-            return (T)(object)Il2CppStringToManaged(objectPointer);
-        if (typeof(T).IsValueType)
-            return Unsafe.Read<T>((void*)(valueTypeWouldBeBoxed ? il2cpp_object_unbox(objectPointer) : objectPointer));
-        return objectPointer == IntPtr.Zero ? default : (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
+        if (isFieldPointer)
+            return Il2CppValues.Read<T>(objectPointer);
+        if (typeof(T).IsValueType && !valueTypeWouldBeBoxed)
+            return Unsafe.Read<T>((void*)objectPointer);
+        return Il2CppValues.FromPointer<T>(objectPointer);
     }
 }

@@ -22,7 +22,7 @@ public sealed unsafe class Il2CppCall
     public int Token { get; internal set; }
     public IntPtr Instance { get; internal set; }
 
-    /// <summary>The first eight bytes of each argument: the object pointer for references.</summary>
+    /// <summary>Each argument: the object pointer for references, the first eight bytes for values.</summary>
     public IntPtr[] Args { get; internal set; } = Array.Empty<IntPtr>();
 
     /// <summary>Reads argument <paramref name="index"/> as a value; valid while a body runs.</summary>
@@ -83,6 +83,9 @@ public static unsafe class Il2CppHost
     private static readonly Dictionary<IntPtr, MethodInfoNative> MethodsByObject = new();
     private static readonly Dictionary<IntPtr, Exception> Exceptions = new();
     private static readonly Dictionary<IntPtr, Delegate> Delegates = new();
+    private static readonly Dictionary<IntPtr, IntPtr[]> InvocationLists = new();
+    private static readonly Dictionary<IntPtr, object> States = new();
+    private static readonly HashSet<IntPtr> Objects = new();
     private static readonly Dictionary<string, Func<Il2CppCall, IntPtr>> Bodies = new();
     private static readonly Dictionary<Type, Dictionary<IntPtr, string>> MethodNames = new();
     private static readonly List<Il2CppCall> CallLog = new();
@@ -330,7 +333,7 @@ public static unsafe class Il2CppHost
         return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf))!.MakeGenericMethod(type).Invoke(null, null)!;
     }
 
-    private static bool IsValueProxy(Type type)
+    internal static bool IsValueProxy(Type type)
     {
         for (var t = type.BaseType; t != null; t = t.BaseType)
             if (t.FullName == "Il2CppSystem.ValueType")
@@ -364,7 +367,31 @@ public static unsafe class Il2CppHost
         }
         var obj = Alloc(size);
         *(IntPtr*)obj = klass;
+        lock (Gate) Objects.Add(obj);
         return obj;
+    }
+
+    /// <summary>Whether <paramref name="ptr"/> is an object this host allocated (not a pointer to a value).</summary>
+    internal static bool IsObject(IntPtr ptr)
+    {
+        lock (Gate) return Objects.Contains(ptr);
+    }
+
+    /// <summary>The managed state kept for a native object, if any.</summary>
+    internal static object PeekState(IntPtr obj)
+    {
+        lock (Gate) return States.TryGetValue(obj, out var state) ? state : null;
+    }
+
+    /// <summary>Managed state the stand-in keeps for a native object (a collection's items, ...).</summary>
+    internal static T State<T>(IntPtr obj) where T : class, new()
+    {
+        lock (Gate)
+        {
+            if (!States.TryGetValue(obj, out var state) || state is not T)
+                States[obj] = state = new T();
+            return (T)state;
+        }
     }
 
     private static IEnumerable<Type> Hierarchy(Type t)
@@ -602,7 +629,7 @@ public static unsafe class Il2CppHost
         {
             var values = new IntPtr[info.ArgCount];
             for (var i = 0; i < values.Length; i++)
-                values[i] = args[i] == null ? IntPtr.Zero : *(IntPtr*)args[i];
+                values[i] = args[i] == null ? IntPtr.Zero : IsObject((IntPtr)args[i]) ? (IntPtr)args[i] : *(IntPtr*)args[i];
             call.Args = values;
         }
         lock (Gate) CallLog.Add(call);
@@ -611,6 +638,17 @@ public static unsafe class Il2CppHost
             var body = BodyFor(info);
             if (body != null)
                 return body(call);
+            if (info.Name == "Invoke" && InvocationList(obj) is { } list)
+            {
+                var result = IntPtr.Zero;
+                foreach (var member in list)
+                {
+                    result = Invoke(method, member, args, out exception);
+                    if (exception != IntPtr.Zero)
+                        break;
+                }
+                return result;
+            }
             if (info.Name == "Invoke" && DelegateOf(obj) is { } target)
                 return InvokeDelegate(target, args);
             return IntPtr.Zero;
@@ -675,6 +713,24 @@ public static unsafe class Il2CppHost
         }
     }
 
+    /// <summary>The delegates a combined native delegate calls in turn, or null for a single one.</summary>
+    internal static IntPtr[] InvocationList(IntPtr obj)
+    {
+        lock (Gate) return InvocationLists.TryGetValue(obj, out var list) ? list : null;
+    }
+
+    /// <summary>A native delegate of class <paramref name="klass"/> that calls each of <paramref name="members"/>.</summary>
+    internal static IntPtr NewCombinedDelegate(IntPtr klass, IntPtr[] members)
+    {
+        if (members.Length == 0)
+            return IntPtr.Zero;
+        if (members.Length == 1)
+            return members[0];
+        var obj = NewObject(klass);
+        lock (Gate) InvocationLists[obj] = members;
+        return obj;
+    }
+
     /// <summary>Calls a managed delegate with arguments taken from native argument slots.</summary>
     internal static IntPtr InvokeDelegate(Delegate target, void** args)
     {
@@ -685,15 +741,20 @@ public static unsafe class Il2CppHost
         return ToNative(target.Method.ReturnType, target.DynamicInvoke(values));
     }
 
-    /// <summary>Reads a value of a managed type from where a native argument points.</summary>
+    /// <summary>
+    /// Reads a managed value from a native argument slot: references are the object pointer itself,
+    /// values are read from where the slot points.
+    /// </summary>
     public static object FromNative(Type type, IntPtr slot)
     {
         if (type.IsByRef)
             type = type.GetElementType()!;
         if (type == typeof(string))
-            return ReadString(*(IntPtr*)slot);
+            return ReadString(slot);
+        if (IsValueProxy(type))
+            return Il2CppObjectPool.Get(type, BoxValue(StoredClassOf(type), slot));
         if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
-            return Il2CppObjectPool.Get(type, *(IntPtr*)slot);
+            return Il2CppObjectPool.Get(type, slot);
         if (type.IsValueType)
             return typeof(Il2CppHost).GetMethod(nameof(ReadBoxed), BindingFlags.NonPublic | BindingFlags.Static)!
                 .MakeGenericMethod(type).Invoke(null, new object[] { slot });

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
     [StructLayout(LayoutKind.Sequential)]
-    public struct Color : IEquatable<Color>
+    public partial struct Color : IEquatable<Color>
     {
         public float r;
         public float g;

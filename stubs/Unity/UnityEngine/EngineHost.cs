@@ -23,6 +23,9 @@ namespace UnityEngine
         public static IEnumerable<T> Live<T>() => Objects.Where(o => !o.Destroyed).OfType<T>()
             .Where(o => o is not Component c || c.gameObject == null || c.gameObject.activeInHierarchy).ToList();
 
+        /// <summary>Every live object of type T, also those on inactive game objects.</summary>
+        internal static IEnumerable<T> All<T>() => Objects.Where(o => !o.Destroyed).OfType<T>().ToList();
+
         internal static void Track(Object obj) => Objects.Add(obj);
 
         internal static void Added(Component component)

@@ -32,6 +32,34 @@ namespace UnityEngine
             AddComponent<Transform>();
         }
 
+        public GameObject(string name, params Type[] components) : this(name)
+        {
+            foreach (var type in components)
+                AddComponent(type);
+        }
+
+        /// <summary>A game object with a renderer and the collider of the shape (the stand-in has no meshes).</summary>
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            go.AddComponent<MeshFilter>();
+            go.AddComponent<MeshRenderer>();
+            switch (type)
+            {
+                case PrimitiveType.Cube:
+                    go.AddComponent<BoxCollider>();
+                    break;
+                case PrimitiveType.Sphere:
+                    go.AddComponent<SphereCollider>();
+                    break;
+                case PrimitiveType.Capsule:
+                case PrimitiveType.Cylinder:
+                    go.AddComponent<CapsuleCollider>();
+                    break;
+            }
+            return go;
+        }
+
         public Transform transform => _transform ??= Components.OfType<Transform>().FirstOrDefault();
 
         public GameObject gameObject => this;
@@ -41,6 +69,12 @@ namespace UnityEngine
         public int layer { get; set; }
 
         public bool activeSelf => _activeSelf;
+
+        public bool active
+        {
+            get => activeInHierarchy;
+            set => SetActive(value);
+        }
 
         public bool activeInHierarchy => _activeSelf && (transform?.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -62,6 +96,16 @@ namespace UnityEngine
         {
             var component = (Component)Activator.CreateInstance(type);
             component.Owner = this;
+            if (component is Transform replacement && transform is { } old && old.GetType() != type)
+            {
+                // A game object has one transform: a RectTransform takes the plain one's place.
+                replacement.TakeOver(old);
+                Components[Components.IndexOf(old)] = replacement;
+                _transform = replacement;
+                old.Destroyed = true;
+                EngineHost.Added(component);
+                return component;
+            }
             Components.Add(component);
             EngineHost.Added(component);
             return component;

@@ -49,6 +49,8 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => EngineHost.Instantiate(original, parent);
 
+        public static AsyncInstantiateOperation<T> InstantiateAsync<T>(T original) where T : Object => new(new[] { Instantiate(original) });
+
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             var copy = EngineHost.Instantiate(original, null);

@@ -73,6 +73,24 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Takes <paramref name="old"/>'s place in the hierarchy, with its local position, rotation and scale.</summary>
+        internal void TakeOver(Transform old)
+        {
+            localPosition = old.localPosition;
+            localRotation = old.localRotation;
+            localScale = old.localScale;
+            _parent = old._parent;
+            if (_parent != null)
+                _parent.Children[_parent.Children.IndexOf(old)] = this;
+            foreach (var child in old.Children)
+            {
+                child._parent = this;
+                Children.Add(child);
+            }
+            old.Children.Clear();
+            old._parent = null;
+        }
+
         public Transform Find(string n)
         {
             var current = this;

@@ -1,0 +1,68 @@
+// Stand-in for Il2CppSystem.Collections.IEnumerator and IEnumerable: non-generic enumeration over a
+// native object (forwarded through the host) or over a stand-in collection's items; usable where
+// managed code wants a System.Collections.IEnumerator (coroutines).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections
+{
+    public unsafe class IEnumerator : Object, System.Collections.IEnumerator
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Current;
+        private static readonly IntPtr NativeMethodInfoPtr_Reset;
+
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
+            NativeMethodInfoPtr_MoveNext = Forward.Method<IEnumerator>("MoveNext");
+            NativeMethodInfoPtr_get_Current = Forward.Method<IEnumerator>("get_Current");
+            NativeMethodInfoPtr_Reset = Forward.Method<IEnumerator>("Reset");
+        }
+
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        internal IEnumerator(System.Collections.IEnumerator managed) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr))
+        {
+            Il2CppHost.State<ManagedState<System.Collections.IEnumerator>>(Pointer).Value = managed;
+        }
+
+        private System.Collections.IEnumerator Managed => (Il2CppHost.PeekState(Pointer) as ManagedState<System.Collections.IEnumerator>)?.Value;
+
+        public virtual bool MoveNext() => Managed?.MoveNext() ?? Forward.Call<bool>(NativeMethodInfoPtr_MoveNext, this);
+
+        public virtual Object Current => Managed is { } m ? m.Current as Object : Forward.Call<Object>(NativeMethodInfoPtr_get_Current, this);
+
+        public virtual void Reset()
+        {
+            if (Managed is { } m)
+                m.Reset();
+            else
+                Forward.Call(NativeMethodInfoPtr_Reset, this);
+        }
+
+        object System.Collections.IEnumerator.Current => Current;
+    }
+
+    public unsafe class IEnumerable : Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator;
+
+        static IEnumerable()
+        {
+            Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerable");
+            NativeMethodInfoPtr_GetEnumerator = Forward.Method<IEnumerable>("GetEnumerator");
+        }
+
+        public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public virtual IEnumerator GetEnumerator() =>
+            Il2CppHost.PeekState(Pointer) is System.Collections.IEnumerable items
+                ? new IEnumerator(items.GetEnumerator())
+                : Forward.Call<IEnumerator>(NativeMethodInfoPtr_GetEnumerator, this);
+    }
+}

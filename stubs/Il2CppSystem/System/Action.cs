@@ -1,0 +1,156 @@
+// Stand-in for Il2CppSystem.Action and Action<...>: native delegates; one made from a managed
+// delegate calls it when invoked, also when the call comes through the host.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Action : MulticastDelegate
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
+        static Action()
+        {
+            Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "Invoke", "System.Void");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public virtual unsafe void Invoke()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static implicit operator Action(System.Action del) => DelegateSupport.ConvertDelegate<Action>(del);
+
+        public static Action operator +(Action a, Action b) => Combine(a, b)?.Cast<Action>();
+
+        public static Action operator -(Action a, Action b) => Remove(a, b)?.Cast<Action>();
+    }
+
+    public class Action<T> : MulticastDelegate
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T>>.NativeClassPtr = GenericClass.Of("System", "Action`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, false, "Invoke", "System.Void", "T");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public virtual unsafe void Invoke(T arg)
+        {
+            var args = stackalloc void*[1];
+            args[0] = Il2CppValues.Arg(arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static implicit operator Action<T>(System.Action<T> del) => DelegateSupport.ConvertDelegate<Action<T>>(del);
+
+        public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
+
+        public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
+    }
+
+    public class Action<T1, T2> : MulticastDelegate
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClass.Of("System", "Action`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
+            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public virtual unsafe void Invoke(T1 arg1, T2 arg2)
+        {
+            var args = stackalloc void*[2];
+            args[0] = Il2CppValues.Arg(arg1);
+            args[1] = Il2CppValues.Arg(arg2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static implicit operator Action<T1, T2>(System.Action<T1, T2> del) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(del);
+
+        public static Action<T1, T2> operator +(Action<T1, T2> a, Action<T1, T2> b) => Combine(a, b)?.Cast<Action<T1, T2>>();
+
+        public static Action<T1, T2> operator -(Action<T1, T2> a, Action<T1, T2> b) => Remove(a, b)?.Cast<Action<T1, T2>>();
+    }
+
+    public class Action<T1, T2, T3> : MulticastDelegate
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr = GenericClass.Of("System", "Action`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr);
+            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2", "T3");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public virtual unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3)
+        {
+            var args = stackalloc void*[3];
+            args[0] = Il2CppValues.Arg(arg1);
+            args[1] = Il2CppValues.Arg(arg2);
+            args[2] = Il2CppValues.Arg(arg3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> del) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(del);
+
+        public static Action<T1, T2, T3> operator +(Action<T1, T2, T3> a, Action<T1, T2, T3> b) => Combine(a, b)?.Cast<Action<T1, T2, T3>>();
+
+        public static Action<T1, T2, T3> operator -(Action<T1, T2, T3> a, Action<T1, T2, T3> b) => Remove(a, b)?.Cast<Action<T1, T2, T3>>();
+    }
+
+    public class Action<T1, T2, T3, T4> : MulticastDelegate
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
+
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr = GenericClass.Of("System", "Action`4", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr);
+            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2", "T3", "T4");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public virtual unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
+        {
+            var args = stackalloc void*[4];
+            args[0] = Il2CppValues.Arg(arg1);
+            args[1] = Il2CppValues.Arg(arg2);
+            args[2] = Il2CppValues.Arg(arg3);
+            args[3] = Il2CppValues.Arg(arg4);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> del) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(del);
+
+        public static Action<T1, T2, T3, T4> operator +(Action<T1, T2, T3, T4> a, Action<T1, T2, T3, T4> b) => Combine(a, b)?.Cast<Action<T1, T2, T3, T4>>();
+
+        public static Action<T1, T2, T3, T4> operator -(Action<T1, T2, T3, T4> a, Action<T1, T2, T3, T4> b) => Remove(a, b)?.Cast<Action<T1, T2, T3, T4>>();
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for Il2CppSystem.EventArgs: the base of event argument proxies.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class EventArgs : Object
+    {
+        static EventArgs()
+        {
+            Il2CppClassPointerStore<EventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventArgs");
+        }
+
+        public EventArgs(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public EventArgs() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventArgs>.NativeClassPtr))
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the camera plug-in's CinemachineVirtualCamera: a camera rig component whose pipeline
+// stages (noise, confiner ...) are components found under it.
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+
+namespace Cinemachine
+{
+    public class CinemachineVirtualCamera : MonoBehaviour
+    {
+        static CinemachineVirtualCamera()
+        {
+            Il2CppClassPointerStore<CinemachineVirtualCamera>.NativeClassPtr = IL2CPP.GetIl2CppClass("Cinemachine.dll", "Cinemachine", "CinemachineVirtualCamera");
+        }
+
+        public CinemachineVirtualCamera(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public CinemachineVirtualCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CinemachineVirtualCamera>.NativeClassPtr))
+        {
+        }
+
+        public T GetCinemachineComponent<T>() where T : MonoBehaviour => GetComponentInChildren<T>();
+    }
+}

@@ -1,0 +1,80 @@
+// Stand-in for UnityEngine.AI.NavMeshBuildSource and NavMeshBuildSettings: the inputs of a navigation
+// mesh build (nothing is built).
+using System.Runtime.InteropServices;
+
+namespace UnityEngine.AI
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NavMeshBuildSource
+    {
+        private Matrix4x4 m_Transform;
+        private Vector3 m_Size;
+        private NavMeshBuildSourceShape m_Shape;
+        private int m_Area;
+        private int m_InstanceID;
+        private int m_ComponentID;
+
+        public Matrix4x4 transform
+        {
+            get => m_Transform;
+            set => m_Transform = value;
+        }
+
+        public Vector3 size
+        {
+            get => m_Size;
+            set => m_Size = value;
+        }
+
+        public NavMeshBuildSourceShape shape
+        {
+            get => m_Shape;
+            set => m_Shape = value;
+        }
+
+        public int area
+        {
+            get => m_Area;
+            set => m_Area = value;
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct NavMeshBuildSettings
+    {
+        private int m_AgentTypeID;
+        private float m_AgentRadius;
+        private float m_AgentHeight;
+        private float m_AgentSlope;
+        private float m_AgentClimb;
+        private float m_LedgeDropHeight;
+        private float m_MaxJumpAcrossDistance;
+        private float m_MinRegionArea;
+        private int m_OverrideVoxelSize;
+        private float m_VoxelSize;
+        private int m_OverrideTileSize;
+        private int m_TileSize;
+        private int m_AccuratePlacement;
+        private uint m_MaxJobWorkers;
+        private int m_PreserveTilesOutsideBounds;
+        private byte m_DebugFlags;
+
+        public int agentTypeID
+        {
+            get => m_AgentTypeID;
+            set => m_AgentTypeID = value;
+        }
+
+        public float agentRadius
+        {
+            get => m_AgentRadius;
+            set => m_AgentRadius = value;
+        }
+
+        public float agentHeight
+        {
+            get => m_AgentHeight;
+            set => m_AgentHeight = value;
+        }
+    }
+}

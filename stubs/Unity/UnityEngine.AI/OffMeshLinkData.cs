@@ -1,0 +1,26 @@
+// Stand-in for UnityEngine.AI.OffMeshLinkData: the off-mesh link an agent is on.
+using System.Runtime.InteropServices;
+
+namespace UnityEngine.AI
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct OffMeshLinkData
+    {
+        internal int m_Valid;
+        internal int m_Activated;
+        internal int m_InstanceID;
+        internal OffMeshLinkType m_LinkType;
+        internal Vector3 m_StartPos;
+        internal Vector3 m_EndPos;
+
+        public bool valid => m_Valid != 0;
+
+        public bool activated => m_Activated != 0;
+
+        public OffMeshLinkType linkType => m_LinkType;
+
+        public Vector3 startPos => m_StartPos;
+
+        public Vector3 endPos => m_EndPos;
+    }
+}

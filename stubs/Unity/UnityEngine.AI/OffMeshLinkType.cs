@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.AI.OffMeshLinkType: the kinds of off-mesh link
+namespace UnityEngine.AI
+{
+    public enum OffMeshLinkType
+    {
+        LinkTypeManual,
+        LinkTypeDropDown,
+        LinkTypeJumpAcross
+    }
+}

@@ -1,0 +1,86 @@
+// Stand-in for UnityEngine.EventSystems.BaseEventData, PointerEventData and AxisEventData: what a UI event carries.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.EventSystems
+{
+    public class BaseEventData : Il2CppSystem.Object
+    {
+        static BaseEventData()
+        {
+            Il2CppClassPointerStore<BaseEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "BaseEventData");
+        }
+
+        public BaseEventData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public BaseEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseEventData>.NativeClassPtr))
+        {
+        }
+
+        public bool used { get; private set; }
+
+        public void Use() => used = true;
+    }
+
+    public class PointerEventData : BaseEventData
+    {
+        static PointerEventData()
+        {
+            Il2CppClassPointerStore<PointerEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "PointerEventData");
+        }
+
+        public PointerEventData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public PointerEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr))
+        {
+        }
+
+        public enum InputButton
+        {
+            Left,
+            Right,
+            Middle,
+        }
+
+        public InputButton button { get; set; }
+
+        public Vector2 position { get; set; }
+
+        public RaycastResult pointerCurrentRaycast { get; set; }
+
+        public bool useDragThreshold { get; set; } = true;
+    }
+
+    public class AxisEventData : BaseEventData
+    {
+        static AxisEventData()
+        {
+            Il2CppClassPointerStore<AxisEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "AxisEventData");
+        }
+
+        public AxisEventData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AxisEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisEventData>.NativeClassPtr))
+        {
+        }
+
+        public MoveDirection moveDir { get; set; }
+
+        public Vector2 moveVector { get; set; }
+    }
+
+    public enum MoveDirection
+    {
+        Left,
+        Up,
+        Right,
+        Down,
+        None,
+    }
+}

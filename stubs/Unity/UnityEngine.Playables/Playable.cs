@@ -1,0 +1,101 @@
+// Stand-in for UnityEngine.Playables.Playable, PlayableHandle and ScriptPlayable<T>: handles to playables
+// in a graph; a script playable keeps its behaviour. Nothing is evaluated.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine.Playables
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct PlayableHandle : IEquatable<PlayableHandle>
+    {
+        /// <summary>What the host keeps of a playable: its graph, behaviour and duration.</summary>
+        internal sealed class Node
+        {
+            public PlayableGraph Graph;
+            public object Behaviour;
+            public double Duration = double.MaxValue;
+        }
+
+        private static readonly Dictionary<IntPtr, Node> Nodes = new();
+        private static long _next;
+
+        internal IntPtr m_Handle;
+        internal uint m_Version;
+
+        public static PlayableHandle Null => default;
+
+        internal static PlayableHandle Create(PlayableGraph graph, object behaviour)
+        {
+            var handle = new PlayableHandle { m_Handle = (IntPtr)(++_next), m_Version = 1 };
+            lock (Nodes)
+                Nodes[handle.m_Handle] = new Node { Graph = graph, Behaviour = behaviour };
+            return handle;
+        }
+
+        internal Node Data
+        {
+            get
+            {
+                lock (Nodes)
+                    return Nodes.TryGetValue(m_Handle, out var n) ? n : null;
+            }
+        }
+
+        public bool IsValid() => m_Handle != IntPtr.Zero;
+
+        public bool Equals(PlayableHandle other) => m_Handle == other.m_Handle && m_Version == other.m_Version;
+        public override bool Equals(object o) => o is PlayableHandle h && Equals(h);
+        public override int GetHashCode() => HashCode.Combine(m_Handle, m_Version);
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Playable : IEquatable<Playable>
+    {
+        internal PlayableHandle m_Handle;
+
+        internal Playable(PlayableHandle handle)
+        {
+            m_Handle = handle;
+        }
+
+        public static Playable Null => default;
+
+        public PlayableHandle GetHandle() => m_Handle;
+
+        public bool IsValid() => m_Handle.IsValid();
+
+        public bool Equals(Playable other) => m_Handle.Equals(other.m_Handle);
+        public override bool Equals(object o) => o is Playable p && Equals(p);
+        public override int GetHashCode() => m_Handle.GetHashCode();
+    }
+
+    /// <summary>A playable that runs a behaviour of type <typeparamref name="T"/>.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct ScriptPlayable<T> where T : class, IPlayableBehaviour, new()
+    {
+        internal PlayableHandle m_Handle;
+
+        public static ScriptPlayable<T> Null => default;
+
+        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) => new() { m_Handle = PlayableHandle.Create(graph, new T()) };
+
+        public static ScriptPlayable<T> Create(PlayableGraph graph, T template, int inputCount = 0) =>
+            new() { m_Handle = PlayableHandle.Create(graph, template ?? new T()) };
+
+        public T GetBehaviour() => m_Handle.Data?.Behaviour as T;
+
+        public PlayableHandle GetHandle() => m_Handle;
+
+        public static implicit operator Playable(ScriptPlayable<T> playable) => new(playable.m_Handle);
+
+        public static explicit operator ScriptPlayable<T>(Playable playable) => new() { m_Handle = playable.m_Handle };
+    }
+
+    public static class PlayableExtensions
+    {
+        public static PlayableGraph GetGraph(this Playable playable) => playable.m_Handle.Data?.Graph ?? default;
+
+        public static double GetDuration(this Playable playable) => playable.m_Handle.Data?.Duration ?? double.MaxValue;
+    }
+}

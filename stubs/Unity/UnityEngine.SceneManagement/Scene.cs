@@ -1,0 +1,34 @@
+// Stand-in for UnityEngine.SceneManagement.Scene: a handle of a loaded scene; the stand-in has one.
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine.SceneManagement
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Scene
+    {
+        private int m_Handle;
+
+        internal Scene(int handle) => m_Handle = handle;
+
+        public int handle => m_Handle;
+
+        public string name => m_Handle == 0 ? null : SceneManager.Names[m_Handle - 1];
+
+        public bool IsValid() => m_Handle != 0;
+
+        public bool isLoaded => IsValid();
+
+        public int buildIndex => m_Handle - 1;
+
+        public GameObject[] GetRootGameObjects() => EngineHost.Live<GameObject>().Where(g => g.transform.parent == null).ToArray();
+
+        public static bool operator ==(Scene a, Scene b) => a.m_Handle == b.m_Handle;
+
+        public static bool operator !=(Scene a, Scene b) => a.m_Handle != b.m_Handle;
+
+        public override bool Equals(object other) => other is Scene s && s.m_Handle == m_Handle;
+
+        public override int GetHashCode() => m_Handle;
+    }
+}

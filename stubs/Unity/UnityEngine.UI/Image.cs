@@ -1,0 +1,65 @@
+// Stand-in for UnityEngine.UI.Image: a UI image that keeps its sprite, type and fill; nothing is drawn.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.UI
+{
+    public class Image : MaskableGraphic
+    {
+        static Image()
+        {
+            Il2CppClassPointerStore<Image>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Image");
+        }
+
+        public Image(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Image() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Image>.NativeClassPtr))
+        {
+        }
+
+        public enum Type
+        {
+            Simple,
+            Sliced,
+            Tiled,
+            Filled,
+        }
+
+        public enum FillMethod
+        {
+            Horizontal,
+            Vertical,
+            Radial90,
+            Radial180,
+            Radial360,
+        }
+
+        private float _fillAmount = 1f;
+
+        public Sprite sprite { get; set; }
+
+        private Sprite _overrideSprite;
+
+        public Sprite overrideSprite
+        {
+            get => _overrideSprite != null ? _overrideSprite : sprite;
+            set => _overrideSprite = value;
+        }
+
+        public Type type { get; set; }
+
+        public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
+
+        public float fillAmount
+        {
+            get => _fillAmount;
+            set => _fillAmount = Mathf.Clamp01(value);
+        }
+
+        public override void SetNativeSize()
+        {
+        }
+    }
+}

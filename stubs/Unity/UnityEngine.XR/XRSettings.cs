@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.XR.XRSettings: the XR settings; no headset, so stereo rendering is off.
+namespace UnityEngine.XR
+{
+    public static class XRSettings
+    {
+        public enum StereoRenderingMode
+        {
+            MultiPass,
+            SinglePass,
+            SinglePassInstanced,
+            SinglePassMultiview
+        }
+
+        public static bool enabled => false;
+
+        public static StereoRenderingMode stereoRenderingMode => StereoRenderingMode.MultiPass;
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for UnityEngine.AnimationClip: an animation clip: length, frame rate, events
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class AnimationClip : Motion
+    {
+        static AnimationClip()
+        {
+            Il2CppClassPointerStore<AnimationClip>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AnimationModule.dll", "UnityEngine", "AnimationClip");
+        }
+
+        public AnimationClip(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AnimationClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationClip>.NativeClassPtr))
+        {
+        }
+
+        /// <summary>Length in seconds (the stand-in's clips are empty unless the code says otherwise).</summary>
+        public float length { get; internal set; }
+
+        public float frameRate { get; set; } = 60f;
+
+        public bool legacy { get; set; }
+
+        public bool isLooping => false;
+    }
+}

@@ -1,0 +1,43 @@
+// Stand-in for UnityEngine.AsyncOperation: an asynchronous operation; the stand-in's are done at once
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class AsyncOperation : YieldInstruction
+    {
+        static AsyncOperation()
+        {
+            Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "AsyncOperation");
+        }
+
+        public AsyncOperation(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public AsyncOperation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr))
+        {
+        }
+
+        private Action<AsyncOperation> _completed;
+
+        public bool isDone => true;
+
+        public float progress => 1f;
+
+        public int priority { get; set; }
+
+        public bool allowSceneActivation { get; set; } = true;
+
+        /// <summary>The operation is already done: a handler added is called at once.</summary>
+        public event Action<AsyncOperation> completed
+        {
+            add
+            {
+                _completed += value;
+                value?.Invoke(this);
+            }
+            remove => _completed -= value;
+        }
+    }
+}

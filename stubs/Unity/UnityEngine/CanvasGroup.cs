@@ -1,0 +1,30 @@
+// Stand-in for UnityEngine.CanvasGroup: alpha and interactability of a UI subtree
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class CanvasGroup : Behaviour
+    {
+        static CanvasGroup()
+        {
+            Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "CanvasGroup");
+        }
+
+        public CanvasGroup(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public CanvasGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr))
+        {
+        }
+
+        public float alpha { get; set; } = 1f;
+
+        public bool interactable { get; set; } = true;
+
+        public bool blocksRaycasts { get; set; } = true;
+
+        public bool ignoreParentGroups { get; set; }
+    }
+}

@@ -1,0 +1,60 @@
+// Stand-in for UnityEngine.CharacterController: a capsule moved by Move; no collisions are solved
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class CharacterController : Collider
+    {
+        static CharacterController()
+        {
+            Il2CppClassPointerStore<CharacterController>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "CharacterController");
+        }
+
+        public CharacterController(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public CharacterController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterController>.NativeClassPtr))
+        {
+        }
+
+        public Vector3 center { get; set; }
+
+        public float radius { get; set; } = 0.5f;
+
+        public float height { get; set; } = 2f;
+
+        public float slopeLimit { get; set; } = 45f;
+
+        public float stepOffset { get; set; } = 0.3f;
+
+        public float skinWidth { get; set; } = 0.08f;
+
+        /// <summary>Nothing to stand on: the stand-in solves no collisions.</summary>
+        public bool isGrounded => false;
+
+        public Vector3 velocity { get; private set; }
+
+        public CollisionFlags collisionFlags => CollisionFlags.None;
+
+        /// <summary>Moves the transform by <paramref name="motion"/>; nothing is in the way.</summary>
+        public CollisionFlags Move(Vector3 motion)
+        {
+            if (transform != null)
+                transform.position += motion;
+            velocity = Time.deltaTime > 0f ? motion / Time.deltaTime : Vector3.zero;
+            return CollisionFlags.None;
+        }
+
+        /// <summary>Moves the transform at <paramref name="speed"/> for one frame.</summary>
+        public bool SimpleMove(Vector3 speed)
+        {
+            Move(speed * Time.deltaTime);
+            return false;
+        }
+
+        internal override Bounds LocalBounds(Vector3 position, Vector3 scale) =>
+            new(position + Vector3.Scale(center, scale), Vector3.Scale(new Vector3(radius * 2f, Mathf.Max(height, radius * 2f), radius * 2f), scale));
+    }
+}

@@ -1,0 +1,94 @@
+// Stand-in for UnityEngine.Vector2Int and Vector3Int: integer vectors.
+using System;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Vector2Int : IEquatable<Vector2Int>
+    {
+        private int m_X;
+        private int m_Y;
+
+        public Vector2Int(int x, int y)
+        {
+            m_X = x;
+            m_Y = y;
+        }
+
+        public int x
+        {
+            get => m_X;
+            set => m_X = value;
+        }
+
+        public int y
+        {
+            get => m_Y;
+            set => m_Y = value;
+        }
+
+        public static Vector2Int zero => new(0, 0);
+        public static Vector2Int one => new(1, 1);
+
+        public static Vector2Int operator +(Vector2Int a, Vector2Int b) => new(a.x + b.x, a.y + b.y);
+        public static Vector2Int operator -(Vector2Int a, Vector2Int b) => new(a.x - b.x, a.y - b.y);
+        public static Vector2Int operator *(Vector2Int a, int d) => new(a.x * d, a.y * d);
+        public static bool operator ==(Vector2Int a, Vector2Int b) => a.Equals(b);
+        public static bool operator !=(Vector2Int a, Vector2Int b) => !a.Equals(b);
+        public static implicit operator Vector2(Vector2Int v) => new(v.x, v.y);
+
+        public bool Equals(Vector2Int other) => x == other.x && y == other.y;
+        public override bool Equals(object other) => other is Vector2Int v && Equals(v);
+        public override int GetHashCode() => HashCode.Combine(x, y);
+        public override string ToString() => $"({x}, {y})";
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Vector3Int : IEquatable<Vector3Int>
+    {
+        private int m_X;
+        private int m_Y;
+        private int m_Z;
+
+        public Vector3Int(int x, int y, int z)
+        {
+            m_X = x;
+            m_Y = y;
+            m_Z = z;
+        }
+
+        public int x
+        {
+            get => m_X;
+            set => m_X = value;
+        }
+
+        public int y
+        {
+            get => m_Y;
+            set => m_Y = value;
+        }
+
+        public int z
+        {
+            get => m_Z;
+            set => m_Z = value;
+        }
+
+        public static Vector3Int zero => new(0, 0, 0);
+        public static Vector3Int one => new(1, 1, 1);
+
+        public static Vector3Int operator +(Vector3Int a, Vector3Int b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
+        public static Vector3Int operator -(Vector3Int a, Vector3Int b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
+        public static Vector3Int operator *(Vector3Int a, int d) => new(a.x * d, a.y * d, a.z * d);
+        public static bool operator ==(Vector3Int a, Vector3Int b) => a.Equals(b);
+        public static bool operator !=(Vector3Int a, Vector3Int b) => !a.Equals(b);
+        public static implicit operator Vector3(Vector3Int v) => new(v.x, v.y, v.z);
+
+        public bool Equals(Vector3Int other) => x == other.x && y == other.y && z == other.z;
+        public override bool Equals(object other) => other is Vector3Int v && Equals(v);
+        public override int GetHashCode() => HashCode.Combine(x, y, z);
+        public override string ToString() => $"({x}, {y}, {z})";
+    }
+}

@@ -3,7 +3,6 @@ using Xunit;
 
 namespace Tests;
 
-[Collection("host")]
 public class EngineLoopTests
 {
     private sealed class Mover : MonoBehaviour

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -62,7 +61,7 @@ public class AdvancedHierarchyIconAttribute : Il2CppSystem.Attribute
         NativeFieldInfoPtr_icon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedHierarchyIconAttribute>.NativeClassPtr, "icon");
         // Token 100663299 has to name the single-string constructor; a mismatch makes the invoke
         // use the wrong signature.
-        NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedHierarchyIconAttribute>.NativeClassPtr, 100663299u);
+        NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedHierarchyIconAttribute>.NativeClassPtr, 100663299);
     }
 
     public AdvancedHierarchyIconAttribute(IntPtr pointer)

@@ -4,13 +4,11 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Playables;
 using System.Diagnostics.CodeAnalysis;
-using Il2CppInterop.Runtime.XrefScans;
 
 namespace GameplayInterface
 {

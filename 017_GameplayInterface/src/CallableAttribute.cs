@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -80,7 +79,7 @@ public class CallableAttribute : Il2CppSystem.Attribute
         NativeFieldInfoPtr_category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, "category");
         NativeFieldInfoPtr_iconPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, "iconPath");
         // Token 100663300 is for the two-string constructor.
-        NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, 100663300u);
+        NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, 100663300);
     }
 
     public CallableAttribute(IntPtr pointer)

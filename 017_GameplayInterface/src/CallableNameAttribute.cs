@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
@@ -32,7 +31,7 @@ public class CallableNameAttribute : PropertyAttribute
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CallableNameAttribute>.NativeClassPtr);
         // Token 100663301 picks this class's constructor; the neighbouring attributes use the next
         // tokens in sequence.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableNameAttribute>.NativeClassPtr, 100663301u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableNameAttribute>.NativeClassPtr, 100663301);
     }
 
     public CallableNameAttribute(IntPtr pointer)

@@ -7,11 +7,9 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.Scripting.APIUpdating;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
 using IntPtr = System.IntPtr;
 
 public partial class InputCodeGen : Il2CppSystem.Object

@@ -7,21 +7,6 @@ using UnityEngine.InputSystem;
 
 public partial class InputCodeGen : Il2CppSystem.Object
 {
-    /// <summary>
-    /// Handles to the native getter methods, one per property, each passed to
-    /// il2cpp_runtime_invoke. A property read can only succeed once its handle refers to the
-    /// matching native method.
-    /// </summary>
-    private static readonly nint NativeMethodInfoPtr_get_GamePadPlayerInput_Public_get_GamePadPlayerInputActions_0;
-    private static readonly nint NativeMethodInfoPtr_get_PCPlayerInput_Public_get_PCPlayerInputActions_0;
-    private static readonly nint NativeMethodInfoPtr_get_UI_Public_get_UIActions_0;
-    private static readonly nint NativeMethodInfoPtr_get_Dev_Public_get_DevActions_0;
-    private static readonly nint NativeMethodInfoPtr_get_KeyboardMouseScheme_Public_get_InputControlScheme_0;
-    private static readonly nint NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0;
-    private static readonly nint NativeMethodInfoPtr_get_TouchScheme_Public_get_InputControlScheme_0;
-    private static readonly nint NativeMethodInfoPtr_get_JoystickScheme_Public_get_InputControlScheme_0;
-    private static readonly nint NativeMethodInfoPtr_get_XRScheme_Public_get_InputControlScheme_0;
-
     public unsafe GamePadPlayerInputActions GamePadPlayerInput
     {
         [CallerCount(421)]

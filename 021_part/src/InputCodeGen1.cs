@@ -12,6 +12,38 @@ public partial class InputCodeGen : Il2CppSystem.Object
 {
     public sealed partial class DevActions : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_Wrapper;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Develop_Public_get_InputAction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_EnterFreeCamera_Public_get_InputAction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AIDebugSubmit_Public_get_InputAction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_StopFPSUpdate_Public_get_InputAction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_HideDevelop_Public_get_InputAction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Get_Public_InputActionMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Disable_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_DevActions_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddCallbacks_Public_Void_IDevActions_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IDevActions_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IDevActions_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetCallbacks_Public_Void_IDevActions_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1074883, XrefRangeEnd = 1074885, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Enable()

@@ -58,47 +58,47 @@ public partial class InputCodeGen : Il2CppSystem.Object
 			NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, "m_Wrapper");
 			// Methods are looked up by metadata token rather than by name; each token must match
 			// the running game's metadata, and a mismatch resolves the wrong method or none.
-			NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663355u);
-			NativeMethodInfoPtr_get_OrdinaryAttack_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663356u);
-			NativeMethodInfoPtr_get_PowerfulAttack_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663357u);
-			NativeMethodInfoPtr_get_Camera_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663358u);
-			NativeMethodInfoPtr_get_LookTarget_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663359u);
-			NativeMethodInfoPtr_get_CheckStatus_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663360u);
-			NativeMethodInfoPtr_get_Jump_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663361u);
-			NativeMethodInfoPtr_get_Map_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663362u);
-			NativeMethodInfoPtr_get_UseItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663363u);
-			NativeMethodInfoPtr_get_Roll_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663364u);
-			NativeMethodInfoPtr_get_Interaction_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663365u);
-			NativeMethodInfoPtr_get_ChangeWeapon_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663366u);
-			NativeMethodInfoPtr_get_UseCommonItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663367u);
-			NativeMethodInfoPtr_get_ChangePrevItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663368u);
-			NativeMethodInfoPtr_get_ChangeNextItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663369u);
-			NativeMethodInfoPtr_get_UseSpecialMagic_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663370u);
-			NativeMethodInfoPtr_get_WalkSlowly_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663371u);
-			NativeMethodInfoPtr_get_MoveUp_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663372u);
-			NativeMethodInfoPtr_get_MoveDown_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663373u);
-			NativeMethodInfoPtr_get_MoveLeft_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663374u);
-			NativeMethodInfoPtr_get_MoveRight_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663375u);
-			NativeMethodInfoPtr_get_CameraUp_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663376u);
-			NativeMethodInfoPtr_get_CameraDown_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663377u);
-			NativeMethodInfoPtr_get_CameraLeft_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663378u);
-			NativeMethodInfoPtr_get_CameraRight_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663379u);
-			NativeMethodInfoPtr_get_UseSpecialSkillModifier_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663380u);
-			NativeMethodInfoPtr_get_UseSpecialSkillButton_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663381u);
-			NativeMethodInfoPtr_get_UseMagic1_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663382u);
-			NativeMethodInfoPtr_get_ChangeSpecialMagic4_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663383u);
-			NativeMethodInfoPtr_get_ChangeSpecialMagic3_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663384u);
-			NativeMethodInfoPtr_get_ChangeSpecialMagic2_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663385u);
-			NativeMethodInfoPtr_get_ChangeSpecialMagic1_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663386u);
-			NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663387u);
-			NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663388u);
-			NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663389u);
-			NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663390u);
-			NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_PCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663391u);
-			NativeMethodInfoPtr_AddCallbacks_Public_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663392u);
-			NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663393u);
-			NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663394u);
-			NativeMethodInfoPtr_SetCallbacks_Public_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663395u);
+			NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663355);
+			NativeMethodInfoPtr_get_OrdinaryAttack_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663356);
+			NativeMethodInfoPtr_get_PowerfulAttack_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663357);
+			NativeMethodInfoPtr_get_Camera_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663358);
+			NativeMethodInfoPtr_get_LookTarget_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663359);
+			NativeMethodInfoPtr_get_CheckStatus_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663360);
+			NativeMethodInfoPtr_get_Jump_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663361);
+			NativeMethodInfoPtr_get_Map_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663362);
+			NativeMethodInfoPtr_get_UseItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663363);
+			NativeMethodInfoPtr_get_Roll_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663364);
+			NativeMethodInfoPtr_get_Interaction_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663365);
+			NativeMethodInfoPtr_get_ChangeWeapon_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663366);
+			NativeMethodInfoPtr_get_UseCommonItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663367);
+			NativeMethodInfoPtr_get_ChangePrevItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663368);
+			NativeMethodInfoPtr_get_ChangeNextItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663369);
+			NativeMethodInfoPtr_get_UseSpecialMagic_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663370);
+			NativeMethodInfoPtr_get_WalkSlowly_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663371);
+			NativeMethodInfoPtr_get_MoveUp_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663372);
+			NativeMethodInfoPtr_get_MoveDown_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663373);
+			NativeMethodInfoPtr_get_MoveLeft_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663374);
+			NativeMethodInfoPtr_get_MoveRight_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663375);
+			NativeMethodInfoPtr_get_CameraUp_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663376);
+			NativeMethodInfoPtr_get_CameraDown_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663377);
+			NativeMethodInfoPtr_get_CameraLeft_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663378);
+			NativeMethodInfoPtr_get_CameraRight_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663379);
+			NativeMethodInfoPtr_get_UseSpecialSkillModifier_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663380);
+			NativeMethodInfoPtr_get_UseSpecialSkillButton_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663381);
+			NativeMethodInfoPtr_get_UseMagic1_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663382);
+			NativeMethodInfoPtr_get_ChangeSpecialMagic4_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663383);
+			NativeMethodInfoPtr_get_ChangeSpecialMagic3_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663384);
+			NativeMethodInfoPtr_get_ChangeSpecialMagic2_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663385);
+			NativeMethodInfoPtr_get_ChangeSpecialMagic1_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663386);
+			NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663387);
+			NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663388);
+			NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663389);
+			NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663390);
+			NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_PCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663391);
+			NativeMethodInfoPtr_AddCallbacks_Public_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663392);
+			NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663393);
+			NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663394);
+			NativeMethodInfoPtr_SetCallbacks_Public_Void_IPCPlayerInputActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PCPlayerInputActions>.NativeClassPtr, 100663395);
 		}
 
 		/// <summary>
@@ -192,6 +192,61 @@ public partial class InputCodeGen : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IUIActions_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_SetCallbacks_Public_Void_IUIActions_0;
+
+		/// <summary>
+		/// Binds the nested class and its handles like PCPlayerInputActions and DevActions; the tokens
+		/// continue the sequence between PCPlayerInputActions (up to 100663395) and DevActions (from
+		/// 100663429), in declaration order.
+		/// </summary>
+		static UIActions()
+		{
+			Il2CppClassPointerStore<UIActions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputCodeGen>.NativeClassPtr, "UIActions");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIActions>.NativeClassPtr);
+			NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIActions>.NativeClassPtr, "m_Wrapper");
+			NativeMethodInfoPtr__ctor_Public_Void_InputCodeGen_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663396);
+			NativeMethodInfoPtr_get_R1_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663397);
+			NativeMethodInfoPtr_get_R2_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663398);
+			NativeMethodInfoPtr_get_L1_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663399);
+			NativeMethodInfoPtr_get_L2_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663400);
+			NativeMethodInfoPtr_get_Triangle_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663401);
+			NativeMethodInfoPtr_get_Square_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663402);
+			NativeMethodInfoPtr_get_Left_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663403);
+			NativeMethodInfoPtr_get_Right_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663404);
+			NativeMethodInfoPtr_get_Down_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663405);
+			NativeMethodInfoPtr_get_Up_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663406);
+			NativeMethodInfoPtr_get_Option_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663407);
+			NativeMethodInfoPtr_get_UIMove_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663408);
+			NativeMethodInfoPtr_get_Submit_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663409);
+			NativeMethodInfoPtr_get_Cancel_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663410);
+			NativeMethodInfoPtr_get_Point_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663411);
+			NativeMethodInfoPtr_get_Click_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663412);
+			NativeMethodInfoPtr_get_MiddleClick_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663413);
+			NativeMethodInfoPtr_get_RightClick_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663414);
+			NativeMethodInfoPtr_get_ScrollUp_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663415);
+			NativeMethodInfoPtr_get_ScrollDown_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663416);
+			NativeMethodInfoPtr_get_LeftStickUp_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663417);
+			NativeMethodInfoPtr_get_LeftStickDown_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663418);
+			NativeMethodInfoPtr_get_GamePadClick_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663419);
+			NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663420);
+			NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663421);
+			NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663422);
+			NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663423);
+			NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_UIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663424);
+			NativeMethodInfoPtr_AddCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663425);
+			NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663426);
+			NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663427);
+			NativeMethodInfoPtr_SetCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIActions>.NativeClassPtr, 100663428);
+		}
+
+		public UIActions(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public UIActions()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIActions>.NativeClassPtr))
+		{
+		}
 
 		/// <summary>
 		/// Allocates the native object through the pointer constructor, then runs the native

@@ -93,8 +93,8 @@ namespace Unity.FilmInternalUtilities
                     // The field offset is asked of the runtime on every access, so the layout is
                     // never fixed in managed code; the NotNull conversion throws on a wrapper with
                     // no native object instead of reading at a zero address.
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___1__state));
-                    return *(int*)field;
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___1__state));
+                    return *(int*)@field;
                 }
                 set => *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___1__state)) = value;
             }
@@ -102,19 +102,19 @@ namespace Unity.FilmInternalUtilities
             public unsafe T __2__current {
                 get
                 {
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___2__current));
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___2__current));
                     // Here the pointer is the field's own address, so the flags differ from a
                     // return value: the reference stored in the field is loaded from that address
                     // first.
-                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                 }
             }
             
             public unsafe int __l__initialThreadId {
                 get
                 {
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___l__initialThreadId));
-                    return *(int*)field;
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___l__initialThreadId));
+                    return *(int*)@field;
                 }
                 set => *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___l__initialThreadId)) = value;
             }
@@ -126,8 +126,8 @@ namespace Unity.FilmInternalUtilities
             public unsafe bool includeInactive {
                 get
                 {
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr_includeInactive));
-                    return *(bool*)field;
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr_includeInactive));
+                    return *(bool*)@field;
                 }
                 set => *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr_includeInactive)) = value;
             }
@@ -135,8 +135,8 @@ namespace Unity.FilmInternalUtilities
             public unsafe bool __3__includeInactive {
                 get
                 {
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___3__includeInactive));
-                    return *(bool*)field;
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___3__includeInactive));
+                    return *(bool*)@field;
                 }
                 set => *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___3__includeInactive)) = value;
             }
@@ -147,8 +147,8 @@ namespace Unity.FilmInternalUtilities
             public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T> __7__wrap1 {
                 get
                 {
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___7__wrap1));
-                    return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(nint*)field);
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___7__wrap1));
+                    return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(nint*)@field);
                 }
                 set
                 {
@@ -163,8 +163,8 @@ namespace Unity.FilmInternalUtilities
             public unsafe int __7__wrap2 {
                 get
                 {
-                    nint field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___7__wrap2));
-                    return *(int*)field;
+                    nint @field = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___7__wrap2));
+                    return *(int*)@field;
                 }
                 set => *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectUtility._FindSceneComponents_d__0<T>.NativeFieldInfoPtr___7__wrap2)) = value;
             }

@@ -31,6 +31,28 @@ public partial class BaseMeshSync : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr__UpdateScene_b__4_Internal_Void_0;
 
+		static __c__DisplayClass75_0()
+		{
+			Il2CppClassPointerStore<global::Unity.MeshSync.BaseMeshSync.__c__DisplayClass75_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Unity.MeshSync.BaseMeshSync>.NativeClassPtr, "<>c__DisplayClass75_0");
+			IntPtr classPtr = Il2CppClassPointerStore<global::Unity.MeshSync.BaseMeshSync.__c__DisplayClass75_0>.NativeClassPtr;
+			NativeFieldInfoPtr_scene = IL2CPP.GetIl2CppField(classPtr, "scene");
+			NativeFieldInfoPtr_updateNonMaterialAssets = IL2CPP.GetIl2CppField(classPtr, "updateNonMaterialAssets");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+			NativeFieldInfoPtr_config = IL2CPP.GetIl2CppField(classPtr, "config");
+			// No tokens are known for this closure, so its methods are found by name.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__UpdateScene_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<UpdateScene>b__0", "System.Void");
+			NativeMethodInfoPtr__UpdateScene_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<UpdateScene>b__1", "System.Void");
+			NativeMethodInfoPtr__UpdateScene_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<UpdateScene>b__2", "System.Void");
+			NativeMethodInfoPtr__UpdateScene_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<UpdateScene>b__3", "System.Void");
+			NativeMethodInfoPtr__UpdateScene_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<UpdateScene>b__4", "System.Void");
+		}
+
+		public __c__DisplayClass75_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass75_0()
@@ -131,7 +153,7 @@ public partial class BaseMeshSync : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe bool _EraseMaterialRecord_b__0(global::Unity.MeshSync.BaseMeshSync.MaterialHolder v)
+		public unsafe bool _EraseMaterialRecord_b__0(global::Unity.MeshSync.MaterialHolder v)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Space for one argument pointer on the stack, valid only for the duration of this
@@ -209,7 +231,7 @@ public partial class BaseMeshSync : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe bool _FindMaterial_b__0(global::Unity.MeshSync.BaseMeshSync.MaterialHolder holder)
+		public unsafe bool _FindMaterial_b__0(global::Unity.MeshSync.MaterialHolder holder)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Space for one argument pointer on the stack, valid only for the duration of this
@@ -280,7 +302,7 @@ public partial class BaseMeshSync : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe bool _FindTexture_b__0(global::Unity.MeshSync.BaseMeshSync.TextureHolder holder)
+		public unsafe bool _FindTexture_b__0(global::Unity.MeshSync.TextureHolder holder)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Space for one argument pointer on the stack, valid only for the duration of this
@@ -351,7 +373,7 @@ public partial class BaseMeshSync : MonoBehaviour
 		}
 
 		[CallerCount(0)]
-		public unsafe bool _FindAudio_b__0(global::Unity.MeshSync.BaseMeshSync.AudioHolder holder)
+		public unsafe bool _FindAudio_b__0(global::Unity.MeshSync.AudioHolder holder)
 		{
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Space for one argument pointer on the stack, valid only for the duration of this
@@ -390,20 +412,20 @@ public partial class BaseMeshSync : MonoBehaviour
 		/// <summary>
 		/// The holder reference captured by this closure. A zero native field reads back as null.
 		/// </summary>
-		public unsafe global::Unity.MeshSync.BaseMeshSync.MaterialHolder src
+		public unsafe global::Unity.MeshSync.MaterialHolder src
 		{
 			get
 			{
 				IntPtr nativePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)nativePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_src));
-				global::Unity.MeshSync.BaseMeshSync.MaterialHolder result;
+				global::Unity.MeshSync.MaterialHolder result;
 				// A zero field value means no holder is assigned. It is returned as null rather
 				// than looked up in the object pool.
 				if (intPtr != IntPtr.Zero)
 				{
 					// The pool hands back a managed wrapper for this native object, so callers get
 					// a usable MaterialHolder.
-					result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Unity.MeshSync.BaseMeshSync.MaterialHolder>(intPtr);
+					result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Unity.MeshSync.MaterialHolder>(intPtr);
 				}
 				else
 				{

@@ -2,7 +2,6 @@ using System;
 using Unity;
 using Unity.MeshSync;
 using UnityEngine;
-using UnityEngine.Scripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using System.Runtime.InteropServices;

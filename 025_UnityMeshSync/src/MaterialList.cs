@@ -3,7 +3,6 @@ using UnityEngine.Assertions;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using Unity.MeshSync.SceneCacheSchema;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif

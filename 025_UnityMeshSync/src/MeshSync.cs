@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Assertions;
-using Unity.MeshSync.SceneCacheSchema;
 
 namespace Unity.MeshSync {
     /// <summary>

@@ -76,9 +76,9 @@ namespace Unity.MeshSync
         /// The frame index selects which frame's per-point offsets are copied into the pinned
         /// buffer.
         /// </summary>
-        internal void ReadPoints(int fi, PinnedList<Vector3> dst) => msBlendShapeReadPoints(self, fi, dst.NativeArray);
-        internal void ReadNormals(int fi, PinnedList<Vector3> dst) => msBlendShapeReadNormals(self, fi, dst.NativeArray);
-        internal void ReadTangents(int fi, PinnedList<Vector3> dst) => msBlendShapeReadTangents(self, fi, dst.NativeArray);
+        internal void ReadPoints(int fi, PinnedList<Vector3> dst) => msBlendShapeReadPoints(self, fi, dst.Pointer);
+        internal void ReadNormals(int fi, PinnedList<Vector3> dst) => msBlendShapeReadNormals(self, fi, dst.Pointer);
+        internal void ReadTangents(int fi, PinnedList<Vector3> dst) => msBlendShapeReadTangents(self, fi, dst.Pointer);
         public void AddFrame(float weight, Vector3[] p, Vector3[] n, Vector3[] t)
         {
             // Each frame holds one offset per point, so the point array's length sets the element

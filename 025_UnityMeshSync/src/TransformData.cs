@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity;
 using Unity.MeshSync;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace Unity.MeshSync
 {

@@ -21,194 +21,173 @@ public partial class BaseMeshSync : MonoBehaviour
     /// object and not in a managed delegate field. A null handler is passed through as a zero
     /// pointer instead of being rejected here.
     /// </summary>
-    public unsafe event UpdateAnimationHandler onUpdateAnimation
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176327, XrefRangeEnd = 1176331, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onUpdateAnimation(UpdateAnimationHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176327, XrefRangeEnd = 1176331, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            // The result is discarded; the call only throws if this wrapper no longer points at a
-            // live native object, so a dead wrapper fails before any argument is marshalled.
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            // The native invoke takes an array of argument pointers, so the single handler pointer
-            // goes into a one-slot stack buffer that lasts only for this call.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            // The return value is unused because the native accessor returns void; any managed
-            // exception thrown inside the runtime comes back through the out pointer instead.
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdateAnimation_Internal_add_Void_UpdateAnimationHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            // This must run before returning so a failure inside the native add surfaces as a
-            // managed exception instead of being silently lost.
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176331, XrefRangeEnd = 1176335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            // Removal matches handlers on the native side, so passing a different managed wrapper
-            // around the same native delegate still refers to the same subscription.
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdateAnimation_Internal_rem_Void_UpdateAnimationHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        // The result is discarded; the call only throws if this wrapper no longer points at a
+        // live native object, so a dead wrapper fails before any argument is marshalled.
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        // The native invoke takes an array of argument pointers, so the single handler pointer
+        // goes into a one-slot stack buffer that lasts only for this call.
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        // The return value is unused because the native accessor returns void; any managed
+        // exception thrown inside the runtime comes back through the out pointer instead.
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdateAnimation_Internal_add_Void_UpdateAnimationHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        // This must run before returning so a failure inside the native add surfaces as a
+        // managed exception instead of being silently lost.
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
-    public unsafe event DeleteEntityHandler onDeleteEntity
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176331, XrefRangeEnd = 1176335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onUpdateAnimation(UpdateAnimationHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176335, XrefRangeEnd = 1176339, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeleteEntity_Internal_add_Void_DeleteEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176339, XrefRangeEnd = 1176343, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeleteEntity_Internal_rem_Void_DeleteEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        // Removal matches handlers on the native side, so passing a different managed wrapper
+        // around the same native delegate still refers to the same subscription.
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdateAnimation_Internal_rem_Void_UpdateAnimationHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
-    public unsafe event SceneHandler onSceneUpdateEnd
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176335, XrefRangeEnd = 1176339, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onDeleteEntity(DeleteEntityHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176343, XrefRangeEnd = 1176347, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onSceneUpdateEnd_Internal_add_Void_SceneHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176347, XrefRangeEnd = 1176351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onSceneUpdateEnd_Internal_rem_Void_SceneHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeleteEntity_Internal_add_Void_DeleteEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
-    public unsafe event UpdateInstanceInfoHandler onUpdateInstanceInfo
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176339, XrefRangeEnd = 1176343, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onDeleteEntity(DeleteEntityHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176351, XrefRangeEnd = 1176355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdateInstanceInfo_Internal_add_Void_UpdateInstanceInfoHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176355, XrefRangeEnd = 1176359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdateInstanceInfo_Internal_rem_Void_UpdateInstanceInfoHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeleteEntity_Internal_rem_Void_DeleteEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
-    public unsafe event UpdateInstancedEntityHandler onUpdateInstancedEntity
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176343, XrefRangeEnd = 1176347, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onSceneUpdateEnd(SceneHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176359, XrefRangeEnd = 1176363, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdateInstancedEntity_Internal_add_Void_UpdateInstancedEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176363, XrefRangeEnd = 1176367, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdateInstancedEntity_Internal_rem_Void_UpdateInstancedEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onSceneUpdateEnd_Internal_add_Void_SceneHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176347, XrefRangeEnd = 1176351, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onSceneUpdateEnd(SceneHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onSceneUpdateEnd_Internal_rem_Void_SceneHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176351, XrefRangeEnd = 1176355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onUpdateInstanceInfo(UpdateInstanceInfoHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdateInstanceInfo_Internal_add_Void_UpdateInstanceInfoHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176355, XrefRangeEnd = 1176359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onUpdateInstanceInfo(UpdateInstanceInfoHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdateInstanceInfo_Internal_rem_Void_UpdateInstanceInfoHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176359, XrefRangeEnd = 1176363, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onUpdateInstancedEntity(UpdateInstancedEntityHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onUpdateInstancedEntity_Internal_add_Void_UpdateInstancedEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176363, XrefRangeEnd = 1176367, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onUpdateInstancedEntity(UpdateInstancedEntityHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onUpdateInstancedEntity_Internal_rem_Void_UpdateInstancedEntityHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
     /// <summary>
     /// This event and onDeleteInstancedEntity share the DeleteInstanceHandler type but go to
     /// separate native accessors, so subscribing to one never delivers the other.
     /// </summary>
-    public unsafe event DeleteInstanceHandler onDeleteInstanceInfo
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176367, XrefRangeEnd = 1176371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onDeleteInstanceInfo(DeleteInstanceHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176367, XrefRangeEnd = 1176371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeleteInstanceInfo_Internal_add_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176371, XrefRangeEnd = 1176375, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeleteInstanceInfo_Internal_rem_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeleteInstanceInfo_Internal_add_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
-    public unsafe event DeleteInstanceHandler onDeleteInstancedEntity
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176371, XrefRangeEnd = 1176375, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onDeleteInstanceInfo(DeleteInstanceHandler value)
     {
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176375, XrefRangeEnd = 1176379, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        add
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeleteInstancedEntity_Internal_add_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
-        [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176379, XrefRangeEnd = 1176383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        remove
-        {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeleteInstancedEntity_Internal_rem_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
-        }
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeleteInstanceInfo_Internal_rem_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176375, XrefRangeEnd = 1176379, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void add_onDeleteInstancedEntity(DeleteInstanceHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_onDeleteInstancedEntity_Internal_add_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 1176379, XrefRangeEnd = 1176383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void remove_onDeleteInstancedEntity(DeleteInstanceHandler value)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr;
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr r = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_onDeleteInstancedEntity_Internal_rem_Void_DeleteInstanceHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
     }
     /// <summary>
     /// Call this before the getters; the assets folder string is converted to a native string for

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Delegate;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using UnityEngine;
 
 namespace Unity.MeshSync

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 /// <summary>
 /// Managed view of the game's static event hub. Members resolve native field and method handles
 /// once, in the static constructor, and every accessor goes through those handles.
@@ -315,6 +313,45 @@ public abstract class EventDispatcher : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Adds a parameterless listener for the event. The event crosses as a pointer to its value,
+	/// the listener as its native delegate.
+	/// </summary>
+	public unsafe static void RegEventListener(GameEvent eventType, Il2CppSystem.Action handler)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&eventType);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(handler);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(EventDispatcher.NativeMethodInfoPtr_RegEventListener_Public_Static_Void_GameEvent_Action_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Fires the event with no arguments; the hub calls the listeners registered for it.
+	/// </summary>
+	public unsafe static void TriggerEvent(GameEvent eventType)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&eventType);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(EventDispatcher.NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The listener list the hub keeps for one event, or null when it keeps none.
+	/// </summary>
+	public unsafe static Il2CppSystem.Collections.Generic.List<EventDispatcher.FEventRouter> DealList(GameEvent eventType)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&eventType);
+		IntPtr exc;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EventDispatcher.NativeMethodInfoPtr_DealList_Private_Static_List_1_FEventRouter_GameEvent_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EventDispatcher.FEventRouter>>(intPtr) : null;
+	}
+
+	/// <summary>
 	/// Resolves every native handle this class uses. It must finish before any accessor or method
 	/// pointer is read; a lookup that fails here leaves that handle at zero.
 	/// </summary>
@@ -351,7 +388,7 @@ public abstract class EventDispatcher : Il2CppSystem.Object
 		EventDispatcher.NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_T_U_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventDispatcher>.NativeClassPtr, 100663312);
 		EventDispatcher.NativeMethodInfoPtr_TriggerEvent_Public_Static_Void_GameEvent_T_U_V_W_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventDispatcher>.NativeClassPtr, 100663313);
 		// The last token belongs to the private helper that yields the listener list for one
-		// event; it is resolved like the rest even though no caller here uses it.
+		// event; DealList calls it.
 		EventDispatcher.NativeMethodInfoPtr_DealList_Private_Static_List_1_FEventRouter_GameEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventDispatcher>.NativeClassPtr, 100663314);
 	}
 

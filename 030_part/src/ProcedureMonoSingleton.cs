@@ -81,6 +81,16 @@ public class ProcedureMonoSingleton<T> : CustomMonoBehaviour where T : CustomMon
 
     private static readonly nint NativeFieldInfoPtr__Instance_k__BackingField;
 
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_OnLoadNewScene_Public_Virtual_New_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_StartGame_Public_Virtual_New_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_Close_Public_Abstract_Virtual_New_Void_0;
+
     // System.Void ProcedureMonoSingleton`1::Init()
     [Il2CppInterop.Common.Attributes.CallerCount(14643)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 124, RefRangeEnd = 14767, XrefRangeStart = 124, XrefRangeEnd = 14767, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime.Injection;
 
 /// <summary>
@@ -87,6 +88,18 @@ public class SyncValue<T> : Il2CppSystem.Object
             // The result is treated as a return value rather than a field pointer when converting
             // to T.
             return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__returnValue, false, true);
+        }
+        // System.Void SyncValue`1::set_Value(T value)
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        set
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            var __exception = default(nint);
+            // A value type travels as the address of its bytes, an object as its native pointer.
+            var __params = stackalloc void*[1];
+            __params[0] = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
+            var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__params, out __exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
 

@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using MonoEx.TaskEx;
-using MonoEx.Awaitable;
 using System.Collections.Generic;
 
 namespace SysaTec.Tasks

@@ -75,7 +75,7 @@ public class Bezier<V> : Spline<V> where V : new()
 		// The native invoke takes an array of argument pointers, one per parameter in declaration
 		// order.
 		IntPtr* ptrs = stackalloc IntPtr[2];
-		ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(vs);
+		ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(vs as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
 		ptrs[1] = IL2CPP.Il2CppObjectBaseToPtr(controlPoints);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_FamAndAssem_Void_IVectorSpace_1_V_IEnumerable_1_V_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 using MonoScriptData = UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData;
-using UnityEngine.Internal;
 
 namespace Zaltania.UltimateMathLibrary
 {

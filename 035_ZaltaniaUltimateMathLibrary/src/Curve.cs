@@ -181,7 +181,7 @@ namespace Zaltania.UltimateMathLibrary
         {
             IntPtr intPtr;
             IntPtr* ptr = stackalloc IntPtr[1 * 8];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(vs);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(vs as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Curve<V>.NativeMethodInfoPtr__ctor_FamAndAssem_Void_IVectorSpace_1_V_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -277,7 +277,7 @@ namespace Zaltania.UltimateMathLibrary
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the write barrier so the native garbage collector sees the new
                 // reference; a plain pointer write could let it be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(Curve<V>.NativeFieldInfoPtr_vs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(Curve<V>.NativeFieldInfoPtr_vs)), IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
             }
         }
 

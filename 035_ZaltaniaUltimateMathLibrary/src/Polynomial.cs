@@ -126,6 +126,16 @@ namespace Zaltania.UltimateMathLibrary {
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe Polynomial(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> coefficients) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Polynomial>.NativeClassPtr)) {
+            IntPtr intPtr;
+            // One slot: the native float array of the coefficients, lowest power first.
+            IntPtr* array = stackalloc IntPtr[1];
+            array[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(coefficients);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Polynomial.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)array, out intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1214118, XrefRangeEnd = 1214123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Polynomial(Il2CppSystem.Collections.Generic.IDictionary<int, float> coefficients) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Polynomial>.NativeClassPtr)) {
             IntPtr intPtr;

@@ -27,7 +27,7 @@ namespace Zaltania.UltimateMathLibrary
             // Builds a fresh curve from the current field values on every call, so edits made in
             // the inspector show up in the next curve returned. The coefficients array itself is
             // handed over, and the bounds are passed in the order the constructor takes them.
-            return new PolynomialCurve(coefficients, lowerBound, upperBound);
+            return new PolynomialCurve(new Polynomial(coefficients), new Interval { _a = lowerBound, _b = upperBound, lowerBoundType = Interval.BoundType.Closed, upperBoundType = Interval.BoundType.Closed });
         }
     }
 }

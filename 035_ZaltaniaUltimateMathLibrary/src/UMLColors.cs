@@ -26,7 +26,7 @@ namespace Zaltania.UltimateMathLibrary
 
         public static UnityEngine.Color aqua
         {
-            get { return UnityEngine.Color.aquamarine; }
+            get { return UnityEngine.Color.cyan; }
         }
 
         public static UnityEngine.Color aquamarine

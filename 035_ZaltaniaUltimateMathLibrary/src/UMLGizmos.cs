@@ -47,16 +47,16 @@ namespace Zaltania.UltimateMathLibrary
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr);
             // Each entry point is bound by its metadata token; the tokens must match the loaded
             // UltimateMathLibrary.dll exactly, or calls go to the wrong method.
-            NativeMethodInfoPtr_DrawLineDotted_Public_Static_Void_Vector3_Vector3_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664102U);
-            NativeMethodInfoPtr_DrawMultiline_Public_Static_Void_Il2CppStructArray_1_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664103U);
-            NativeMethodInfoPtr_DrawCircle_Public_Static_Void_Vector3_Vector3_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664104U);
-            NativeMethodInfoPtr_DrawTriangle_Public_Static_Void_Vector3_Vector3_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664105U);
-            NativeMethodInfoPtr_DrawCurve_Public_Static_Void_Curve_1_Vector3_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664106U);
-            NativeMethodInfoPtr_DrawCurve_Public_Static_Void_Curve_1_Vector2_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664107U);
-            NativeMethodInfoPtr_DrawFrenetFrame_Public_Static_Void_FrenetFrame3D_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664108U);
-            NativeMethodInfoPtr_DrawFrenetFrame_Public_Static_Void_FrenetFrame2D_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664109U);
-            NativeMethodInfoPtr_DrawPolynomial_Public_Static_Void_Polynomial_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664110U);
-            NativeMethodInfoPtr_DrawPolynomial_Public_Static_Void_Polynomial_Interval_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664111U);
+            NativeMethodInfoPtr_DrawLineDotted_Public_Static_Void_Vector3_Vector3_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664102);
+            NativeMethodInfoPtr_DrawMultiline_Public_Static_Void_Il2CppStructArray_1_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664103);
+            NativeMethodInfoPtr_DrawCircle_Public_Static_Void_Vector3_Vector3_Single_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664104);
+            NativeMethodInfoPtr_DrawTriangle_Public_Static_Void_Vector3_Vector3_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664105);
+            NativeMethodInfoPtr_DrawCurve_Public_Static_Void_Curve_1_Vector3_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664106);
+            NativeMethodInfoPtr_DrawCurve_Public_Static_Void_Curve_1_Vector2_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664107);
+            NativeMethodInfoPtr_DrawFrenetFrame_Public_Static_Void_FrenetFrame3D_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664108);
+            NativeMethodInfoPtr_DrawFrenetFrame_Public_Static_Void_FrenetFrame2D_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664109);
+            NativeMethodInfoPtr_DrawPolynomial_Public_Static_Void_Polynomial_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664110);
+            NativeMethodInfoPtr_DrawPolynomial_Public_Static_Void_Polynomial_Interval_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UMLGizmos>.NativeClassPtr, 100664111);
         }
 
         /// <summary>

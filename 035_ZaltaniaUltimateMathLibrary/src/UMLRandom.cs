@@ -107,6 +107,20 @@ namespace Zaltania.UltimateMathLibrary
             }
         }
 
+        /// <summary>
+        /// A float from the native generator between min and max.
+        /// </summary>
+        [CallerCount(0)]
+        public static unsafe float Range(float min, float max)
+        {
+            IntPtr exc = default(IntPtr);
+            // Two slots, each the address of a float argument, min first.
+            void** ptr = stackalloc void*[2] { &min, &max };
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Range_Public_Static_Single_Single_Single_0, IntPtr.Zero, ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
         public static unsafe float sign
         {
             [CallerCount(0)]
@@ -275,7 +289,7 @@ namespace Zaltania.UltimateMathLibrary
             {
                 // A missing array is replaced with an empty one, so the native method always
                 // receives an array object; what it returns for zero items is decided there.
-                items = new Il2CppReferenceArray<T>(0L);
+                items = Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(new Il2CppReferenceArray<Il2CppSystem.Object>(0L).Pointer);
             }
             IntPtr exc = default(IntPtr);
             // Arguments are passed as an array of pointers, one per parameter; the array proxy is

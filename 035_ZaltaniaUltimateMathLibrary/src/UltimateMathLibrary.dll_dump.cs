@@ -111,6 +111,17 @@ namespace Zaltania.UltimateMathLibrary
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
+		[CallerCount(0)]
+		public unsafe PolynomialCurve(Polynomial polynomial, Interval interval)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PolynomialCurve>.NativeClassPtr))
+		{
+			IntPtr ex = default(nint);
+			// Both are taken by value: the polynomial's unboxed data and the interval's own bytes.
+			void** obj = stackalloc void*[2] { (void*)IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(polynomial)), &interval };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Polynomial_Interval_0, Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
 		/// <summary>
 		/// Runs once per process; class init must finish before field and method lookups so static
 		/// state on the native side is ready.
@@ -240,7 +251,7 @@ namespace Zaltania.UltimateMathLibrary
 			// is passed on as a null pointer for the native constructor to handle.
 			void** obj = stackalloc void*[2]
 			{
-				(void*)Il2CppObjectBaseToPtr(vs),
+				(void*)Il2CppObjectBaseToPtr(vs as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase),
 				(void*)Il2CppObjectBaseToPtr(controlPoints)
 			};
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_FamAndAssem_Void_IVectorSpace_1_V_IEnumerable_1_V_0, Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);

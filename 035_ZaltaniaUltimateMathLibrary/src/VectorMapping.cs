@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Zaltania.UltimateMathLibrary
 {
-    public abstract class VectorMapping : Il2CppSystem.Object
+    public abstract partial class VectorMapping : Il2CppSystem.Object
     {
         // Methods
 

@@ -9,7 +9,7 @@ namespace Zaltania.UltimateMathLibrary
     /// <summary>
     /// Vector of arbitrary length
     /// </summary>
-    public struct VectorN : IEnumerable<float>, IEquatable<VectorN>
+    public partial struct VectorN : IEnumerable<float>, IEquatable<VectorN>
     {
         /// <summary>
         /// Actual array that defines the vector

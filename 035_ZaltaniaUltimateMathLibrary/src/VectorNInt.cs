@@ -386,6 +386,15 @@ namespace Zaltania.UltimateMathLibrary
 			return new VectorNInt(obj);
 		}
 
+		[CallerCount(0)]
+		public unsafe VectorNInt(Il2CppStructArray<int> components) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VectorNInt>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(components);
+			IL2CPP.il2cpp_runtime_invoke(VectorNInt.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
 		/// <summary>
 		/// The managed params array is first copied into a native int array and then passed to the
 		/// native-array constructor.

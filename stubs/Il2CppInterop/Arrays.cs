@@ -81,7 +81,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStructArray(T[] values) : this(values.Length)
+        public Il2CppStructArray(T[] values) : this((long)values.Length)
         {
             for (var i = 0; i < values.Length; i++)
                 this[i] = values[i];
@@ -107,7 +107,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppReferenceArray(T[] values) : this(values.Length)
+        public Il2CppReferenceArray(T[] values) : this((long)values.Length)
         {
             for (var i = 0; i < values.Length; i++)
                 this[i] = values[i];
@@ -133,7 +133,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStringArray(string[] values) : this(values.Length)
+        public Il2CppStringArray(string[] values) : this((long)values.Length)
         {
             for (var i = 0; i < values.Length; i++)
                 this[i] = values[i];

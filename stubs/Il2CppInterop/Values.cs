@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime
@@ -76,16 +75,6 @@ namespace Il2CppInterop.Runtime
             IsInline<T>() ? (void*)IL2CPP.il2cpp_object_unbox(Box(value))
             : IsValueProxy<T>() ? (void*)IL2CPP.il2cpp_object_unbox(ToPointer(value))
             : (void*)ToPointer(value);
-
-        /// <summary>A native array holding <paramref name="items"/>.</summary>
-        public static Il2CppArrayBase<T> NewArray<T>(System.Collections.Generic.IReadOnlyList<T> items)
-        {
-            var size = IsInline<T>() ? Unsafe.SizeOf<T>() : IntPtr.Size;
-            var array = Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(Il2CppHost.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, items.Count, size));
-            for (var i = 0; i < items.Count; i++)
-                array[i] = items[i];
-            return array;
-        }
 
         /// <summary>The result of an invoke as <typeparamref name="T"/> (values come back boxed).</summary>
         public static T Result<T>(IntPtr ret) => FromPointer<T>(ret);

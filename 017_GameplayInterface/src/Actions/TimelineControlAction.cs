@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.Scripting;
 
 namespace GameplayInterface.Actions;
 

@@ -105,9 +105,9 @@ namespace GameplayInterface.Events
             {
                 // inputAction is stored inline as a struct, so this is the address of its data
                 // inside the object, not a reference to dereference.
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction));
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction));
                 // The inline struct is boxed so it can be wrapped as a managed object.
-                return new InputAssetAction(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<InputAssetAction>.NativeClassPtr, field));
+                return new InputAssetAction(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<InputAssetAction>.NativeClassPtr, @field));
             }
         }
 
@@ -115,8 +115,8 @@ namespace GameplayInterface.Events
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onButtonDown));
-                IntPtr pointer = *(IntPtr*)field;
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onButtonDown));
+                IntPtr pointer = *(IntPtr*)@field;
                 Il2CppReferenceArray<Callable> returnValue;
                 // A zero pointer is a null native array and maps to a null result.
                 if (pointer == IntPtr.Zero)

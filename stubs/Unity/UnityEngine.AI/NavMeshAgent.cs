@@ -23,8 +23,6 @@ namespace UnityEngine.AI
 
         public float acceleration { get; set; } = 8f;
 
-        public float angularSpeed { get; set; } = 120f;
-
         public float radius { get; set; } = 0.5f;
 
         public float height { get; set; } = 2f;
@@ -34,8 +32,6 @@ namespace UnityEngine.AI
         public bool updatePosition { get; set; } = true;
 
         public bool updateRotation { get; set; } = true;
-
-        public bool isStopped { get; set; }
 
         public ObstacleAvoidanceType obstacleAvoidanceType { get; set; } = ObstacleAvoidanceType.HighQualityObstacleAvoidance;
 
@@ -52,16 +48,6 @@ namespace UnityEngine.AI
             set => transform.position = value;
         }
 
-        public bool hasPath => false;
-
-        public bool pathPending => false;
-
-        public bool isOnNavMesh => false;
-
-        public float remainingDistance => 0f;
-
-        public NavMeshPathStatus pathStatus => NavMeshPathStatus.PathInvalid;
-
         /// <summary>Keeps the destination; no path is computed, so the agent stays where it is.</summary>
         public bool SetDestination(Vector3 target)
         {
@@ -70,11 +56,5 @@ namespace UnityEngine.AI
         }
 
         public void ResetPath() => destination = transform.position;
-
-        public bool Warp(Vector3 newPosition)
-        {
-            transform.position = newPosition;
-            return true;
-        }
     }
 }

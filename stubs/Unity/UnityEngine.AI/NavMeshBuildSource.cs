@@ -64,17 +64,5 @@ namespace UnityEngine.AI
             get => m_AgentTypeID;
             set => m_AgentTypeID = value;
         }
-
-        public float agentRadius
-        {
-            get => m_AgentRadius;
-            set => m_AgentRadius = value;
-        }
-
-        public float agentHeight
-        {
-            get => m_AgentHeight;
-            set => m_AgentHeight = value;
-        }
     }
 }

@@ -28,12 +28,5 @@ namespace UnityEngine.AI
             corners = Array.Empty<Vector3>();
             status = NavMeshPathStatus.PathInvalid;
         }
-
-        public int GetCornersNonAlloc(Vector3[] results)
-        {
-            var n = Math.Min(results.Length, corners.Length);
-            Array.Copy(corners, results, n);
-            return n;
-        }
     }
 }

@@ -17,8 +17,6 @@ namespace UnityEngine.AI
 
         public bool activated => m_Activated != 0;
 
-        public OffMeshLinkType linkType => m_LinkType;
-
         public Vector3 startPos => m_StartPos;
 
         public Vector3 endPos => m_EndPos;

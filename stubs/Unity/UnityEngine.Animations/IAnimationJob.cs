@@ -15,5 +15,10 @@ namespace UnityEngine.Animations
         public IAnimationJob(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>Called by the rig layer when it binds the job to an animator; the stand-in's jobs hold nothing to set up.</summary>
+        public virtual void Initialize(UnityEngine.Animator animator)
+        {
+        }
     }
 }

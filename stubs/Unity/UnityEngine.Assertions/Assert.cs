@@ -13,28 +13,12 @@ namespace UnityEngine.Assertions
                 throw new AssertionException("Value was False", message);
         }
 
-        public static void IsFalse(bool condition) => IsFalse(condition, null);
-
-        public static void IsFalse(bool condition, string message)
-        {
-            if (condition)
-                throw new AssertionException("Value was True", message);
-        }
-
         public static void IsNotNull(object value) => IsNotNull(value, null);
 
         public static void IsNotNull(object value, string message)
         {
             if (value is null || (value is Object o && o == null))
                 throw new AssertionException("Value was Null", message);
-        }
-
-        public static void IsNull(object value) => IsNull(value, null);
-
-        public static void IsNull(object value, string message)
-        {
-            if (!(value is null || (value is Object o && o == null)))
-                throw new AssertionException("Value was not Null", message);
         }
     }
 

@@ -18,10 +18,6 @@ namespace UnityEngine.EventSystems
         public BaseEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseEventData>.NativeClassPtr))
         {
         }
-
-        public bool used { get; private set; }
-
-        public void Use() => used = true;
     }
 
     public class PointerEventData : BaseEventData
@@ -69,18 +65,5 @@ namespace UnityEngine.EventSystems
         public AxisEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisEventData>.NativeClassPtr))
         {
         }
-
-        public MoveDirection moveDir { get; set; }
-
-        public Vector2 moveVector { get; set; }
-    }
-
-    public enum MoveDirection
-    {
-        Left,
-        Up,
-        Right,
-        Down,
-        None,
     }
 }

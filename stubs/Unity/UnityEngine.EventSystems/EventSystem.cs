@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.EventSystems.EventSystem: keeps the selected game object; nothing is polled.
+// Stand-in for UnityEngine.EventSystems.EventSystem: the UI event system; nothing is polled.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,11 +18,5 @@ namespace UnityEngine.EventSystems
         public EventSystem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventSystem>.NativeClassPtr))
         {
         }
-
-        public static EventSystem current { get; set; }
-
-        public GameObject currentSelectedGameObject { get; private set; }
-
-        public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
     }
 }

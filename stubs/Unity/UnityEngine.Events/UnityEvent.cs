@@ -20,10 +20,6 @@ namespace UnityEngine.Events
         {
         }
 
-        public void RemoveAllListeners() => Listeners.Clear();
-
-        public int GetPersistentEventCount() => 0;
-
         internal void Remove(Il2CppSystem.Delegate call, Delegate managed)
         {
             var i = Listeners.FindLastIndex(l => l == call || (managed != null && Equals(Il2CppHost.DelegateOf(l.Pointer), managed)));

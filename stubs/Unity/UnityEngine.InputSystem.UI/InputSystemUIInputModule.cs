@@ -18,5 +18,10 @@ namespace UnityEngine.InputSystem.UI
         public InputSystemUIInputModule() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputSystemUIInputModule>.NativeClassPtr))
         {
         }
+
+        /// <summary>Whether the module takes UI input; the game's build of the module switches it with <see cref="UoMInput"/>.</summary>
+        internal bool InputOn { get; private set; } = true;
+
+        public void UoMInput(bool on) => InputOn = on;
     }
 }

@@ -15,11 +15,6 @@ namespace UnityEngine.Playables
         internal float m_EffectiveSpeed;
         internal int m_Flags;
         internal PlayableOutputHandle m_Output;
-
-        public ulong frameId => m_FrameID;
-        public float deltaTime => (float)m_DeltaTime;
-        public float weight => m_Weight;
-        public float effectiveWeight => m_EffectiveWeight;
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -30,15 +30,9 @@ namespace UnityEngine.Playables
 
         public double time { get; set; }
 
-        public double duration => playableAsset != null ? playableAsset.duration : 0d;
-
         public PlayState state { get; private set; }
 
         public void Play() => state = PlayState.Playing;
-
-        public void Pause() => state = PlayState.Paused;
-
-        public void Resume() => state = PlayState.Playing;
 
         public void Stop()
         {

@@ -19,10 +19,6 @@ namespace UnityEngine.Rendering.HighDefinition
         {
         }
 
-        public string name { get; set; } = "";
-
-        public bool enabled { get; set; } = true;
-
         public virtual void Execute(CustomPassContext ctx)
         {
         }

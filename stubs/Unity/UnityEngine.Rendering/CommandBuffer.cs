@@ -18,7 +18,5 @@ namespace UnityEngine.Rendering
         public CommandBuffer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommandBuffer>.NativeClassPtr))
         {
         }
-
-        public string name { get; set; } = "";
     }
 }

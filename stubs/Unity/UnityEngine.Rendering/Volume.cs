@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Rendering.Volume: a component that keeps its profile, weight and priority; nothing is blended.
+// Stand-in for UnityEngine.Rendering.Volume: a component that blends volume profiles by where the camera is; nothing is blended.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -17,20 +17,6 @@ namespace UnityEngine.Rendering
 
         public Volume() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Volume>.NativeClassPtr))
         {
-        }
-
-        public bool isGlobal { get; set; } = true;
-
-        public float weight { get; set; } = 1f;
-
-        public float priority { get; set; }
-
-        public VolumeProfile sharedProfile { get; set; }
-
-        public VolumeProfile profile
-        {
-            get => sharedProfile;
-            set => sharedProfile = value;
         }
     }
 }

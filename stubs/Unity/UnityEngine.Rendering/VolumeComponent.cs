@@ -1,7 +1,5 @@
 // Stand-in for UnityEngine.Rendering.VolumeComponent and VolumeProfile: a set of volume settings, and the asset that holds them.
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Rendering
@@ -20,14 +18,10 @@ namespace UnityEngine.Rendering
         public VolumeComponent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VolumeComponent>.NativeClassPtr))
         {
         }
-
-        public bool active { get; set; } = true;
     }
 
     public class VolumeProfile : ScriptableObject
     {
-        public readonly List<VolumeComponent> components = new();
-
         static VolumeProfile()
         {
             Il2CppClassPointerStore<VolumeProfile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Core.Runtime.dll", "UnityEngine.Rendering", "VolumeProfile");
@@ -39,12 +33,6 @@ namespace UnityEngine.Rendering
 
         public VolumeProfile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VolumeProfile>.NativeClassPtr))
         {
-        }
-
-        public bool TryGet<T>(out T component) where T : VolumeComponent
-        {
-            component = components.OfType<T>().FirstOrDefault();
-            return component != null;
         }
     }
 }

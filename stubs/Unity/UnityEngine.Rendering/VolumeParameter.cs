@@ -29,28 +29,12 @@ namespace UnityEngine.Rendering
         {
         }
 
-        public VolumeParameter(T value, bool overrideState = false) : this()
-        {
-            this.value = value;
-            this.overrideState = overrideState;
-        }
-
         public virtual T value { get; set; }
-
-        public void Override(T x)
-        {
-            overrideState = true;
-            value = x;
-        }
     }
 
     public class BoolParameter : VolumeParameter<bool>
     {
         public BoolParameter(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public BoolParameter(bool value, bool overrideState = false) : base(value, overrideState)
         {
         }
     }
@@ -60,31 +44,12 @@ namespace UnityEngine.Rendering
         public IntParameter(IntPtr pointer) : base(pointer)
         {
         }
-
-        public IntParameter(int value, bool overrideState = false) : base(value, overrideState)
-        {
-        }
     }
 
     public class ClampedIntParameter : IntParameter
     {
-        public int min;
-        public int max;
-
         public ClampedIntParameter(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public ClampedIntParameter(int value, int min, int max, bool overrideState = false) : base(value, overrideState)
-        {
-            this.min = min;
-            this.max = max;
-        }
-
-        public override int value
-        {
-            get => base.value;
-            set => base.value = max > min ? Math.Clamp(value, min, max) : value;
         }
     }
 
@@ -93,31 +58,12 @@ namespace UnityEngine.Rendering
         public FloatParameter(IntPtr pointer) : base(pointer)
         {
         }
-
-        public FloatParameter(float value, bool overrideState = false) : base(value, overrideState)
-        {
-        }
     }
 
     public class ClampedFloatParameter : FloatParameter
     {
-        public float min;
-        public float max;
-
         public ClampedFloatParameter(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public ClampedFloatParameter(float value, float min, float max, bool overrideState = false) : base(value, overrideState)
-        {
-            this.min = min;
-            this.max = max;
-        }
-
-        public override float value
-        {
-            get => base.value;
-            set => base.value = max > min ? Math.Clamp(value, min, max) : value;
         }
     }
 
@@ -126,25 +72,12 @@ namespace UnityEngine.Rendering
         public ColorParameter(IntPtr pointer) : base(pointer)
         {
         }
-
-        public ColorParameter(Color value, bool overrideState = false) : base(value, overrideState)
-        {
-        }
     }
 
     public class MinMaxFloatParameter : VolumeParameter<Vector2>
     {
-        public float min;
-        public float max;
-
         public MinMaxFloatParameter(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public MinMaxFloatParameter(Vector2 value, float min, float max, bool overrideState = false) : base(value, overrideState)
-        {
-            this.min = min;
-            this.max = max;
         }
     }
 }

@@ -17,12 +17,6 @@ namespace UnityEngine.SceneManagement
 
         public bool IsValid() => m_Handle != 0;
 
-        public bool isLoaded => IsValid();
-
-        public int buildIndex => m_Handle - 1;
-
-        public GameObject[] GetRootGameObjects() => EngineHost.Live<GameObject>().Where(g => g.transform.parent == null).ToArray();
-
         public static bool operator ==(Scene a, Scene b) => a.m_Handle == b.m_Handle;
 
         public static bool operator !=(Scene a, Scene b) => a.m_Handle != b.m_Handle;

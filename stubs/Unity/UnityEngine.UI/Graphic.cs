@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Graphic and MaskableGraphic: a UI element that keeps its colour and material; nothing is drawn.
+// Stand-in for UnityEngine.UI.Graphic and MaskableGraphic: a UI element that keeps its colour; nothing is drawn.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.EventSystems;
@@ -22,21 +22,9 @@ namespace UnityEngine.UI
 
         public virtual Color color { get; set; } = Color.white;
 
-        public virtual bool raycastTarget { get; set; } = true;
-
-        public virtual Material material { get; set; }
-
         public RectTransform rectTransform => transform as RectTransform;
 
-        public virtual void SetAllDirty()
-        {
-        }
-
         public virtual void SetVerticesDirty()
-        {
-        }
-
-        public virtual void SetMaterialDirty()
         {
         }
 
@@ -63,7 +51,5 @@ namespace UnityEngine.UI
         public MaskableGraphic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaskableGraphic>.NativeClassPtr))
         {
         }
-
-        public bool maskable { get; set; } = true;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Image: a UI image that keeps its sprite, type and fill; nothing is drawn.
+// Stand-in for UnityEngine.UI.Image: a UI image that keeps its sprite and fill; nothing is drawn.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -19,23 +19,6 @@ namespace UnityEngine.UI
         {
         }
 
-        public enum Type
-        {
-            Simple,
-            Sliced,
-            Tiled,
-            Filled,
-        }
-
-        public enum FillMethod
-        {
-            Horizontal,
-            Vertical,
-            Radial90,
-            Radial180,
-            Radial360,
-        }
-
         private float _fillAmount = 1f;
 
         public Sprite sprite { get; set; }
@@ -47,10 +30,6 @@ namespace UnityEngine.UI
             get => _overrideSprite != null ? _overrideSprite : sprite;
             set => _overrideSprite = value;
         }
-
-        public Type type { get; set; }
-
-        public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
 
         public float fillAmount
         {

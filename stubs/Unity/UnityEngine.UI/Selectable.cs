@@ -1,11 +1,11 @@
-// Stand-in for UnityEngine.UI.Selectable: a UI control that keeps whether it is interactable and its navigation.
+// Stand-in for UnityEngine.UI.Selectable: a UI control that keeps whether it is interactable and its colours.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Selectable : UIBehaviour, IMoveHandler, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
+    public class Selectable : UIBehaviour, IMoveHandler, IPointerEnterHandler, ISelectHandler, IDeselectHandler
     {
         static Selectable()
         {
@@ -22,37 +22,15 @@ namespace UnityEngine.UI
 
         public bool interactable { get; set; } = true;
 
-        public Graphic targetGraphic { get; set; }
-
         public ColorBlock colors { get; set; } = ColorBlock.defaultColorBlock;
 
-        public Navigation navigation { get; set; } = new();
-
         public virtual bool IsInteractable() => interactable;
-
-        public virtual void Select()
-        {
-            if (EventSystem.current != null)
-                EventSystem.current.SetSelectedGameObject(gameObject);
-        }
 
         public virtual void OnMove(AxisEventData eventData)
         {
         }
 
-        public virtual void OnPointerDown(PointerEventData eventData)
-        {
-        }
-
-        public virtual void OnPointerUp(PointerEventData eventData)
-        {
-        }
-
         public virtual void OnPointerEnter(PointerEventData eventData)
-        {
-        }
-
-        public virtual void OnPointerExit(PointerEventData eventData)
         {
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Text: a UI label that keeps its text, font and size; nothing is drawn.
+// Stand-in for UnityEngine.UI.Text: a UI label that keeps its text; nothing is drawn.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -20,10 +20,6 @@ namespace UnityEngine.UI
         }
 
         public virtual string text { get; set; } = "";
-
-        public Font font { get; set; }
-
-        public int fontSize { get; set; } = 14;
 
         public bool resizeTextForBestFit { get; set; }
     }

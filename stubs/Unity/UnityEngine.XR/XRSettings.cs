@@ -10,9 +10,5 @@ namespace UnityEngine.XR
             SinglePassInstanced,
             SinglePassMultiview
         }
-
-        public static bool enabled => false;
-
-        public static StereoRenderingMode stereoRenderingMode => StereoRenderingMode.MultiPass;
     }
 }

@@ -22,10 +22,6 @@ namespace UnityEngine
         /// <summary>Length in seconds (the stand-in's clips are empty unless the code says otherwise).</summary>
         public float length { get; internal set; }
 
-        public float frameRate { get; set; } = 60f;
-
         public bool legacy { get; set; }
-
-        public bool isLooping => false;
     }
 }

@@ -25,8 +25,6 @@ namespace UnityEngine
 
         public float speed { get; set; } = 1f;
 
-        public bool applyRootMotion { get; set; }
-
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 
         public static int StringToHash(string name)
@@ -45,62 +43,27 @@ namespace UnityEngine
 
         public void SetFloat(string name, float value) => _parameters[StringToHash(name)] = value;
 
-        public void SetFloat(int id, float value) => _parameters[id] = value;
-
-        public float GetFloat(string name) => Get<float>(StringToHash(name));
-
-        public float GetFloat(int id) => Get<float>(id);
-
         public void SetBool(string name, bool value) => _parameters[StringToHash(name)] = value;
-
-        public void SetBool(int id, bool value) => _parameters[id] = value;
 
         public bool GetBool(string name) => Get<bool>(StringToHash(name));
 
-        public bool GetBool(int id) => Get<bool>(id);
-
         public void SetInteger(string name, int value) => _parameters[StringToHash(name)] = value;
-
-        public void SetInteger(int id, int value) => _parameters[id] = value;
-
-        public int GetInteger(string name) => Get<int>(StringToHash(name));
-
-        public int GetInteger(int id) => Get<int>(id);
 
         /// <summary>A trigger stays set until reset (no state machine consumes it).</summary>
         public void SetTrigger(string name) => _parameters[StringToHash(name)] = true;
 
-        public void SetTrigger(int id) => _parameters[id] = true;
-
-        public void ResetTrigger(string name) => _parameters.Remove(StringToHash(name));
-
-        public void ResetTrigger(int id) => _parameters.Remove(id);
-
         /// <summary>Makes the state current on the layer; it stays at the given time (nothing animates).</summary>
-        public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity) => Play(StringToHash(stateName), layer, normalizedTime);
-
-        public void Play(int stateNameHash, int layer = -1, float normalizedTime = float.NegativeInfinity) =>
-            _states[Math.Max(layer, 0)] = new AnimatorStateInfo(stateNameHash, float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime, speed);
+        public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity) =>
+            _states[Math.Max(layer, 0)] = new AnimatorStateInfo(StringToHash(stateName), float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime, speed);
 
         public void CrossFade(string stateName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = float.NegativeInfinity) =>
             Play(stateName, layer, normalizedTimeOffset);
-
-        public void CrossFade(int stateHashName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = float.NegativeInfinity) =>
-            Play(stateHashName, layer, normalizedTimeOffset);
 
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => Play(stateName, layer, 0f);
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => _states.TryGetValue(layerIndex, out var s) ? s : default;
 
         public void StopPlayback()
-        {
-        }
-
-        public void Rebind()
-        {
-        }
-
-        public void Update(float deltaTime)
         {
         }
     }

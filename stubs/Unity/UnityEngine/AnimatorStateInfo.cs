@@ -25,27 +25,13 @@ namespace UnityEngine
             m_SpeedMultiplier = 1f;
         }
 
-        public bool IsName(string name)
-        {
-            var hash = Animator.StringToHash(name);
-            return hash == m_FullPath || hash == m_Name || hash == m_Path;
-        }
-
         public bool IsTag(string tag) => Animator.StringToHash(tag) == m_Tag;
-
-        public int fullPathHash => m_FullPath;
-
-        public int shortNameHash => m_Name;
 
         public float normalizedTime => m_NormalizedTime;
 
         public float length => m_Length;
 
         public float speed => m_Speed;
-
-        public float speedMultiplier => m_SpeedMultiplier;
-
-        public int tagHash => m_Tag;
 
         public bool loop => m_Loop != 0;
     }

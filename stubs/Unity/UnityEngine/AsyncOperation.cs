@@ -27,8 +27,6 @@ namespace UnityEngine
 
         public int priority { get; set; }
 
-        public bool allowSceneActivation { get; set; } = true;
-
         /// <summary>The operation is already done: a handler added is called at once.</summary>
         public event Action<AsyncOperation> completed
         {

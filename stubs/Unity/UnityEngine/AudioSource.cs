@@ -18,5 +18,26 @@ namespace UnityEngine
         public AudioSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioSource>.NativeClassPtr))
         {
         }
+
+        public AudioClip clip { get; set; }
+
+        public float volume { get; set; } = 1f;
+
+        public float pitch { get; set; } = 1f;
+
+        /// <summary>Nothing plays: the stand-in has no audio output.</summary>
+        public bool isPlaying => false;
+
+        public void Play()
+        {
+        }
+
+        public void PlayOneShot(AudioClip clip)
+        {
+        }
+
+        public void Stop()
+        {
+        }
     }
 }

@@ -25,18 +25,10 @@ namespace UnityEngine
 
         public float height { get; set; } = 2f;
 
-        public float slopeLimit { get; set; } = 45f;
-
-        public float stepOffset { get; set; } = 0.3f;
-
-        public float skinWidth { get; set; } = 0.08f;
-
         /// <summary>Nothing to stand on: the stand-in solves no collisions.</summary>
         public bool isGrounded => false;
 
         public Vector3 velocity { get; private set; }
-
-        public CollisionFlags collisionFlags => CollisionFlags.None;
 
         /// <summary>Moves the transform by <paramref name="motion"/>; nothing is in the way.</summary>
         public CollisionFlags Move(Vector3 motion)
@@ -45,13 +37,6 @@ namespace UnityEngine
                 transform.position += motion;
             velocity = Time.deltaTime > 0f ? motion / Time.deltaTime : Vector3.zero;
             return CollisionFlags.None;
-        }
-
-        /// <summary>Moves the transform at <paramref name="speed"/> for one frame.</summary>
-        public bool SimpleMove(Vector3 speed)
-        {
-            Move(speed * Time.deltaTime);
-            return false;
         }
 
         internal override Bounds LocalBounds(Vector3 position, Vector3 scale) =>

@@ -21,10 +21,6 @@ namespace UnityEngine
 
         public bool enabled { get; set; } = true;
 
-        public bool isTrigger { get; set; }
-
-        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
-
         /// <summary>The collider's box in world space (from its shape; the transform's rotation is ignored).</summary>
         public Bounds bounds => LocalBounds(transform == null ? Vector3.zero : transform.position, transform == null ? Vector3.one : transform.lossyScale);
 
@@ -32,13 +28,5 @@ namespace UnityEngine
 
         /// <summary>The point of the collider's box nearest to <paramref name="position"/>.</summary>
         public Vector3 ClosestPoint(Vector3 position) => bounds.ClosestPoint(position);
-
-        public Vector3 ClosestPointOnBounds(Vector3 position) => bounds.ClosestPoint(position);
-
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
-        {
-            hitInfo = default;
-            return false;
-        }
     }
 }

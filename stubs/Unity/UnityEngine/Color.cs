@@ -36,6 +36,12 @@ namespace UnityEngine
         public static Color cyan => new(0f, 1f, 1f, 1f);
         public static Color magenta => new(1f, 0f, 1f, 1f);
 
+        /// <summary>The colour converted from gamma (sRGB) to linear space; alpha stays.</summary>
+        public Color linear => new(GammaToLinear(r), GammaToLinear(g), GammaToLinear(b), a);
+
+        private static float GammaToLinear(float value) =>
+            value <= 0.04045f ? value / 12.92f : value < 1f ? MathF.Pow((value + 0.055f) / 1.055f, 2.4f) : MathF.Pow(value, 2.2f);
+
         public static Color Lerp(Color a, Color b, float t)
         {
             t = Mathf.Clamp01(t);

@@ -150,6 +150,9 @@ namespace UnityEngine
         internal MonoBehaviour Owner { get; }
         internal IEnumerator Routine { get; }
         internal bool Done { get; set; }
+
+        /// <summary>The nested coroutine this one waits for, if it yielded an enumerator.</summary>
+        internal Coroutine Waiting { get; set; }
     }
 
     public class YieldInstruction : Il2CppSystem.Object

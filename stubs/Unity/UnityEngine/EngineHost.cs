@@ -28,6 +28,9 @@ namespace UnityEngine
 
         internal static void Track(Object obj) => Objects.Add(obj);
 
+        /// <summary>Whether another tracked object stands for the same native object.</summary>
+        internal static bool Known(Object obj) => Objects.Any(o => o.Pointer == obj.Pointer && !ReferenceEquals(o, obj));
+
         internal static void Added(Component component)
         {
             Track(component);
@@ -116,7 +119,8 @@ namespace UnityEngine
                 if (c is Behaviour)
                     Send(c, "OnDestroy");
                 c.gameObject?.Components.Remove(c);
-                Coroutines.RemoveAll(r => r.Owner == c);
+                if (c is MonoBehaviour mono)
+                    StopCoroutines(mono);
             }
             obj.Destroyed = true;
         }
@@ -171,13 +175,19 @@ namespace UnityEngine
         internal static void StopCoroutine(Coroutine routine)
         {
             if (routine != null)
-                Coroutines.Remove(routine);
+                Stop(c => c == routine);
         }
 
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine) =>
-            Coroutines.RemoveAll(c => c.Owner == owner && c.Routine == routine);
+        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine) => Stop(c => c.Owner == owner && c.Routine == routine);
 
-        internal static void StopCoroutines(MonoBehaviour owner) => Coroutines.RemoveAll(c => c.Owner == owner);
+        internal static void StopCoroutines(MonoBehaviour owner) => Stop(c => c.Owner == owner);
+
+        private static void Stop(Predicate<Coroutine> which)
+        {
+            foreach (var c in Coroutines.FindAll(which))
+                c.Done = true;
+            Coroutines.RemoveAll(which);
+        }
 
         private static void RunCoroutines()
         {
@@ -189,8 +199,9 @@ namespace UnityEngine
                         continue;
                     Waits.Remove(c);
                 }
-                if (c.Routine.Current is Coroutine inner && !inner.Done)
+                if (c.Routine.Current is Coroutine inner && !inner.Done || c.Waiting is { Done: false })
                     continue;
+                c.Waiting = null;
                 Advance(c);
             }
         }
@@ -219,19 +230,9 @@ namespace UnityEngine
                     Waits[c] = Time.time + wait.Seconds;
                     break;
                 case IEnumerator nested:
-                    var child = StartCoroutine(c.Owner, nested);
-                    Coroutines.Remove(c);
-                    Coroutines.Add(new Coroutine(c.Owner, Chain(child, c.Routine)));
+                    c.Waiting = StartCoroutine(c.Owner, nested);
                     break;
             }
-        }
-
-        private static IEnumerator Chain(Coroutine first, IEnumerator rest)
-        {
-            while (!first.Done)
-                yield return null;
-            while (rest.MoveNext())
-                yield return rest.Current;
         }
 
         internal static void Invoke(MonoBehaviour owner, string method, float delay) => Invokes.Add((owner, method, Time.time + delay));

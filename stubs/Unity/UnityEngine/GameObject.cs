@@ -17,8 +17,16 @@ namespace UnityEngine
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
         }
 
+        /// <summary>
+        /// The proxy of a game object the host made: the first proxy of a pointer gets a transform, as
+        /// every game object has; a second proxy of a known game object adds nothing.
+        /// </summary>
         public GameObject(IntPtr pointer) : base(pointer)
         {
+            if (pointer == IntPtr.Zero || EngineHost.Known(this))
+                return;
+            EngineHost.Track(this);
+            AddComponent<Transform>();
         }
 
         public GameObject() : this("New Game Object")
@@ -86,6 +94,9 @@ namespace UnityEngine
             foreach (var behaviour in Components.OfType<Behaviour>().ToList())
                 if (behaviour.enabled)
                     EngineHost.Send(behaviour, value ? "OnEnable" : "OnDisable");
+            if (!value)
+                foreach (var mono in SelfAndDescendants().SelectMany(g => g.Components.OfType<MonoBehaviour>()).ToList())
+                    EngineHost.StopCoroutines(mono);
         }
 
         public bool CompareTag(string tag) => this.tag == tag;
@@ -94,6 +105,9 @@ namespace UnityEngine
 
         public Component AddComponent(Type type)
         {
+            foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
+                if (required.m_Type0 != null && GetComponent(required.m_Type0) == null)
+                    AddComponent(required.m_Type0);
             var component = (Component)Activator.CreateInstance(type);
             component.Owner = this;
             if (component is Transform replacement && transform is { } old && old.GetType() != type)

@@ -34,17 +34,5 @@ namespace UnityEngine
             get => m_Value;
             set => m_Value = value;
         }
-
-        public float inTangent
-        {
-            get => m_InTangent;
-            set => m_InTangent = value;
-        }
-
-        public float outTangent
-        {
-            get => m_OutTangent;
-            set => m_OutTangent = value;
-        }
     }
 }

@@ -22,8 +22,6 @@ namespace UnityEngine
 
         public static implicit operator LayerMask(int intVal) => new() { m_Mask = intVal };
 
-        public static string LayerToName(int layer) => layer >= 0 && layer < Names.Count ? Names[layer] : "";
-
         public static int NameToLayer(string layerName)
         {
             if (string.IsNullOrEmpty(layerName))
@@ -38,18 +36,6 @@ namespace UnityEngine
                 }
                 return i;
             }
-        }
-
-        public static int GetMask(params string[] layerNames)
-        {
-            var mask = 0;
-            foreach (var name in layerNames)
-            {
-                var layer = NameToLayer(name);
-                if (layer != -1)
-                    mask |= 1 << layer;
-            }
-            return mask;
         }
     }
 }

@@ -31,14 +31,6 @@ namespace UnityEngine
 
         public float endWidth { get; set; } = 1f;
 
-        public float widthMultiplier { get; set; } = 1f;
-
-        public Color startColor { get; set; } = Color.white;
-
-        public Color endColor { get; set; } = Color.white;
-
-        public bool useWorldSpace { get; set; } = true;
-
         public bool loop { get; set; }
 
         public void SetPosition(int index, Vector3 position) => _positions[index] = position;
@@ -47,12 +39,5 @@ namespace UnityEngine
 
         /// <summary>Sets the first positions (as many as both hold); positionCount stays as it was.</summary>
         public void SetPositions(Vector3[] positions) => Array.Copy(positions, _positions, Math.Min(positions.Length, _positions.Length));
-
-        public int GetPositions(Vector3[] positions)
-        {
-            var n = Math.Min(positions.Length, _positions.Length);
-            Array.Copy(_positions, positions, n);
-            return n;
-        }
     }
 }

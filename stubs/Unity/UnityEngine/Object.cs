@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Object: engine objects keep their name and die when destroyed.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime;
 
@@ -7,8 +8,10 @@ namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
-        private static int _nextInstanceId;
-        private readonly int _instanceId = ++_nextInstanceId;
+        // Identity belongs to the native object, not to one proxy of it: two proxies of the same
+        // pointer share the instance id, the hash code and the destroyed state.
+        private static readonly Dictionary<IntPtr, int> InstanceIds = new();
+        private static readonly HashSet<IntPtr> DestroyedPointers = new();
 
         static Object()
         {
@@ -25,9 +28,34 @@ namespace UnityEngine
 
         public virtual string name { get; set; } = "";
 
-        internal bool Destroyed { get; set; }
+        internal bool Destroyed
+        {
+            get
+            {
+                lock (DestroyedPointers)
+                    return DestroyedPointers.Contains(Pointer);
+            }
+            set
+            {
+                lock (DestroyedPointers)
+                {
+                    if (value)
+                        DestroyedPointers.Add(Pointer);
+                    else
+                        DestroyedPointers.Remove(Pointer);
+                }
+            }
+        }
 
-        public int GetInstanceID() => _instanceId;
+        public int GetInstanceID()
+        {
+            lock (InstanceIds)
+            {
+                if (!InstanceIds.TryGetValue(Pointer, out var id))
+                    InstanceIds[Pointer] = id = InstanceIds.Count + 1;
+                return id;
+            }
+        }
 
         public override string ToString() => name;
 
@@ -76,6 +104,6 @@ namespace UnityEngine
 
         public override bool Equals(object other) => other is Object o && this == o;
 
-        public override int GetHashCode() => _instanceId;
+        public override int GetHashCode() => Pointer.GetHashCode();
     }
 }

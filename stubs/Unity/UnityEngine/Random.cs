@@ -16,8 +16,6 @@ namespace UnityEngine
             private int s3;
         }
 
-        public static void InitState(int seed) => _random = new System.Random(seed);
-
         /// <summary>A float in [0, 1].</summary>
         public static float value => (float)_random.NextDouble();
 
@@ -40,8 +38,6 @@ namespace UnityEngine
             }
         }
 
-        public static Vector3 onUnitSphere => insideUnitSphere.normalized;
-
         public static Vector2 insideUnitCircle
         {
             get
@@ -53,7 +49,5 @@ namespace UnityEngine
                 return p;
             }
         }
-
-        public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
     }
 }

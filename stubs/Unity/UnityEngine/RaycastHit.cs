@@ -19,24 +19,6 @@ namespace UnityEngine
             set => m_Point = value;
         }
 
-        public Vector3 normal
-        {
-            get => m_Normal;
-            set => m_Normal = value;
-        }
-
-        public float distance
-        {
-            get => m_Distance;
-            set => m_Distance = value;
-        }
-
-        public int triangleIndex => (int)m_FaceID;
-
         public Collider collider => null;
-
-        public Transform transform => collider?.transform;
-
-        public Rigidbody rigidbody => collider?.GetComponent<Rigidbody>();
     }
 }

@@ -24,8 +24,6 @@ namespace UnityEngine
         {
         }
 
-        public static Rect zero => new(0f, 0f, 0f, 0f);
-
         public float x
         {
             get => m_XMin;
@@ -50,16 +48,6 @@ namespace UnityEngine
             set => m_Height = value;
         }
 
-        public Vector2 position
-        {
-            get => new(m_XMin, m_YMin);
-            set
-            {
-                m_XMin = value.x;
-                m_YMin = value.y;
-            }
-        }
-
         public Vector2 size
         {
             get => new(m_Width, m_Height);
@@ -69,52 +57,6 @@ namespace UnityEngine
                 m_Height = value.y;
             }
         }
-
-        public Vector2 center => new(m_XMin + m_Width / 2f, m_YMin + m_Height / 2f);
-
-        public Vector2 min => new(xMin, yMin);
-
-        public Vector2 max => new(xMax, yMax);
-
-        public float xMin
-        {
-            get => m_XMin;
-            set
-            {
-                var old = xMax;
-                m_XMin = value;
-                m_Width = old - m_XMin;
-            }
-        }
-
-        public float yMin
-        {
-            get => m_YMin;
-            set
-            {
-                var old = yMax;
-                m_YMin = value;
-                m_Height = old - m_YMin;
-            }
-        }
-
-        public float xMax
-        {
-            get => m_XMin + m_Width;
-            set => m_Width = value - m_XMin;
-        }
-
-        public float yMax
-        {
-            get => m_YMin + m_Height;
-            set => m_Height = value - m_YMin;
-        }
-
-        public bool Contains(Vector2 point) => point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-
-        public bool Contains(Vector3 point) => Contains((Vector2)point);
-
-        public bool Overlaps(Rect other) => other.xMax > xMin && other.xMin < xMax && other.yMax > yMin && other.yMin < yMax;
 
         public static bool operator ==(Rect a, Rect b) => a.Equals(b);
         public static bool operator !=(Rect a, Rect b) => !a.Equals(b);

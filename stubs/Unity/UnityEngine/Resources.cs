@@ -1,6 +1,5 @@
 // Stand-in for UnityEngine.Resources: asset loading. The stand-in has no assets: loads give null,
 // asynchronous loads are done at once with a null asset.
-using System;
 using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -12,15 +11,9 @@ namespace UnityEngine
 
         public static T Load<T>(string path) where T : Object => null;
 
-        public static Object Load(string path, Type systemTypeInstance) => null;
-
-        public static ResourceRequest LoadAsync(string path) => new();
-
         public static ResourceRequest LoadAsync<T>(string path) where T : Object => new();
 
         public static Il2CppReferenceArray<Object> LoadAll(string path) => new(0);
-
-        public static T[] LoadAll<T>(string path) where T : Object => Array.Empty<T>();
 
         public static T[] FindObjectsOfTypeAll<T>() where T : Object => EngineHost.All<T>().ToArray();
 

@@ -21,19 +21,9 @@ namespace UnityEngine
 
         public Vector3 velocity { get; set; }
 
-        public Vector3 angularVelocity { get; set; }
-
         public float mass { get; set; } = 1f;
 
         public float drag { get; set; }
-
-        public float angularDrag { get; set; } = 0.05f;
-
-        public bool useGravity { get; set; } = true;
-
-        public bool isKinematic { get; set; }
-
-        public bool detectCollisions { get; set; } = true;
 
         public Vector3 position
         {
@@ -56,12 +46,10 @@ namespace UnityEngine
         {
         }
 
-        public void AddTorque(Vector3 torque)
+        public Vector3 linearVelocity
         {
+            get => velocity;
+            set => velocity = value;
         }
-
-        public void MovePosition(Vector3 position) => transform.position = position;
-
-        public void MoveRotation(Quaternion rot) => transform.rotation = rot;
     }
 }

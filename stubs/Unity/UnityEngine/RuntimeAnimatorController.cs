@@ -18,5 +18,7 @@ namespace UnityEngine
         public RuntimeAnimatorController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeAnimatorController>.NativeClassPtr))
         {
         }
+
+        public AnimationClip[] animationClips { get; set; } = Array.Empty<AnimationClip>();
     }
 }

@@ -20,19 +20,7 @@ namespace UnityEngine
         {
         }
 
-        private static readonly Dictionary<string, int> Ids = new();
         private static readonly Dictionary<string, Shader> Found = new();
-
-        /// <summary>A stable id per property name.</summary>
-        public static int PropertyToID(string name)
-        {
-            lock (Ids)
-            {
-                if (!Ids.TryGetValue(name, out var id))
-                    Ids[name] = id = Ids.Count + 1;
-                return id;
-            }
-        }
 
         /// <summary>The shader of that name; the stand-in has every shader, each one object per name.</summary>
         public static Shader Find(string name)

@@ -18,5 +18,9 @@ namespace UnityEngine
         public Texture() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Texture>.NativeClassPtr))
         {
         }
+
+        public virtual int width { get; set; }
+
+        public virtual int height { get; set; }
     }
 }

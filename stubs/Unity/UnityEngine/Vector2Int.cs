@@ -28,12 +28,6 @@ namespace UnityEngine
             set => m_Y = value;
         }
 
-        public static Vector2Int zero => new(0, 0);
-        public static Vector2Int one => new(1, 1);
-
-        public static Vector2Int operator +(Vector2Int a, Vector2Int b) => new(a.x + b.x, a.y + b.y);
-        public static Vector2Int operator -(Vector2Int a, Vector2Int b) => new(a.x - b.x, a.y - b.y);
-        public static Vector2Int operator *(Vector2Int a, int d) => new(a.x * d, a.y * d);
         public static bool operator ==(Vector2Int a, Vector2Int b) => a.Equals(b);
         public static bool operator !=(Vector2Int a, Vector2Int b) => !a.Equals(b);
         public static implicit operator Vector2(Vector2Int v) => new(v.x, v.y);
@@ -76,12 +70,6 @@ namespace UnityEngine
             set => m_Z = value;
         }
 
-        public static Vector3Int zero => new(0, 0, 0);
-        public static Vector3Int one => new(1, 1, 1);
-
-        public static Vector3Int operator +(Vector3Int a, Vector3Int b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
-        public static Vector3Int operator -(Vector3Int a, Vector3Int b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
-        public static Vector3Int operator *(Vector3Int a, int d) => new(a.x * d, a.y * d, a.z * d);
         public static bool operator ==(Vector3Int a, Vector3Int b) => a.Equals(b);
         public static bool operator !=(Vector3Int a, Vector3Int b) => !a.Equals(b);
         public static implicit operator Vector3(Vector3Int v) => new(v.x, v.y, v.z);

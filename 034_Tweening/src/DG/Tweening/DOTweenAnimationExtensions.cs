@@ -14,7 +14,18 @@ public static class DOTweenAnimationExtensions
 {
     private sealed class MethodInfoStoreGeneric_IsSameOrSubclassOf_Public_Static_Boolean_Component_0<T>
     {
-        internal static IntPtr Pointer;
+        // The open method closed over T's native type; T's class pointer must be registered.
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsSameOrSubclassOf_Public_Static_Boolean_Component_0, ClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+    }
+
+    // A static class can't close Il2CppClassPointerStore, so its class pointer is kept here.
+    private static readonly IntPtr ClassPtr;
+
+    static DOTweenAnimationExtensions()
+    {
+        ClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "DG.Tweening", "DOTweenAnimationExtensions");
+        IL2CPP.il2cpp_runtime_class_init(ClassPtr);
+        NativeMethodInfoPtr_IsSameOrSubclassOf_Public_Static_Boolean_Component_0 = IL2CPP.GetIl2CppMethod(ClassPtr, true, "IsSameOrSubclassOf", "System.Boolean", "UnityEngine.Component");
     }
 
     [CallerCount(0)]

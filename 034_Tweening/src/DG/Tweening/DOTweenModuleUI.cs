@@ -1,12 +1,7 @@
 using DG.Tweening;
 using DG.Tweening.Core;
-using DG.Tweening.Core.Easing;
-using DG.Tweening.Core.Enums;
-using DG.Tweening.Plugins;
-using DG.Tweening.Plugins.Core;
-using DG.Tweening.Plugins.Core.PathCore;
-using DG.Tweening.Plugins.Options;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -17,8 +12,23 @@ namespace DG.Tweening;
 
 public static partial class DOTweenModuleUI
 {
+	[ObfuscatedName("DG.Tweening.DOTweenModuleUI/<>c__DisplayClass9_0")]
 	public sealed partial class __c__DisplayClass9_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_target;
+
+		static __c__DisplayClass9_0()
+		{
+			// DOTweenModuleUI is a static class, so the enclosing class is looked up by name rather
+			// than through a class pointer store.
+			Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "DG.Tweening", "DOTweenModuleUI"), "<>c__DisplayClass9_0");
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr, "target");
+		}
+
+		public __c__DisplayClass9_0(nint pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Exposes the native object's target field as a managed wrapper; the field is read and
 		/// written in native memory, so no copy of the reference is kept on the managed side.

@@ -51,6 +51,16 @@ public static class DOTweenProShortcuts
         {
         }
 
+        static __c__DisplayClass1_0()
+        {
+            // DOTweenProShortcuts is a static class, so the enclosing class is looked up by name.
+            Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "DG.Tweening", "DOTweenProShortcuts"), "<>c__DisplayClass1_0");
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOSpiral_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<DOSpiral>b__0", "UnityEngine.Vector3");
+            NativeMethodInfoPtr__DOSpiral_b__1_Internal_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<DOSpiral>b__1", "System.Void", "UnityEngine.Vector3");
+        }
+
         public unsafe Transform target
         {
             get
@@ -108,6 +118,15 @@ public static class DOTweenProShortcuts
         public __c__DisplayClass2_0(IntPtr pointer)
             : base(pointer)
         {
+        }
+
+        static __c__DisplayClass2_0()
+        {
+            // DOTweenProShortcuts is a static class, so the enclosing class is looked up by name.
+            Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "DG.Tweening", "DOTweenProShortcuts"), "<>c__DisplayClass2_0");
+            NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "target");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__DOSpiral_b__0_Internal_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<DOSpiral>b__0", "UnityEngine.Vector3");
         }
 
         public unsafe Rigidbody target

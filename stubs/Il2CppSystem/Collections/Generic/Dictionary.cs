@@ -22,10 +22,6 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public Dictionary(int capacity) : this()
-        {
-        }
-
         /// <summary>Entries in insertion order (a removed key gives its place up), keyed by value equality.</summary>
         private Table Entries => Il2CppHost.State<Table>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 
@@ -43,13 +39,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(TKey key, TValue value) => Entries.Add(key, value);
 
-        public bool TryAdd(TKey key, TValue value) => Entries.TryAdd(key, value);
-
         public bool Remove(TKey key) => Entries.Remove(key);
 
         public bool ContainsKey(TKey key) => Entries.ContainsKey(key);
-
-        public bool ContainsValue(TValue value) => Entries.Values.Contains(value);
 
         public bool TryGetValue(TKey key, out TValue value) => Entries.TryGetValue(key, out value);
 
@@ -86,8 +78,6 @@ namespace Il2CppSystem.Collections.Generic
 
             private Table Entries => Il2CppHost.State<ManagedState<Dictionary<TKey, TValue>>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Value?.Entries ?? new Table();
 
-            public int Count => Entries.Count;
-
             public IEnumerator<TKey> GetEnumerator() => new(Entries.Keys.ToList().GetEnumerator());
 
             System.Collections.Generic.IEnumerator<TKey> System.Collections.Generic.IEnumerable<TKey>.GetEnumerator() => Entries.Keys.ToList().GetEnumerator();
@@ -112,8 +102,6 @@ namespace Il2CppSystem.Collections.Generic
             }
 
             private Table Entries => Il2CppHost.State<ManagedState<Dictionary<TKey, TValue>>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Value?.Entries ?? new Table();
-
-            public int Count => Entries.Count;
 
             public IEnumerator<TValue> GetEnumerator() => new(Entries.Values.ToList().GetEnumerator());
 

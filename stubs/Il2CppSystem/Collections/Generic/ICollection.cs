@@ -21,13 +21,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => Items.Count;
 
-        public void Add(T item) => Items.Add(item);
-
-        public bool Remove(T item) => Items.Remove(item);
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public void Clear() => Items.Clear();
     }
 
     public class IList<T> : ICollection<T>
@@ -50,10 +43,5 @@ namespace Il2CppSystem.Collections.Generic
             set => Items[index] = value;
         }
 
-        public int IndexOf(T item) => Items.IndexOf(item);
-
-        public void Insert(int index, T item) => Items.Insert(index, item);
-
-        public void RemoveAt(int index) => Items.RemoveAt(index);
     }
 }

@@ -1,0 +1,50 @@
+using System.Linq;
+using Unity.MeshSync;
+using UnityEngine;
+using Xunit;
+
+namespace Tests;
+
+public class Part025_UnityMeshSyncTests
+{
+    [Fact]
+    public void BlendShapeFrameWithMismatchedArraysIsRejected()
+    {
+        var before = Debug.Messages.Count(m => m == "Error: array length mismatch");
+
+        new BlendShapeData().AddFrame(1f, new Vector3[3], new Vector3[2], null);
+
+        Assert.Equal(before + 1, Debug.Messages.Count(m => m == "Error: array length mismatch"));
+    }
+
+    [Fact]
+    public void PointCacheClearEmptiesWhatItWasGiven()
+    {
+        var go = new GameObject("points");
+        var cache = go.AddComponent<PointCache>();
+        cache.points = new[] { Vector3.one };
+        cache.rotations = new[] { Quaternion.identity };
+        cache.scales = new[] { Vector3.one };
+        cache.bounds = new Bounds(Vector3.one, Vector3.one);
+
+        cache.Clear();
+
+        Assert.Null(cache.points);
+        Assert.Null(cache.rotations);
+        Assert.Null(cache.scales);
+        Assert.Equal(default(Bounds), cache.bounds);
+        Object.Destroy(go);
+    }
+
+    [Fact]
+    public void TextureHolderFieldsRoundTripThroughTheHost()
+    {
+        var holder = new TextureHolder();
+
+        holder.id = 42;
+        holder.name = "albedo";
+
+        Assert.Equal(42, holder.id);
+        Assert.Equal("albedo", holder.name);
+    }
+}

@@ -1,0 +1,32 @@
+using DG.Tweening;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Tests;
+
+public class Part034_TweeningTests
+{
+    [Fact]
+    public void ExtensionCallReachesHostWithItsComponent()
+    {
+        var go = new GameObject("animated");
+
+        go.transform.IsSameOrSubclassOf<Transform>();
+
+        Assert.Contains(Il2CppHost.CallsOf("DOTweenAnimationExtensions", "IsSameOrSubclassOf"), c => c.Args[0] == go.transform.Pointer);
+        Object.Destroy(go);
+    }
+
+    [Fact]
+    public void SpiralClosureKeepsItsTargetInHostMemory()
+    {
+        var go = new GameObject("spiral");
+        var closure = new DOTweenProShortcuts.__c__DisplayClass1_0();
+
+        closure.target = go.transform;
+
+        Assert.Same(go.transform, closure.target);
+        Object.Destroy(go);
+    }
+}

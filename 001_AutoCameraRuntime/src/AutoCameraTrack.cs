@@ -29,6 +29,24 @@ public class AutoCameraTrack : UnityEngine.Timeline.TrackAsset
 	}
 
 	/// <summary>
+	/// Makes the track's mixer playable in the native code: the graph and the input count travel by
+	/// address, the owner by pointer, and the playable comes back boxed.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe override UnityEngine.Playables.Playable CreateTrackMixer(UnityEngine.Playables.PlayableGraph graph, UnityEngine.GameObject go, int inputCount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* arguments = stackalloc nint[3];
+		arguments[0] = (nint)(&graph);
+		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(go);
+		arguments[2] = (nint)(&inputCount);
+		nint exception = default;
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateTrackMixer_Public_Virtual_Playable_PlayableGraph_GameObject_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(UnityEngine.Playables.Playable*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	/// <summary>
 	/// Creates a native instance and runs its native constructor. Any native exception is rethrown
 	/// as a managed one.
 	/// </summary>

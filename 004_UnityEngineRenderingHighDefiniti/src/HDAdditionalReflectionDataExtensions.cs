@@ -24,4 +24,14 @@ public static class HDAdditionalReflectionDataExtensions
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0;
+
+	private static readonly IntPtr NativeClassPtr;
+
+	static HDAdditionalReflectionDataExtensions()
+	{
+		// A static class cannot be a type argument, so its class pointer is kept in a field.
+		NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalReflectionDataExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RequestRenderNextUpdate", "Void", "ReflectionProbe");
+	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -13,10 +12,7 @@ using UnityEngine;
 using UnityEngine.Experimental.Rendering;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
-using UnityEngine.SocialPlatforms;
 using UnityEngine.XR;
-using UnityEngine.XR.MagicLeap;
 namespace UnityEngine;
 
 public sealed partial class ParticleSystem : Component

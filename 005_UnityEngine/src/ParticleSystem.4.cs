@@ -122,7 +122,7 @@ public sealed partial class ParticleSystem : Component
             // checked right after.
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[(int)(nint)1];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)particleSystem);
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)particleSystem);
             // The module is a value type boxed on the native side, so the call receives the
             // unboxed data pointer as its instance; passing the box itself would make the native
             // constructor write its fields at the wrong address.
@@ -143,7 +143,7 @@ public sealed partial class ParticleSystem : Component
             // One slot per native argument; the runtime reads arguments from this array of
             // pointers.
             void** ptr2 = stackalloc void*[(int)(nint)1];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)field);
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)field);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_AddInfluence_Public_Void_ParticleSystemForceField_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -170,7 +170,7 @@ public sealed partial class ParticleSystem : Component
             // The static injected form takes the module explicitly as its first argument, so the
             // array holds two slots: module, then force field.
             void** ptr2 = stackalloc void*[(int)(nint)2];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
             *(IntPtr*)((ulong)(nuint)ptr2 + (ulong)(nuint)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)field);
             // Static native methods are invoked with a zero instance pointer.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_AddInfluence_Injected_Private_Static_Void_byref_ExternalForcesModule_ParticleSystemForceField_0, IntPtr.Zero, ptr2, out ptr);
@@ -184,7 +184,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ptr = default(IntPtr);
             // Only the module itself is passed, so a single slot is enough.
             void** ptr2 = stackalloc void*[(int)(nint)1];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ExternalForcesModule.NativeMethodInfoPtr_RemoveAllInfluences_Injected_Private_Static_Void_byref_ExternalForcesModule_0, IntPtr.Zero, ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -292,7 +292,7 @@ public sealed partial class ParticleSystem : Component
         {
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[(int)(nint)1];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)particleSystem);
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)particleSystem);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -306,7 +306,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
-                *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+                *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 // The setter writes through the unboxed instance pointer, so the change lands in
                 // the native box that this wrapper refers to.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strength_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
@@ -323,7 +323,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
-                *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+                *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -338,7 +338,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
-                *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+                *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthY_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -353,7 +353,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
-                *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+                *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_strengthZ_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -368,7 +368,7 @@ public sealed partial class ParticleSystem : Component
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr ptr = default(IntPtr);
                 void** ptr2 = stackalloc void*[(int)(nint)1];
-                *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
+                *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NoiseModule.NativeMethodInfoPtr_set_scrollSpeed_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr2, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
@@ -383,7 +383,7 @@ public sealed partial class ParticleSystem : Component
             // Two slots are needed: the module first, then the curve, matching the order of the
             // native parameters.
             void** ptr2 = stackalloc void*[(int)(nint)2];
-            *ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
+            *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)_unity_self);
             *(IntPtr*)((ulong)(nuint)ptr2 + (ulong)(nuint)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value);
             // A static call, so no instance pointer is given; the module travels in the first
             // argument slot.

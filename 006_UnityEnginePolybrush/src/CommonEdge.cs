@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Polybrush;
-using UnityEngine.Scripting;
 
 namespace UnityEngine.Polybrush;
 

@@ -15,6 +15,19 @@ namespace UnityEngine.Polybrush
 
         private static readonly IntPtr NativeMethodInfoPtr_GetString_Internal_Static_String_ComponentIndex_ComponentIndexType_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        static ComponentIndexUtility()
+        {
+            // A static class cannot be a type argument, so its class pointer is kept in a field.
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Polybrush.dll", "UnityEngine.Polybrush", "ComponentIndexUtility");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeFieldInfoPtr_ComponentIndexPopupDescriptions = IL2CPP.GetIl2CppField(NativeClassPtr, "ComponentIndexPopupDescriptions");
+            NativeFieldInfoPtr_ComponentIndexPopupValues = IL2CPP.GetIl2CppField(NativeClassPtr, "ComponentIndexPopupValues");
+            NativeMethodInfoPtr_ToFlag_Internal_Static_UInt32_ComponentIndex_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToFlag", "UInt32", "ComponentIndex");
+            NativeMethodInfoPtr_GetString_Internal_Static_String_ComponentIndex_ComponentIndexType_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetString", "String", "ComponentIndex", "ComponentIndexType");
+        }
+
         /// <summary>
         /// The popup labels live in a native static field, so every read and write goes through the
         /// engine and is seen by all callers.

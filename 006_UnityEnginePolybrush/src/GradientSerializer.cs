@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Polybrush;
-using UnityEngine.Scripting;
 
 namespace UnityEngine.Polybrush;
 
@@ -29,6 +28,22 @@ public static class GradientSerializer
 	private static readonly IntPtr NativeMethodInfoPtr_CompareContentWith_Internal_Static_Boolean_GradientAlphaKey_GradientAlphaKey_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CompareContentWith_Internal_Static_Boolean_GradientColorKey_GradientColorKey_0;
+
+	private static readonly IntPtr NativeClassPtr;
+
+	static GradientSerializer()
+	{
+		// A static class cannot be a type argument, so its class pointer is kept in a field.
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Polybrush.dll", "UnityEngine.Polybrush", "GradientSerializer");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_Serialize_Internal_Static_String_Gradient_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Serialize", "String", "Gradient");
+		NativeMethodInfoPtr_Deserialize_Internal_Static_Gradient_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Deserialize", "Gradient", "String");
+		NativeMethodInfoPtr_Deserialize_Internal_Static_Boolean_String_byref_Gradient_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Deserialize", "Boolean", "String", "Gradient&");
+		NativeMethodInfoPtr_TryParseColor_Private_Static_Boolean_String_byref_Color_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TryParseColor", "Boolean", "String", "Color&");
+		NativeMethodInfoPtr_CompareContentWith_Internal_Static_Boolean_Gradient_Gradient_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CompareContentWith", "Boolean", "Gradient", "Gradient");
+		NativeMethodInfoPtr_CompareContentWith_Internal_Static_Boolean_GradientAlphaKey_GradientAlphaKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CompareContentWith", "Boolean", "GradientAlphaKey", "GradientAlphaKey");
+		NativeMethodInfoPtr_CompareContentWith_Internal_Static_Boolean_GradientColorKey_GradientColorKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CompareContentWith", "Boolean", "GradientColorKey", "GradientColorKey");
+	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1246110, XrefRangeEnd = 1246144, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -76,6 +76,75 @@ namespace UnityEngine.Polybrush
 		private static readonly IntPtr NativeMethodInfoPtr_MakeNonZero_Internal_Static_Single_Single_Single_0;
 		private static readonly IntPtr NativeMethodInfoPtr_VectorIsUniform_Internal_Static_Boolean_Vector3_0;
 		private static readonly IntPtr NativeMethodInfoPtr_WeightedAverage_Internal_Static_Vector3_Il2CppStructArray_1_Vector3_IList_1_Int32_Il2CppStructArray_1_Single_0;
+		private static readonly IntPtr NativeClassPtr;
+
+		static Math()
+		{
+			// A static class cannot be a type argument, so its class pointer is kept in a field.
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Polybrush.dll", "UnityEngine.Polybrush", "Math");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeFieldInfoPtr_phi = IL2CPP.GetIl2CppField(NativeClassPtr, "phi");
+			NativeFieldInfoPtr_k_FltEpsilon = IL2CPP.GetIl2CppField(NativeClassPtr, "k_FltEpsilon");
+			NativeFieldInfoPtr_k_FltCompareEpsilon = IL2CPP.GetIl2CppField(NativeClassPtr, "k_FltCompareEpsilon");
+			NativeFieldInfoPtr_handleEpsilon = IL2CPP.GetIl2CppField(NativeClassPtr, "handleEpsilon");
+			NativeFieldInfoPtr_tv1 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv1");
+			NativeFieldInfoPtr_tv2 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv2");
+			NativeFieldInfoPtr_tv3 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv3");
+			NativeFieldInfoPtr_tv4 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv4");
+			NativeMethodInfoPtr_PointInCircumference_Internal_Static_Vector2_Single_Single_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInCircumference", "Vector2", "Single", "Single", "Vector2");
+			NativeMethodInfoPtr_PointInSphere_Internal_Static_Vector3_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInSphere", "Vector3", "Single", "Single", "Single");
+			NativeMethodInfoPtr_SignedAngle_Internal_Static_Single_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SignedAngle", "Single", "Vector2", "Vector2");
+			NativeMethodInfoPtr_SqrDistance_Public_Static_Single_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SqrDistance", "Single", "Vector3", "Vector3");
+			NativeMethodInfoPtr_TriangleArea_Public_Static_Single_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TriangleArea", "Single", "Vector3", "Vector3", "Vector3");
+			NativeMethodInfoPtr_PolygonArea_Internal_Static_Single_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PolygonArea", "Single", "Il2CppStructArray`1<Vector3>", "Il2CppStructArray`1<Int32>");
+			NativeMethodInfoPtr_RotateAroundPoint_Internal_Static_Vector2_Vector2_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RotateAroundPoint", "Vector2", "Vector2", "Vector2", "Single");
+			NativeMethodInfoPtr_ScaleAroundPoint_Public_Static_Vector2_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ScaleAroundPoint", "Vector2", "Vector2", "Vector2", "Vector2");
+			NativeMethodInfoPtr_ReflectPoint_Public_Static_Vector2_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReflectPoint", "Vector2", "Vector2", "Vector2", "Vector2");
+			NativeMethodInfoPtr_SqrDistanceRayPoint_Internal_Static_Single_Ray_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SqrDistanceRayPoint", "Single", "Ray", "Vector3");
+			NativeMethodInfoPtr_DistancePointLineSegment_Public_Static_Single_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DistancePointLineSegment", "Single", "Vector2", "Vector2", "Vector2");
+			NativeMethodInfoPtr_DistancePointLineSegment_Public_Static_Single_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DistancePointLineSegment", "Single", "Vector3", "Vector3", "Vector3");
+			NativeMethodInfoPtr_GetNearestPointRayRay_Public_Static_Vector3_Ray_Ray_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetNearestPointRayRay", "Vector3", "Ray", "Ray");
+			NativeMethodInfoPtr_GetNearestPointRayRay_Internal_Static_Vector3_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetNearestPointRayRay", "Vector3", "Vector3", "Vector3", "Vector3", "Vector3");
+			NativeMethodInfoPtr_GetLineSegmentIntersect_Internal_Static_Boolean_Vector2_Vector2_Vector2_Vector2_byref_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetLineSegmentIntersect", "Boolean", "Vector2", "Vector2", "Vector2", "Vector2", "Vector2&");
+			NativeMethodInfoPtr_GetLineSegmentIntersect_Internal_Static_Boolean_Vector2_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetLineSegmentIntersect", "Boolean", "Vector2", "Vector2", "Vector2", "Vector2");
+			NativeMethodInfoPtr_RayIntersectsTriangle_Public_Static_Boolean_Ray_Vector3_Vector3_Vector3_byref_Single_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RayIntersectsTriangle", "Boolean", "Ray", "Vector3", "Vector3", "Vector3", "Single&", "Vector3&");
+			NativeMethodInfoPtr_RayIntersectsTriangle2_Internal_Static_Boolean_Vector3_Vector3_Vector3_Vector3_Vector3_byref_Single_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RayIntersectsTriangle2", "Boolean", "Vector3", "Vector3", "Vector3", "Vector3", "Vector3", "Single&", "Vector3&");
+			NativeMethodInfoPtr_Secant_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Secant", "Single", "Single");
+			NativeMethodInfoPtr_Normal_Public_Static_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Normal", "Vector3", "Vector3", "Vector3", "Vector3");
+			NativeMethodInfoPtr_Normal_Internal_Static_Vector3_IList_1_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Normal", "Vector3", "IList`1<Vector3>");
+			NativeMethodInfoPtr_Average_Public_Static_Vector2_IList_1_Vector2_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "Vector2", "IList`1<Vector2>", "IList`1<Int32>");
+			NativeMethodInfoPtr_Average_Public_Static_Vector3_IList_1_Vector3_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "Vector3", "IList`1<Vector3>", "IList`1<Int32>");
+			NativeMethodInfoPtr_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Average", "Vector3", "IList`1<T>", "Func`2<T,Vector3>", "IList`1<Int32>");
+			NativeMethodInfoPtr_Average_Public_Static_Vector4_IList_1_Vector4_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "Vector4", "IList`1<Vector4>", "IList`1<Int32>");
+			NativeMethodInfoPtr_Average_Internal_Static_Color_IList_1_Color_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "Color", "IList`1<Color>", "IList`1<Int32>");
+			NativeMethodInfoPtr_Approx2_Internal_Static_Boolean_Vector2_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx2", "Boolean", "Vector2", "Vector2", "Single");
+			NativeMethodInfoPtr_Approx3_Internal_Static_Boolean_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx3", "Boolean", "Vector3", "Vector3", "Single");
+			NativeMethodInfoPtr_Approx4_Internal_Static_Boolean_Vector4_Vector4_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx4", "Boolean", "Vector4", "Vector4", "Single");
+			NativeMethodInfoPtr_ApproxC_Internal_Static_Boolean_Color_Color_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ApproxC", "Boolean", "Color", "Color", "Single");
+			NativeMethodInfoPtr_Approx_Internal_Static_Boolean_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx", "Boolean", "Single", "Single", "Single");
+			NativeMethodInfoPtr_Wrap_Internal_Static_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Wrap", "Int32", "Int32", "Int32", "Int32");
+			NativeMethodInfoPtr_Clamp_Public_Static_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Clamp", "Int32", "Int32", "Int32", "Int32");
+			NativeMethodInfoPtr_ToSignedMask_Internal_Static_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToSignedMask", "Vector3", "Vector3", "Single");
+			NativeMethodInfoPtr_Abs_Internal_Static_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Abs", "Vector3", "Vector3");
+			NativeMethodInfoPtr_IntSum_Internal_Static_Int32_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IntSum", "Int32", "Vector3");
+			NativeMethodInfoPtr_Cross_Internal_Static_Void_Vector3_Vector3_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Cross", "Void", "Vector3", "Vector3", "Single&", "Single&", "Single&");
+			NativeMethodInfoPtr_Cross_Internal_Static_Void_Vector3_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Cross", "Void", "Vector3", "Vector3", "Vector3&");
+			NativeMethodInfoPtr_Cross_Internal_Static_Void_Single_Single_Single_Single_Single_Single_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Cross", "Void", "Single", "Single", "Single", "Single", "Single", "Single", "Single&", "Single&", "Single&");
+			NativeMethodInfoPtr_Add_Internal_Static_Void_Vector3_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Add", "Void", "Vector3", "Vector3", "Vector3&");
+			NativeMethodInfoPtr_Subtract_Internal_Static_Void_Vector3_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Subtract", "Void", "Vector3", "Vector3", "Vector3&");
+			NativeMethodInfoPtr_Divide_Internal_Static_Void_Vector3_Single_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Divide", "Void", "Vector3", "Single", "Vector3&");
+			NativeMethodInfoPtr_Multiply_Internal_Static_Void_Vector3_Single_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Multiply", "Void", "Vector3", "Single", "Vector3&");
+			NativeMethodInfoPtr_Min_Internal_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Min", "Int32", "Int32", "Int32");
+			NativeMethodInfoPtr_Max_Internal_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Max", "Int32", "Int32", "Int32");
+			NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "Boolean", "Single");
+			NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "Boolean", "Vector2");
+			NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "Boolean", "Vector3");
+			NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Vector4_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "Boolean", "Vector4");
+			NativeMethodInfoPtr_MakeNonZero_Internal_Static_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "MakeNonZero", "Single", "Single", "Single");
+			NativeMethodInfoPtr_VectorIsUniform_Internal_Static_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "VectorIsUniform", "Boolean", "Vector3");
+			NativeMethodInfoPtr_WeightedAverage_Internal_Static_Vector3_Il2CppStructArray_1_Vector3_IList_1_Int32_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WeightedAverage", "Vector3", "Il2CppStructArray`1<Vector3>", "IList`1<Int32>", "Il2CppStructArray`1<Single>");
+		}
+
 
 		[CallerCount(0),CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1246605, XrefRangeEnd = 1246608, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		// Calculate the area of the polygon
@@ -315,7 +384,7 @@ namespace UnityEngine.Polybrush
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 	}
 }

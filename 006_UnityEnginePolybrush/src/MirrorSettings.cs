@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Polybrush;
-using UnityEngine.Scripting;
 
 namespace UnityEngine.Polybrush;
 

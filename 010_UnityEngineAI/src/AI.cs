@@ -4,13 +4,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Startup;
 using IntPtr = System.IntPtr;
 
 namespace UnityEngine.AI;
@@ -138,6 +135,14 @@ public partial struct NavMeshLinkInstance
 {
     [field: FieldOffset(0)]
     public Int32 _id_k__BackingField;
+
+    internal Int32 id
+    {
+        get
+        {
+            return _id_k__BackingField;
+        }
+    }
 
     private static readonly IntPtr NativeFieldInfoPtr__id_k__BackingField;
     private static readonly IntPtr NativeMethodInfoPtr_get_valid_Public_get_Boolean_0;

@@ -121,6 +121,17 @@ public sealed class NavMeshObstacle : Behaviour
             // The boxed boolean is read through a bool pointer, so only its first byte is taken.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
+        [CallerCount(0)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr exception;
+            // One argument slot holding the address of the value.
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_carving_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     public unsafe bool carveOnlyStationary

@@ -7,6 +7,16 @@ namespace Unity.Burst.Intrinsics;
 
 public abstract partial class Arm : Il2CppSystem.Object
 {
+    static Arm()
+    {
+        Il2CppClassPointerStore<Arm>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "Arm");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Arm>.NativeClassPtr);
+    }
+
+    public Arm(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public partial class Neon : Il2CppSystem.Object
     {
         /// <summary>
@@ -94,6 +104,26 @@ public abstract partial class Arm : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
+        }
+
+        /// <summary>
+        /// Binds the nested native class and the handles above by name, in the signature each
+        /// field's name records.
+        /// </summary>
+        static Neon()
+        {
+            Il2CppClassPointerStore<Neon>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Arm>.NativeClassPtr, "Neon");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Neon>.NativeClassPtr);
+            NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Neon>.NativeClassPtr, false, "get_IsNeonSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Neon>.NativeClassPtr, false, "get_IsNeonArmv82FeaturesSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Neon>.NativeClassPtr, false, "get_IsNeonCryptoSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Neon>.NativeClassPtr, false, "get_IsNeonDotProdSupported", "System.Boolean");
+            NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Neon>.NativeClassPtr, false, "get_IsNeonRDMASupported", "System.Boolean");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Neon>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public Neon(IntPtr pointer) : base(pointer)
+        {
         }
 
         [CallerCount(2702)]

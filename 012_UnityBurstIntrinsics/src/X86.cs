@@ -5,8 +5,40 @@ namespace Unity.Burst.Intrinsics
 {
 	public abstract partial class X86 : Il2CppSystem.Object
 	{
+		static X86()
+		{
+			Il2CppClassPointerStore<X86>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "X86");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<X86>.NativeClassPtr);
+		}
+
+		public X86(nint pointer) : base(pointer)
+		{
+		}
+
 		public abstract partial class Avx : Il2CppSystem.Object
 		{
+			private static readonly nint NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0;
+
+			private static readonly nint NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0;
+
+			private static readonly nint NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0;
+
+			private static readonly nint NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0;
+
+			static Avx()
+			{
+				Il2CppClassPointerStore<Avx>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<X86>.NativeClassPtr, "Avx");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Avx>.NativeClassPtr);
+				NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Avx>.NativeClassPtr, false, "undefined_si128", "Unity.Burst.Intrinsics.v128");
+				NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Avx>.NativeClassPtr, false, "mm256_undefined_ps", "Unity.Burst.Intrinsics.v256");
+				NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Avx>.NativeClassPtr, false, "mm256_undefined_pd", "Unity.Burst.Intrinsics.v256");
+				NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Avx>.NativeClassPtr, false, "mm256_undefined_si256", "Unity.Burst.Intrinsics.v256");
+			}
+
+			public Avx(nint pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Calls the runtime's native implementation and copies the returned boxed 128-bit
 			/// value out; the contents carry no defined meaning, so callers must overwrite them

@@ -1,5 +1,6 @@
 // Stand-in for the interop runtime's IL2CPP entry points; each forwards to the host stand-in.
 using System;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -18,22 +19,35 @@ public static unsafe class IL2CPP
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Il2CppHost.MethodByToken(clazz, token);
 
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Il2CppHost.MethodByToken(clazz, (int)token);
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
         Il2CppHost.MethodByName(clazz, methodName, argTypes);
 
     public static uint il2cpp_field_get_offset(IntPtr field) => (uint)Il2CppHost.FieldOf(field).Offset;
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public static void il2cpp_field_static_get_value(IntPtr field, void* value)
     {
         var info = Il2CppHost.FieldOf(field);
-        var size = Il2CppHost.StaticSize(info);
+        var size = Il2CppHost.StaticSize(info, Assembly.GetCallingAssembly());
         Buffer.MemoryCopy((void*)info.StaticStorage, value, size, size);
     }
 
+    /// <summary>
+    /// As in the native runtime, a reference field is given the object pointer itself and a value
+    /// field a pointer to the value.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public static void il2cpp_field_static_set_value(IntPtr field, void* value)
     {
         var info = Il2CppHost.FieldOf(field);
-        var size = Il2CppHost.StaticSize(info);
+        if (value == null || Il2CppHost.IsObject((IntPtr)value))
+        {
+            *(IntPtr*)info.StaticStorage = (IntPtr)value;
+            return;
+        }
+        var size = Il2CppHost.StaticSize(info, Assembly.GetCallingAssembly());
         Buffer.MemoryCopy(value, (void*)info.StaticStorage, size, size);
     }
 

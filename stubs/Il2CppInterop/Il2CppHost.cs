@@ -349,7 +349,38 @@ public static unsafe class Il2CppHost
         return false;
     }
 
-    internal static int StaticSize(FieldInfoNative field) => field.Size > 0 ? field.Size : IntPtr.Size;
+    /// <summary>
+    /// A static field's size; where the class's proxy type was not known when the field was made,
+    /// from the proxy in <paramref name="caller"/> that holds the field's handle.
+    /// </summary>
+    internal static int StaticSize(FieldInfoNative field, Assembly caller)
+    {
+        if (field.Size > 0)
+            return field.Size;
+        var handleName = "NativeFieldInfoPtr_" + field.Name;
+        Type[] types;
+        try
+        {
+            types = caller.GetTypes();
+        }
+        catch (ReflectionTypeLoadException e)
+        {
+            types = e.Types.Where(t => t != null).ToArray();
+        }
+        foreach (var type in types)
+        {
+            var property = type.GetProperty(field.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly);
+            var holder = type.GetField(handleName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+            if (property == null || holder == null || holder.FieldType != typeof(IntPtr) || type.ContainsGenericParameters)
+                continue;
+            if ((IntPtr)holder.GetValue(null)! != field.Handle)
+                continue;
+            var size = SizeOf(property.PropertyType);
+            if (size > 0)
+                return field.Size = size;
+        }
+        return field.Size = IntPtr.Size;
+    }
 
     // ---- objects -------------------------------------------------------------------------
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace UnityEngine.ParticleSystemJobs
 {

@@ -4,7 +4,7 @@ namespace UnityEngine
     public static class Application
     {
         /// <summary>Whether Quit was called.</summary>
-        public static bool QuitRequested { get; private set; }
+        public static bool QuitRequested { get; internal set; }
 
         public static void Quit() => QuitRequested = true;
     }

@@ -76,6 +76,8 @@ namespace UnityEngine
             Invokes.Clear();
             Time.frameCount = 0;
             Time.time = Time.unscaledTime = Time.fixedTime = 0f;
+            Random.Reseed();
+            Application.QuitRequested = false;
         }
 
         /// <summary>Sends an engine message: calls the behaviour's parameterless method of that name, if it has one.</summary>

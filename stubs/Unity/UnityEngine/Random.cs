@@ -7,6 +7,9 @@ namespace UnityEngine
     {
         private static System.Random _random = new(0);
 
+        /// <summary>Starts the sequence again from the stand-in's fixed seed.</summary>
+        internal static void Reseed() => _random = new System.Random(0);
+
         [StructLayout(LayoutKind.Sequential)]
         public struct State
         {

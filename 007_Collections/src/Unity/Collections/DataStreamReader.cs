@@ -4,7 +4,6 @@ using Unity.Burst;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Scripting;
 namespace Unity.Collections
 {
     [StructLayout(LayoutKind.Explicit)]
@@ -30,6 +29,6 @@ namespace Unity.Collections
         /// </summary>
         [FieldOffset(8)] public DataStreamReader.Context m_Context;
         [FieldOffset(32)] public int m_Length;
-        public static bool IsLittleEndian { get; }
+        public static bool IsLittleEndian { get; } = BitConverter.IsLittleEndian;
     }
 }

@@ -118,6 +118,18 @@ public struct Unicode
     /// <summary>
     /// Each read makes a new call into the runtime and returns its own copy of the rune.
     /// </summary>
+    [CallerCount(0)]
+    public unsafe static bool IsValidCodePoint(int codepoint)
+    {
+        IntPtr exc = default;
+        // One argument slot, holding the address of the code point.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        ptr[0] = (IntPtr)(&codepoint);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidCodePoint_Public_Static_Boolean_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
+    }
+
     public unsafe static Rune ReplacementCharacter
     {
         [CallerCount(0)]

@@ -56,6 +56,17 @@ public class AnimationJobBinder<TJob, TData> : Il2CppSystem.Object where TJob : 
     }
 
     [CallerCount(0)]
+    public virtual unsafe void Destroy(TJob job)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[1];
+        // A job is a native struct: its unboxed data goes, whether it is held boxed or inline.
+        args[0] = job is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase boxed ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(boxed)) : (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref job);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_TJob_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1195817, XrefRangeEnd = 1195821, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void UnityEngine_Animations_Rigging_IAnimationJobBinder_Update(IAnimationJob job, IAnimationJobData data)
     {

@@ -20,15 +20,15 @@ public class IRigLayer : Il2CppObjectBase
         Il2CppClassPointerStore<IRigLayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Animation.Rigging.dll", "UnityEngine.Animations.Rigging", "IRigLayer");
         // Method lookups are by metadata token, so they stay tied to the exact build of the native
         // assembly they were read from.
-        IRigLayer.NativeMethodInfoPtr_get_rig_Public_Abstract_Virtual_New_get_Rig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663872U);
-        IRigLayer.NativeMethodInfoPtr_get_constraints_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IRigConstraint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663873U);
-        IRigLayer.NativeMethodInfoPtr_get_jobs_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IAnimationJob_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663874U);
-        IRigLayer.NativeMethodInfoPtr_get_active_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663875U);
-        IRigLayer.NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663876U);
-        IRigLayer.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Boolean_Animator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663877U);
-        IRigLayer.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663878U);
-        IRigLayer.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663879U);
-        IRigLayer.NativeMethodInfoPtr_IsValid_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663880U);
+        IRigLayer.NativeMethodInfoPtr_get_rig_Public_Abstract_Virtual_New_get_Rig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663872);
+        IRigLayer.NativeMethodInfoPtr_get_constraints_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IRigConstraint_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663873);
+        IRigLayer.NativeMethodInfoPtr_get_jobs_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_IAnimationJob_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663874);
+        IRigLayer.NativeMethodInfoPtr_get_active_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663875);
+        IRigLayer.NativeMethodInfoPtr_get_name_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663876);
+        IRigLayer.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Boolean_Animator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663877);
+        IRigLayer.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663878);
+        IRigLayer.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663879);
+        IRigLayer.NativeMethodInfoPtr_IsValid_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRigLayer>.NativeClassPtr, 100663880);
     }
 
     /// <summary>

@@ -2,15 +2,12 @@ using System;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Unity.Jobs.LowLevel.Unsafe;
 
 namespace UnityEngine.Animations.Rigging;
 

@@ -4,10 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using UnityEngine.Animations;
-using UnityEngine.Bindings;
-using UnityEngine.Internal;
 using UnityEngine.Playables;
-using UnityEngine.Scripting;
 
 namespace UnityEngine.Animations.Rigging;
 

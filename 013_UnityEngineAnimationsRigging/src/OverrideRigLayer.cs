@@ -55,6 +55,7 @@ namespace UnityEngine.Animations.Rigging
         /// not be null.
         /// </summary>
         public OverrideRigLayer(Rig rig, IRigConstraint[] constraints, bool active = true)
+            : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<OverrideRigLayer>())
         {
             m_Rig = rig;
             m_Constraints = constraints;
@@ -77,7 +78,7 @@ namespace UnityEngine.Animations.Rigging
                 // The cast is needed because only a Component carries the active/enabled state;
                 // entries that are null, disabled, or paired with an unusable animator leave their
                 // job slot null.
-                var constraint = (MonoBehaviour)m_Constraints[i];
+                var constraint = m_Constraints[i]?.TryCast<MonoBehaviour>();
                 if (constraint == null || !constraint.isActiveAndEnabled ||
                     animator == null || !animator.isActiveAndEnabled)
                     continue;
@@ -123,7 +124,7 @@ namespace UnityEngine.Animations.Rigging
         {
             for (int i = 0; i < m_Constraints.Length; ++i)
             {
-                var constraint = (MonoBehaviour) m_Constraints[i];
+                var constraint = m_Constraints[i]?.TryCast<MonoBehaviour>();
                 if (constraint == null || !constraint.isActiveAndEnabled)
                     continue;
 

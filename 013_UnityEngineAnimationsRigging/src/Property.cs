@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;
 
 namespace UnityEngine.Animations.Rigging

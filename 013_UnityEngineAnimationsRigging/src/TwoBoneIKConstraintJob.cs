@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using UnityEngine.Scripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine.Scripting;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

@@ -244,13 +244,13 @@ namespace UnityEngine.Animations.Rigging
 				// The field offset is looked up on every access rather than cached; the float is
 				// read straight from the native object's memory, so no managed copy exists and
 				// writes are seen by native code at once.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Weight);
-				return *(float*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Weight);
+				return *(float*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Weight);
-				*(float*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Weight);
+				*(float*)@field = value;
 			}
 		}
 
@@ -258,10 +258,10 @@ namespace UnityEngine.Animations.Rigging
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
 				// The value is read at the field's address inside this object, so the result
 				// depends on how TData is laid out in native memory.
-				return IL2CPP.PointerToValueGeneric<TData>(field, true, false);
+				return IL2CPP.PointerToValueGeneric<TData>(@field, true, false);
 			}
 		}
 

@@ -41,6 +41,18 @@ namespace UnityEngine.Splines {
             DataPointComparer<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityEngine.Splines.DataPointComparer<T>>.NativeClassPtr, 100663363);
         }
         
+        // Methods
+        [CallerCount(0)]
+        public unsafe int Compare(T x, T y) {
+            // Value points go by the address of their copy, reference points by their object pointer.
+            var args = stackalloc IntPtr[2];
+            args[0] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref x) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
+            args[1] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref y) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)y);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(DataPointComparer<T>.NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
+        }
+
         // Constructors
         public DataPointComparer(IntPtr pointer) : base(pointer) {}
     }

@@ -6,12 +6,6 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
 {
     public partial class HBAO : UnityEngine.Rendering.HighDefinition.CustomPostProcessVolumeComponent
     {
-        /// <summary>
-        /// Wraps an object that already lives in the native runtime. The pointer is passed to the
-        /// base wrapper unchanged, so callers must hand in a live native HBAO instance and not a
-        /// pointer to some other class.
-        /// </summary>
-        protected HBAO(IntPtr ptr) : base(ptr) {}
         // Field 'shader'
         public unsafe static readonly IntPtr NativeFieldInfoPtr_shader;
         // Field 'preset'

@@ -9,87 +9,6 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
     public partial class HBAO : CustomPostProcessVolumeComponent, IPostProcessComponent
     {
         /// <summary>
-        /// Quality and Preset share the first five members in the same order, so a cast between
-        /// them keeps its meaning for those five. Custom exists only in Quality and has no matching
-        /// Preset.
-        /// </summary>
-        public enum Quality
-        {
-            VeryLow,
-            Low,
-            Medium,
-            High,
-            Ultra,
-            Custom
-        }
-
-        public enum Resolution
-        {
-            Full,
-            Half
-        }
-
-        public enum NoiseType
-        {
-            BlueNoise
-        }
-
-        public enum DebugMode
-        {
-            Disabled,
-            AO,
-            BentNormals
-        }
-
-        /// <summary>
-        /// Preset has no Custom member, so a Quality of Custom cannot be cast back to a Preset.
-        /// </summary>
-        public enum Preset
-        {
-            VeryLow,
-            Low,
-            Medium,
-            High,
-            Ultra
-        }
-
-        public Shader shader;
-        public Preset preset;
-        public Quality quality;
-        public Resolution resolution;
-        public NoiseType noiseType;
-        public DebugMode debugMode;
-        public float radius;
-        public float maxRadiusPixels;
-        public float bias;
-        public float intensity;
-        public bool useMultiBounce;
-        public float multiBounceInfluence;
-        /// <summary>
-        /// The x and y values are the two ends of a range. Neither this field nor its setter
-        /// enforces that x is at most y.
-        /// </summary>
-        public Vector2 multiBounceMaskRange;
-        public float offscreenSamplesContribution;
-        public float maxDistance;
-        public float distanceFalloff;
-        public PerPixelNormals perPixelNormals;
-        public Color baseColor;
-        public bool temporalFilterEnabled;
-        public VarianceClipping varianceClipping;
-        public BlurType blurType;
-        public float sharpness;
-        public bool colorBleedingEnabled;
-        public float saturation;
-        public float albedoMultiplier;
-        public float brightnessMask;
-        /// <summary>
-        /// The x and y values are the two ends of a range, as with multiBounceMaskRange. The setter
-        /// does not reorder or check them.
-        /// </summary>
-        public Vector2 brightnessMaskRange;
-
-        /// <summary>
         /// These static arrays are shared by every instance of this component. They are not tied to
         /// one camera or one volume.
         /// </summary>
@@ -165,7 +84,7 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
         /// </summary>
         public Preset GetCurrentPreset()
         {
-            return preset;
+            return preset.value;
         }
 
         public void ApplyPreset(Preset preset)
@@ -175,142 +94,143 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
 
         public Quality GetQuality()
         {
-            return quality;
+            return quality.value;
         }
 
         /// <summary>
-        /// Every setter below assigns its field directly, with no clamping, validation or change
-        /// notice. Out-of-range values pass through unchanged to whatever reads the field.
+        /// Every setter below sets its volume parameter's value; a clamped parameter keeps the
+        /// value inside its own range, and no change notice is sent.
         /// </summary>
         public void SetQuality(Quality quality)
         {
-            this.quality = quality;
+            this.quality.value = quality;
         }
 
         public Resolution GetResolution()
         {
-            return resolution;
+            return resolution.value;
         }
 
         public void SetResolution(Resolution resolution)
         {
-            this.resolution = resolution;
+            this.resolution.value = resolution;
         }
 
         public NoiseType GetNoiseType()
         {
-            return noiseType;
+            return noiseType.value;
         }
 
         public void SetNoiseType(NoiseType noiseType)
         {
-            this.noiseType = noiseType;
+            this.noiseType.value = noiseType;
         }
 
         public DebugMode GetDebugMode()
         {
-            return debugMode;
+            return debugMode.value;
         }
 
         public void SetDebugMode(DebugMode debugMode)
         {
-            this.debugMode = debugMode;
+            this.debugMode.value = debugMode;
         }
 
         public float GetAoRadius()
         {
-            return radius;
+            return radius.value;
         }
 
         /// <summary>
-        /// The value is stored as given. A zero or negative radius is not rejected here.
+        /// The radius parameter clamps the value to its range.
         /// </summary>
         public void SetAoRadius(float radius)
         {
-            this.radius = radius;
+            this.radius.value = radius;
         }
 
         public float GetAoMaxRadiusPixels()
         {
-            return maxRadiusPixels;
+            return maxRadiusPixels.value;
         }
 
         /// <summary>
-        /// The value is stored as given. There is no check against the radius or the screen size.
+        /// The parameter clamps the value to its range. There is no check against the radius or
+        /// the screen size.
         /// </summary>
         public void SetAoMaxRadiusPixels(float maxRadiusPixels)
         {
-            this.maxRadiusPixels = maxRadiusPixels;
+            this.maxRadiusPixels.value = maxRadiusPixels;
         }
 
         public float GetAoBias()
         {
-            return bias;
+            return bias.value;
         }
 
         public void SetAoBias(float bias)
         {
-            this.bias = bias;
+            this.bias.value = bias;
         }
 
         public float GetAoOffscreenSamplesContribution()
         {
-            return offscreenSamplesContribution;
+            return offscreenSamplesContribution.value;
         }
 
         public void SetAoOffscreenSamplesContribution(float offscreenSamplesContribution)
         {
-            this.offscreenSamplesContribution = offscreenSamplesContribution;
+            this.offscreenSamplesContribution.value = offscreenSamplesContribution;
         }
 
         public float GetAoMaxDistance()
         {
-            return maxDistance;
+            return maxDistance.value;
         }
 
         public void SetAoMaxDistance(float maxDistance)
         {
-            this.maxDistance = maxDistance;
+            this.maxDistance.value = maxDistance;
         }
 
         public float GetAoDistanceFalloff()
         {
-            return distanceFalloff;
+            return distanceFalloff.value;
         }
 
         public void SetAoDistanceFalloff(float distanceFalloff)
         {
-            this.distanceFalloff = distanceFalloff;
+            this.distanceFalloff.value = distanceFalloff;
         }
 
         public PerPixelNormals GetAoPerPixelNormals()
         {
-            return perPixelNormals;
+            return perPixelNormals.value;
         }
 
         public void SetAoPerPixelNormals(PerPixelNormals perPixelNormals)
         {
-            this.perPixelNormals = perPixelNormals;
+            this.perPixelNormals.value = perPixelNormals;
         }
 
         public Color GetAoColor()
         {
-            return baseColor;
+            return baseColor.value;
         }
 
         public void SetAoColor(Color baseColor)
         {
-            this.baseColor = baseColor;
+            this.baseColor.value = baseColor;
         }
 
         public float GetAoIntensity()
         {
-            return intensity;
+            return intensity.value;
         }
 
         public void SetAoIntensity(float intensity)
         {
-            this.intensity = intensity;
+            this.intensity.value = intensity;
         }
 
         /// <summary>
@@ -319,38 +239,38 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
         /// </summary>
         public bool UseMultiBounce()
         {
-            return useMultiBounce;
+            return useMultiBounce.value;
         }
 
         public void EnableMultiBounce(bool useMultiBounce)
         {
-            this.useMultiBounce = useMultiBounce;
+            this.useMultiBounce.value = useMultiBounce;
 
         }
         
         public float GetAoMultiBounceInfluence()
         {
-            return multiBounceInfluence;
+            return multiBounceInfluence.value;
         }
 
         public void SetAoMultiBounceInfluence(float multiBounceInfluence)
         {
-            this.multiBounceInfluence = multiBounceInfluence;
+            this.multiBounceInfluence.value = multiBounceInfluence;
         }
 
         public Vector2 GetAoMultiBounceMaskRange()
         {
-            return multiBounceMaskRange;
+            return multiBounceMaskRange.value;
         }
         
         public void SetAoMultiBounceMaskRange(Vector2 multiBounceMaskRange)
         {
-            this.multiBounceMaskRange = multiBounceMaskRange;
+            this.multiBounceMaskRange.value = multiBounceMaskRange;
         }
 
         public bool IsTemporalFilterEnabled()
         {
-            return temporalFilterEnabled;
+            return temporalFilterEnabled.value;
         }
 
         /// <summary>
@@ -358,42 +278,42 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
         /// </summary>
         public void EnableTemporalFilter(bool temporalFilterEnabled)
         {
-            this.temporalFilterEnabled = temporalFilterEnabled;
+            this.temporalFilterEnabled.value = temporalFilterEnabled;
         }
 
         public VarianceClipping GetTemporalFilterVarianceClipping()
         {
-            return varianceClipping;
+            return varianceClipping.value;
         }
 
         public void SetTemporalFilterVarianceClipping(VarianceClipping varianceClipping)
         {
-            this.varianceClipping = varianceClipping;
+            this.varianceClipping.value = varianceClipping;
         }
 
         public BlurType GetBlurType()
         {
-            return blurType;
+            return blurType.value;
         }
 
         public void SetBlurType(BlurType blurType)
         {
-            this.blurType = blurType;
+            this.blurType.value = blurType;
         }
 
         public float GetBlurSharpness()
         {
-            return sharpness;
+            return sharpness.value;
         }
 
         public void SetBlurSharpness(float sharpness)
         {
-            this.sharpness = sharpness;
+            this.sharpness.value = sharpness;
         }
 
         public bool IsColorBleedingEnabled()
         {
-            return colorBleedingEnabled;
+            return colorBleedingEnabled.value;
         }
 
         /// <summary>
@@ -402,47 +322,47 @@ namespace HorizonBasedAmbientOcclusion.HighDefinition
         /// </summary>
         public void EnableColorBleeding(bool colorBleedingEnabled)
         {
-            this.colorBleedingEnabled = colorBleedingEnabled;
+            this.colorBleedingEnabled.value = colorBleedingEnabled;
         }
 
         public float GetColorBleedingSaturation()
         {
-            return saturation;
+            return saturation.value;
         }
 
         public void SetColorBleedingSaturation(float saturation)
         {
-            this.saturation = saturation;
+            this.saturation.value = saturation;
         }
 
         public float GetColorBleedingAlbedoMultiplier()
         {
-            return albedoMultiplier;
+            return albedoMultiplier.value;
         }
 
         public void SetColorBleedingAlbedoMultiplier(float albedoMultiplier)
         {
-            this.albedoMultiplier = albedoMultiplier;
+            this.albedoMultiplier.value = albedoMultiplier;
         }
 
         public float GetColorBleedingBrightnessMask()
         {
-            return brightnessMask;
+            return brightnessMask.value;
         }
 
         public void SetColorBleedingBrightnessMask(float brightnessMask)
         {
-            this.brightnessMask = brightnessMask;
+            this.brightnessMask.value = brightnessMask;
         }
 
         public Vector2 GetColorBleedingBrightnessMaskRange()
         {
-            return brightnessMaskRange;
+            return brightnessMaskRange.value;
         }
 
         public void SetColorBleedingBrightnessMaskRange(Vector2 brightnessMaskRange)
         {
-            this.brightnessMaskRange = brightnessMaskRange;
+            this.brightnessMaskRange.value = brightnessMaskRange;
         }
         #endregion
     }

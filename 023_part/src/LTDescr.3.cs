@@ -2,8 +2,6 @@ using global::System;
 using global::Il2CppInterop.Common.Attributes;
 using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.Runtime;
-using global::Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using global::Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using global::UnityEngine;
 
 public partial class LTDescr : Il2CppSystem.Object

@@ -19,7 +19,7 @@ namespace UnityEngine.Events
         {
         }
 
-        public UnityAction(System.Action method) : base(DelegateSupport.ConvertDelegate<UnityAction>(method).Pointer)
+        public UnityAction(System.Action method) : base(Il2CppHost.NewDelegate(Il2CppClassPointerStore<UnityAction>.NativeClassPtr, method))
         {
         }
 
@@ -47,7 +47,7 @@ namespace UnityEngine.Events
         {
         }
 
-        public UnityAction(System.Action<T0> method) : base(DelegateSupport.ConvertDelegate<UnityAction<T0>>(method).Pointer)
+        public UnityAction(System.Action<T0> method) : base(Il2CppHost.NewDelegate(Il2CppClassPointerStore<UnityAction<T0>>.NativeClassPtr, method))
         {
         }
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Security.Permissions;
 using System.Runtime.CompilerServices;
 
 namespace Il2CppSystem.Security.AccessControl

@@ -1,0 +1,49 @@
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.Animations;
+using UnityEngine.Animations.Rigging;
+using Xunit;
+
+namespace Tests;
+
+public class Part013_UnityEngineAnimationsRiggingTests
+{
+    private const string Constraint = "UnityEngine.Animations.Rigging.IRigConstraint";
+
+    [Fact]
+    public void OverrideRigLayerBuildsJobsForActiveConstraintsOnly()
+    {
+        var rig = new GameObject("rig").AddComponent<Rig>();
+        var on = new GameObject("on").AddComponent<TwoBoneIKConstraint>();
+        var off = new GameObject("off").AddComponent<TwoBoneIKConstraint>();
+        off.enabled = false;
+        var animator = new GameObject("animator").AddComponent<Animator>();
+        var job = new IAnimationJob(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IAnimationJob>.NativeClassPtr));
+        Il2CppHost.On(Constraint, "GetJobData", call => call.Instance == on.Pointer ? job.Pointer : System.IntPtr.Zero);
+        try
+        {
+            var layer = new OverrideRigLayer(rig, new[] { on.Cast<IRigConstraint>(), off.Cast<IRigConstraint>() });
+            Assert.True(layer.Initialize(animator));
+            Assert.Same(job, layer.jobs[0]);
+            Assert.Null(layer.jobs[1]);
+            Assert.True(layer.IsValid());
+            // A constraint switched on after the layer was built has no job: the layer must be rebuilt.
+            off.enabled = true;
+            Assert.False(layer.IsValid());
+            layer.active = false;
+            Assert.False(layer.active);
+        }
+        finally
+        {
+            Il2CppHost.Off(Constraint, "GetJobData");
+        }
+    }
+
+    [Fact]
+    public void ConstraintWeightIsKeptInItsNativeObject()
+    {
+        var constraint = new GameObject("ik").AddComponent<TwoBoneIKConstraint>();
+        constraint.m_Weight = 0.35f;
+        Assert.Equal(0.35f, new TwoBoneIKConstraint(constraint.Pointer).m_Weight);
+    }
+}

@@ -1,13 +1,58 @@
-// The program's start: sets the game going on the stand-in host and prints what it did.
+// The program's start: boots the host stand-in, creates the game's entry classes, runs the start-up
+// sequence the code defines, steps frames through the mono manager, closes the game and prints
+// what it did.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 Console.WriteLine("== boot: IL2CPP host stand-in and engine loop");
+var logics = new List<IntPtr>();
+// The native procedure manager keeps the registered logics and drives them; the host does it here.
+Il2CppHost.On("ProcedureManager", "RegionLogic", call => { logics.Add(call.Args[0]); return IntPtr.Zero; });
+Il2CppHost.On("ProcedureManager", "StartGameInitAllLogic", _ => ForEachLogic("Init", "StartGame"));
+Il2CppHost.On("ProcedureManager", "OnLoadNewScene", _ => ForEachLogic("OnLoadNewScene"));
+Il2CppHost.On("ProcedureManager", "CloseAllLogic", _ => ForEachLogic("Close"));
+
+Console.WriteLine("== start-up: procedure and mono managers");
+var monos = new GameObject("MonoManager").AddComponent<MonoManager>();
+ProcedureManager.RegionLogic(monos.Cast<IProcedureLogic>());
+int updates = 0, lateUpdates = 0, fixedUpdates = 0;
+monos.RegisterUpdate((System.Action)(() => updates++));
+monos.RegisterLateUpdate((System.Action)(() => lateUpdates++));
+monos.RegisterFixedUpdate((System.Action)(() => fixedUpdates++));
+ProcedureManager.StartGameInitAllLogic();
+Console.WriteLine($"procedure logics initialised: {logics.Count}");
+
+Console.WriteLine("== parts joined");
+Parts.Join();
+
+Console.WriteLine("== frames");
 EngineHost.Step(3);
-Console.WriteLine($"frames stepped: {Time.frameCount}");
-Console.WriteLine($"classes bound to the host: {Il2CppHost.BoundClasses.Count()}");
-Console.WriteLine($"calls that reached the host: {Il2CppHost.Calls.Count}");
+Console.WriteLine($"frames stepped: {Time.frameCount}; through the mono manager: update {updates}, late update {lateUpdates}, fixed update {fixedUpdates}");
+
+Console.WriteLine("== close");
+ProcedureManager.CloseAllLogic();
 EngineHost.Reset();
+
+var bound = Il2CppHost.BoundClasses.ToList();
+Console.WriteLine($"classes bound to the host: {bound.Count}, from {bound.Select(b => b.Split(':')[0]).Distinct().Count()} native assemblies");
+Console.WriteLine($"calls that reached the host: {Il2CppHost.Calls.Count}");
+foreach (var group in Il2CppHost.Calls.GroupBy(c => c.ClassName).OrderByDescending(g => g.Count()).Take(12))
+    Console.WriteLine($"  {group.Key}: {group.Count()} ({string.Join(", ", group.Select(c => c.MethodName).Distinct().Take(6))})");
 return 0;
+
+// Calls the named methods on each registered logic, on the object itself, so managed overrides run.
+IntPtr ForEachLogic(params string[] methods)
+{
+    foreach (var logic in logics.ToList())
+    {
+        var target = Il2CppObjectPool.Get<Il2CppObjectBase>(logic);
+        foreach (var method in methods)
+            target.GetType().GetMethod(method, Type.EmptyTypes)?.Invoke(target, null);
+    }
+    return IntPtr.Zero;
+}

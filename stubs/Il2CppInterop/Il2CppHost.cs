@@ -710,7 +710,8 @@ public static unsafe class Il2CppHost
     }
 
     private static bool NameMatches(string actual, string wanted) =>
-        actual == wanted || actual.Split('[')[0] == wanted || actual.EndsWith("." + wanted, StringComparison.Ordinal);
+        actual == wanted || actual.Split('[')[0] == wanted || actual.EndsWith("." + wanted, StringComparison.Ordinal) ||
+        actual.EndsWith("/" + wanted, StringComparison.Ordinal);
 
     internal static IntPtr NewException(Exception e)
     {

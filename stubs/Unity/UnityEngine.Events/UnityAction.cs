@@ -47,10 +47,6 @@ namespace UnityEngine.Events
         {
         }
 
-        public UnityAction(System.Action<T0> method) : base(Il2CppHost.NewDelegate(Il2CppClassPointerStore<UnityAction<T0>>.NativeClassPtr, method))
-        {
-        }
-
         public virtual unsafe void Invoke(T0 arg0)
         {
             var args = stackalloc void*[1];

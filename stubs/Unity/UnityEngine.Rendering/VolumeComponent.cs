@@ -18,6 +18,8 @@ namespace UnityEngine.Rendering
         public VolumeComponent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VolumeComponent>.NativeClassPtr))
         {
         }
+
+        public bool active { get; set; } = true;
     }
 
     public class VolumeProfile : ScriptableObject

@@ -18,11 +18,11 @@ internal static class Parts
         ZenbeRa.Core.BaseLogger.Log("Start", "boot", Color.white);
         Show("003", Il2CppHost.CallsOf("BaseLogger", "Log").Count());
         var pass = new UnityEngine.Rendering.HighDefinition.HDRenderPipeline.RenderContactShadowPassData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Rendering.HighDefinition.HDRenderPipeline.RenderContactShadowPassData>.NativeClassPtr)) { numTilesX = 8 };
-        Show("004", pass.numTilesX);
+        Show("004", $"{pass.numTilesX}, planar probe steps {UnityEngine.Rendering.HighDefinition.ProbeRenderStepsExt.FromProbeType(UnityEngine.Rendering.HighDefinition.ProbeSettings.ProbeType.PlanarProbe)}");
         var fx = new GameObject("fx").AddComponent<ParticleSystem>();
         fx.Clear();
         Show("005", fx.IsAlive());
-        Show("006", UnityEngine.Polybrush.Math.PolygonArea(new Il2CppStructArray<Vector3>(new[] { Vector3.zero, Vector3.right, Vector3.up }), new Il2CppStructArray<int>(new[] { 0, 1, 2 })));
+        Show("006", UnityEngine.Polybrush.BrushMirrorUtility.ToVector3(UnityEngine.Polybrush.BrushMirror.X) + " " + UnityEngine.Polybrush.Math.PolygonArea(new Il2CppStructArray<Vector3>(new[] { Vector3.zero, Vector3.right, Vector3.up }), new Il2CppStructArray<int>(new[] { 0, 1, 2 })));
         Show("007", Unity.Collections.DataStreamReader.IsLittleEndian);
         Show("008", new ClothSphereColliderPair { _first_k__BackingField = go.AddComponent<SphereCollider>() }.first != null);
         var input = new GameObject("input").AddComponent<TMPro.TMP_InputField>();
@@ -76,7 +76,8 @@ internal static class Parts
         var tasks = go.GetComponent<SysaTec.Tasks.TaskManager>();
         tasks.StartCoroutine(new SysaTec.Tasks.DelayTask().DelayIE((System.Action)(() => Show("033", "delayed action ran")), new WaitForSeconds(0.02f)));
         DG.Tweening.DOTweenAnimationExtensions.IsSameOrSubclassOf<Transform>(go.transform);
-        Show("034", Il2CppHost.CallsOf("DOTweenAnimationExtensions", "IsSameOrSubclassOf").Count());
+        DG.Tweening.DOTweenProShortcuts.DOSpiral(go.transform, 1f);
+        Show("034", Il2CppHost.CallsOf("DOTweenAnimationExtensions", "IsSameOrSubclassOf").Count() + Il2CppHost.CallsOf("DOTweenProShortcuts", "DOSpiral").Count());
         var sum = new Zaltania.UltimateMathLibrary.VectorN(1, 2, 3) + new Zaltania.UltimateMathLibrary.VectorN(4, 5, 6);
         Show("035", $"sum {sum}, dot {Zaltania.UltimateMathLibrary.VectorN.Dot(sum, new Zaltania.UltimateMathLibrary.VectorN(1, 1, 1))}, random {Zaltania.UltimateMathLibrary.UMLRandom.Range(0f, 1f)}");
     }

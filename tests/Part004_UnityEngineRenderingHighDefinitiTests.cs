@@ -21,4 +21,16 @@ public class Part004_UnityEngineRenderingHighDefinitiTests
         Assert.Equal(40, data.numTilesX);
         Assert.Equal(new Vector4(1f, 2f, 3f, 4f), data.params3);
     }
+
+    [Fact]
+    public void ProbeStepsFollowTheProbeType()
+    {
+        var cube = ProbeRenderStepsExt.FromProbeType(ProbeSettings.ProbeType.ReflectionProbe);
+        var planar = ProbeRenderStepsExt.FromProbeType(ProbeSettings.ProbeType.PlanarProbe);
+
+        Assert.True(cube.HasCubeFace(CubemapFace.NegativeZ));
+        Assert.Equal(ProbeRenderStepsExt.FromCubeFace(CubemapFace.PositiveX), cube.LowestSetBit());
+        Assert.False(planar.HasCubeFace(CubemapFace.NegativeZ));
+        Assert.Equal(ProbeRenderSteps.Planar, planar.LowestSetBit());
+    }
 }

@@ -33,4 +33,14 @@ public class Part006_UnityEnginePolybrushTests
         Assert.Equal(indexes.Pointer, Il2CppHost.CallsOf("Math", "PolygonArea").Last().Args[1]);
         Assert.Equal(2f, area);
     }
+
+    [Fact]
+    public void MirroredDirectionFlipsOnlyTheMirroredAxes()
+    {
+        var mirror = UnityEngine.Polybrush.BrushMirrorUtility.ToVector3(UnityEngine.Polybrush.BrushMirror.X | UnityEngine.Polybrush.BrushMirror.Z);
+        var right = UnityEngine.Polybrush.DirectionUtil.ToVector3(UnityEngine.Polybrush.PolyDirection.Right);
+
+        Assert.Equal(new Vector3(-1f, 1f, -1f), mirror);
+        Assert.Equal(Vector3.left, Vector3.Scale(right, mirror));
+    }
 }

@@ -46,4 +46,34 @@ public class Part013_UnityEngineAnimationsRiggingTests
         constraint.m_Weight = 0.35f;
         Assert.Equal(0.35f, new TwoBoneIKConstraint(constraint.Pointer).m_Weight);
     }
+
+    [Fact]
+    public void RigLayerRegistersTheConstraintsUnderItsActiveRig()
+    {
+        var rig = new GameObject("rig").AddComponent<Rig>();
+        var ik = new GameObject("ik").AddComponent<TwoBoneIKConstraint>();
+        ik.transform.SetParent(rig.transform);
+        var animator = new GameObject("animator").AddComponent<Animator>();
+        var data = new IAnimationJobData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TwoBoneIKConstraintData>.NativeClassPtr));
+        Il2CppHost.On(Constraint, "get_data", call => call.Instance == ik.Pointer ? data.Pointer : System.IntPtr.Zero);
+        try
+        {
+            var layer = new RigLayer(rig, true);
+            Assert.True(layer.Initialize(animator));
+            Assert.Equal(ik.Pointer, Assert.Single(layer.constraints).Pointer);
+            Assert.Contains(Il2CppHost.CallsOf("UnityEngine.Animations.Rigging.IAnimationJobData", "FetchReferences"), c => c.Instance == data.Pointer);
+            Assert.True(layer.IsValid());
+
+            layer.Reset();
+            Assert.False(layer.IsValid());
+            Assert.Empty(layer.constraints);
+            // A rig switched off gives the layer nothing to build.
+            rig.gameObject.SetActive(false);
+            Assert.False(layer.Initialize(animator));
+        }
+        finally
+        {
+            Il2CppHost.Off(Constraint, "get_data");
+        }
+    }
 }

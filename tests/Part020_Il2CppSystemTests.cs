@@ -25,4 +25,16 @@ public class Part020_Il2CppSystemTests
         lifetime._count = 2;
         Assert.Equal(2, new DeferredDisposableLifetime<IDeferredDisposable>(lifetime.Pointer)._count);
     }
+
+    [Fact]
+    public void CommonAceHandsItsFlagsAndMaskToTheHost()
+    {
+        var sid = new Il2CppSystem.Security.Principal.SecurityIdentifier(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Security.Principal.SecurityIdentifier>.NativeClassPtr));
+        var ace = new CommonAce(AceFlags.ObjectInherit | AceFlags.ContainerInherit, AceQualifier.AccessDenied, 0x1F01FF, sid, false, null);
+
+        var call = Il2CppHost.CallsOf("System.Security.AccessControl.CommonAce", ".ctor").Last(c => c.Instance == ace.Pointer);
+        Assert.Equal(AceFlags.ObjectInherit | AceFlags.ContainerInherit, (AceFlags)(byte)call.Args[0]);
+        Assert.Equal(0x1F01FF, (int)call.Args[2]);
+        Assert.Equal(sid.Pointer, call.Args[3]);
+    }
 }

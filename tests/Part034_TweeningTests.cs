@@ -29,4 +29,31 @@ public class Part034_TweeningTests
         Assert.Same(go.transform, closure.target);
         Object.Destroy(go);
     }
+
+    [Fact]
+    public void SpiralShortcutReachesHostWithTargetAndDurationAndReturnsTheTween()
+    {
+        var go = new GameObject("spiralled");
+        var tween = new Tweener();
+        var duration = 0f;
+        Il2CppHost.On("DG.Tweening.DOTweenProShortcuts", "DOSpiral", call =>
+        {
+            duration = call.Arg<float>(1);
+            return tween.Pointer;
+        });
+        Tweener result;
+        try
+        {
+            result = DOTweenProShortcuts.DOSpiral(go.transform, 1.5f);
+        }
+        finally
+        {
+            Il2CppHost.Off("DG.Tweening.DOTweenProShortcuts", "DOSpiral");
+        }
+
+        Assert.Same(tween, result);
+        Assert.Equal(1.5f, duration);
+        Assert.Contains(Il2CppHost.CallsOf("DOTweenProShortcuts", "DOSpiral"), c => c.Args[0] == go.transform.Pointer);
+        Object.Destroy(go);
+    }
 }

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace UnityEngine.Rendering.HighDefinition;
 
 /// <summary>
-/// Holds only native method handles for these helpers; no managed wrappers are defined here.
+/// Helpers over the render steps of a probe: which cube faces or planar view remain to be rendered.
 /// </summary>
 public static class ProbeRenderStepsExt
 {
@@ -19,4 +19,32 @@ public static class ProbeRenderStepsExt
 	private static readonly IntPtr NativeMethodInfoPtr_FromProbeType_Public_Static_ProbeRenderSteps_ProbeType_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_LowestSetBit_Public_Static_ProbeRenderSteps_ProbeRenderSteps_0;
+
+	public static bool IsNone(this ProbeRenderSteps steps)
+	{
+		return steps == ProbeRenderSteps.None;
+	}
+
+	public static bool HasCubeFace(this ProbeRenderSteps steps, CubemapFace face)
+	{
+		return (steps & FromCubeFace(face)) != ProbeRenderSteps.None;
+	}
+
+	// One step per face, in the faces' order: PositiveX is the first bit.
+	public static ProbeRenderSteps FromCubeFace(CubemapFace face)
+	{
+		return (ProbeRenderSteps)(1 << (int)face);
+	}
+
+	// A reflection probe renders its six cube faces; a planar probe its one planar view.
+	public static ProbeRenderSteps FromProbeType(ProbeSettings.ProbeType probeType)
+	{
+		return probeType == ProbeSettings.ProbeType.ReflectionProbe ? ProbeRenderSteps.CubeFaces : ProbeRenderSteps.Planar;
+	}
+
+	public static ProbeRenderSteps LowestSetBit(this ProbeRenderSteps steps)
+	{
+		int bits = (int)steps;
+		return (ProbeRenderSteps)(bits & -bits);
+	}
 }

@@ -67,7 +67,7 @@ namespace UnityEngine.Animations.Rigging
                     for (int i = 0; i < this.m_Constraints.Length; i++)
                     {
                         IRigConstraint rigConstraint = this.m_Constraints[i];
-                        rigConstraint.Initialize(rigConstraint.data.GetType());
+                        rigConstraint.Initialize(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(rigConstraint.data.ObjectClass)));
                         rigConstraint.data.FetchReferences();
                     }
                     for (int j = 0; j < this.m_Jobs.Length; j++)

@@ -1,23 +1,21 @@
-// Stand-in for the serialisation plug-in's ProtoMemberAttribute proxy, the base of part 029's
-// ProtoPartialMemberAttribute (no members: none is called, and its DataFormat is part 029's enum).
+// Stand-in for the serialisation plug-in's ProtoMemberAttribute: the tag, name and format a field
+// is serialised with (part 029's save data carries it); nothing serialises on the stand-in.
 using System;
-using Il2CppInterop.Runtime;
 
 namespace ProtoBuf
 {
-    public class ProtoMemberAttribute : Il2CppSystem.Attribute
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    public class ProtoMemberAttribute : Attribute
     {
-        static ProtoMemberAttribute()
-        {
-            Il2CppClassPointerStore<ProtoMemberAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("protobuf-net.dll", "ProtoBuf", "ProtoMemberAttribute");
-        }
+        public ProtoMemberAttribute(int tag) => Tag = tag;
 
-        public ProtoMemberAttribute(IntPtr pointer) : base(pointer)
-        {
-        }
+        public int Tag { get; }
 
-        public ProtoMemberAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProtoMemberAttribute>.NativeClassPtr))
-        {
-        }
+        public string Name { get; set; }
+
+        public bool IsRequired { get; set; }
+
+        /// <summary>The wire format, one of part 029's ProtoBuf.DataFormat values.</summary>
+        public object DataFormat { get; set; }
     }
 }

@@ -3,6 +3,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppSystem.Security.Principal;
 namespace Il2CppSystem.Security.AccessControl;
 
 public sealed class CommonAce : QualifiedAce
@@ -53,6 +55,26 @@ public sealed class CommonAce : QualifiedAce
         NativeMethodInfoPtr_ConvertType_Private_Static_AceType_AceQualifier_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CommonAce>.NativeClassPtr, 100669995);
     }
     
+    /// <summary>
+    /// Allocates a native object and runs the native constructor on it with the flags, qualifier,
+    /// access mask, identifier, callback flag and opaque data, in the native parameter order.
+    /// </summary>
+    [CallerCount(0)]
+    public unsafe CommonAce(AceFlags flags, AceQualifier qualifier, int accessMask, SecurityIdentifier sid, bool isCallback, Il2CppStructArray<byte> opaque)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonAce>.NativeClassPtr))
+    {
+        nint* args = stackalloc nint[6];
+        args[0] = (nint)(&flags);
+        args[1] = (nint)(&qualifier);
+        args[2] = (nint)(&accessMask);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(sid);
+        args[4] = (nint)(&isCallback);
+        args[5] = IL2CPP.Il2CppObjectBaseToPtr(opaque);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AceFlags_AceQualifier_Int32_SecurityIdentifier_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>
     /// Wraps an existing native object; no native constructor runs.
     /// </summary>

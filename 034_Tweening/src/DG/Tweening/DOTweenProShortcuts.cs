@@ -155,4 +155,50 @@ public static class DOTweenProShortcuts
     private static readonly IntPtr NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Transform_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Rigidbody_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0;
+
+    private static readonly IntPtr NativeClassPtr;
+
+    static DOTweenProShortcuts()
+    {
+        // A static class cannot be a type argument, so its class pointer is kept in a field.
+        NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "DG.Tweening", "DOTweenProShortcuts");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Transform_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DOSpiral", "DG.Tweening.Tweener", "UnityEngine.Transform", "System.Single", "System.Nullable<UnityEngine.Vector3>", "DG.Tweening.SpiralMode", "System.Single", "System.Single", "System.Single", "System.Boolean");
+        NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Rigidbody_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DOSpiral", "DG.Tweening.Tweener", "UnityEngine.Rigidbody", "System.Single", "System.Nullable<UnityEngine.Vector3>", "DG.Tweening.SpiralMode", "System.Single", "System.Single", "System.Single", "System.Boolean");
+    }
+
+    /// <summary>
+    /// Tweens the target's position in a spiral around the axis (null lets the native side use
+    /// its default) and returns the native tween.
+    /// </summary>
+    [CallerCount(0)]
+    public static unsafe Tweener DOSpiral(Transform target, float duration, Il2CppSystem.Nullable<Vector3> axis = null, SpiralMode mode = SpiralMode.Expand, float speed = 1f, float frequency = 10f, float depth = 0f, bool snapping = false)
+    {
+        return Spiral(NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Transform_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtr(target), duration, axis, mode, speed, frequency, depth, snapping);
+    }
+
+    [CallerCount(0)]
+    public static unsafe Tweener DOSpiral(Rigidbody target, float duration, Il2CppSystem.Nullable<Vector3> axis = null, SpiralMode mode = SpiralMode.Expand, float speed = 1f, float frequency = 10f, float depth = 0f, bool snapping = false)
+    {
+        return Spiral(NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Rigidbody_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtr(target), duration, axis, mode, speed, frequency, depth, snapping);
+    }
+
+    private static unsafe Tweener Spiral(IntPtr method, IntPtr target, float duration, Il2CppSystem.Nullable<Vector3> axis, SpiralMode mode, float speed, float frequency, float depth, bool snapping)
+    {
+        // One slot per native parameter, in order; the nullable goes as its unboxed value (no
+        // value when axis is null).
+        IntPtr* args = stackalloc IntPtr[8];
+        args[0] = target;
+        args[1] = (IntPtr)(&duration);
+        args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(axis));
+        args[3] = (IntPtr)(&mode);
+        args[4] = (IntPtr)(&speed);
+        args[5] = (IntPtr)(&frequency);
+        args[6] = (IntPtr)(&depth);
+        args[7] = (IntPtr)(&snapping);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Tweener>(result);
+    }
 }

@@ -78,7 +78,35 @@ internal static class Parts
         DG.Tweening.DOTweenAnimationExtensions.IsSameOrSubclassOf<Transform>(go.transform);
         DG.Tweening.DOTweenProShortcuts.DOSpiral(go.transform, 1f);
         Show("034", Il2CppHost.CallsOf("DOTweenAnimationExtensions", "IsSameOrSubclassOf").Count() + Il2CppHost.CallsOf("DOTweenProShortcuts", "DOSpiral").Count());
+        Part029();
         var sum = new Zaltania.UltimateMathLibrary.VectorN(1, 2, 3) + new Zaltania.UltimateMathLibrary.VectorN(4, 5, 6);
         Show("035", $"sum {sum}, dot {Zaltania.UltimateMathLibrary.VectorN.Dot(sum, new Zaltania.UltimateMathLibrary.VectorN(1, 1, 1))}, random {Zaltania.UltimateMathLibrary.UMLRandom.Range(0f, 1f)}");
+    }
+
+    /// <summary>Part 029, area by area (area E, the audio and game managers, runs in the start-up itself).</summary>
+    private static void Part029()
+    {
+        var tree = new GameObject("npc").AddComponent<BehaviorDesigner.Runtime.BehaviorTree>();
+        tree.RootTask = new BehaviorDesigner.Runtime.Tasks.IntValueComparison
+        {
+            operation = BehaviorDesigner.Runtime.Tasks.Unity.Math.IntComparison.Operation.GreaterThan, integer1 = 80, integer2 = 50,
+        };
+        EngineHost.Step(2);
+        Show("029 A", $"behaviour tree with IntValueComparison: {tree.ExecutionStatus}");
+        var owner = new GameObject("monster 70308").AddComponent<Monster>().Cast<IActor>();
+        var made = ActionGroupFactory.GetActionGroup(owner, nameof(Monster70308NormalActionGroup));
+        var m70308 = (Monster70308NormalActionGroup)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(made.Pointer);
+        Show("029 B", $"monster 70308 stands up in {m70308.StandUpFromDownTime()}s, executed {m70308._BeExcuteAnimTime}s + {m70308._BeExcuteReturnTime}s; same group on second ask: {ActionGroupFactory.GetActionGroup(owner, nameof(Monster70308NormalActionGroup)).Pointer == made.Pointer}");
+        var player = new GameObject("player").AddComponent<Player>();
+        player.SetNowGroundTag("Grass");
+        Show("029 C", $"player SetNowGroundTag reached the host: {Il2CppHost.CallsOf("Player", "SetNowGroundTag").Any()}");
+        GameDef.EnumerableTypeRef.EnumRefManager.LoadOnGameStart();
+        var archive = new ArchiveDef.ArchiveData { Money = 500, BackPackInfo = new ArchiveDef.BackPack { _LifeItemCount = 3 } };
+        Show("029 D", $"{GameDef.EnumerableTypeRef.EnumRefManager.ActionTypeRefDic.Count} action types, {GameDef.EnumerableTypeRef.EnumRefManager.AudioTypeRefDic.Count} audio cues; archive money {archive.Money}, life items {archive.BackPackInfo._LifeItemCount}");
+        PalmPioneer.Utility.OnScreenLog.Add("F1 joined");
+        new tabtoy.DebuggerTarget().WriteLog(tabtoy.LogLevel.Info, "F1 tabtoy target");
+        Show("029 F1", PalmPioneer.Utility.OnScreenLog.log[^1]);
+        EventGroup.Instance.SetDictInstance("70308", made);
+        Show("029 F2", $"event group hands back what it keeps: {EventGroup.Instance.GetDictInstance<IActionGroup>("70308") == made}");
     }
 }

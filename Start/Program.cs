@@ -17,7 +17,27 @@ Il2CppHost.On("ProcedureManager", "StartGameInitAllLogic", _ => ForEachLogic("In
 Il2CppHost.On("ProcedureManager", "OnLoadNewScene", _ => ForEachLogic("OnLoadNewScene"));
 Il2CppHost.On("ProcedureManager", "CloseAllLogic", _ => ForEachLogic("Close"));
 
-Console.WriteLine("== start-up: procedure and mono managers");
+// The game's behaviours reach their game object and transform through the native getters, and the
+// saved settings come from the native save utility: the host answers with the engine stand-in's
+// objects and with the settings it keeps.
+var saved = new Dictionary<string, int> { ["OverallVolume"] = 80, ["MusicVolume"] = 60, ["AudioVolume"] = 70, ["DialogueVolume"] = 50, ["CGVolume"] = 40 };
+Il2CppHost.On("CustomMonoBehaviour", "get_gameObject", call => IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<Component>(call.Instance).gameObject));
+Il2CppHost.On("CustomMonoBehaviour", "get_transform", call => IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<Component>(call.Instance).transform));
+Il2CppHost.On("PlayerPrefsSaveUtil", "GetDateByInt", call => Il2CppHost.Box(saved.GetValueOrDefault(IL2CPP.Il2CppStringToManaged(call.Args[0]))));
+
+Console.WriteLine("== start-up: game manager, procedure and mono managers, audio manager");
+var game = new AILimitGameManager();
+AILimitGameManager.Instance = game;
+game.StartGame(0f);
+DataSourceHub.Instance = new DataSourceHub
+{
+    GameSetting = new DataSourceHub.DataSource(), Enemy = new DataSourceHub.DataSource(),
+    Map = new DataSourceHub.DataSource(), GameData = new DataSourceHub.GameDataSource(),
+};
+new GameObject("MusicFader").AddComponent<MusicFader>();
+var audio = new GameObject("AudioManager").AddComponent<AudioManager>();
+audio._MainAudioPlayer = new GameObject("MainAudioPlayer").AddComponent<Cri.CriAtomSource>();
+ProcedureManager.RegionLogic(audio.Cast<IProcedureLogic>());
 var monos = new GameObject("MonoManager").AddComponent<MonoManager>();
 ProcedureManager.RegionLogic(monos.Cast<IProcedureLogic>());
 int updates = 0, lateUpdates = 0, fixedUpdates = 0;
@@ -25,7 +45,9 @@ monos.RegisterUpdate((System.Action)(() => updates++));
 monos.RegisterLateUpdate((System.Action)(() => lateUpdates++));
 monos.RegisterFixedUpdate((System.Action)(() => fixedUpdates++));
 ProcedureManager.StartGameInitAllLogic();
+game.StartGameOnStartMVEnd();
 Console.WriteLine($"procedure logics initialised: {logics.Count}");
+Console.WriteLine($"audio manager Init: volumes overall {audio.OverallVolume}, music {audio.MusicVolume}, sound {audio.AudioVolume}, dialogue {audio.DialogueVolume}, CG {audio.CGVolume}");
 
 Console.WriteLine("== parts joined");
 Parts.Join();
@@ -34,8 +56,11 @@ Console.WriteLine("== frames");
 EngineHost.Step(3);
 Console.WriteLine($"frames stepped: {Time.frameCount}; through the mono manager: update {updates}, late update {lateUpdates}, fixed update {fixedUpdates}");
 
-Console.WriteLine("== close");
+Console.WriteLine("== stop and close");
+game.StopGame();
 ProcedureManager.CloseAllLogic();
+game.OnGameClose();
+Console.WriteLine($"game manager calls: {string.Join(", ", Il2CppHost.CallsOf("AILimitGameManager", "StartGame").Concat(Il2CppHost.CallsOf("AILimitGameManager", "StartGameOnStartMVEnd")).Concat(Il2CppHost.CallsOf("AILimitGameManager", "StopGame")).Concat(Il2CppHost.CallsOf("AILimitGameManager", "OnGameClose")).Select(c => c.MethodName))}");
 EngineHost.Reset();
 
 var bound = Il2CppHost.BoundClasses.ToList();

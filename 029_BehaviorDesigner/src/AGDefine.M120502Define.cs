@@ -7,6 +7,36 @@ public abstract partial class AGDefine : Il2CppSystem.Object
 {
 	public abstract partial class M120502Define : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_R7_AttackSum;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R7_IntervalOffset;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R7_StayTime;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R8_AttackDealyTimer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R8_AttackStayTimer;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R8_AttackSum;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R9_AllTime;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R9_CheckLength;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R9_EffectRadius;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R9_EndRadius;
+		private static readonly System.IntPtr NativeFieldInfoPtr_R9_StartRadius;
+		static M120502Define()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<AGDefine>.NativeClassPtr, "M120502Define");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr);
+			NativeFieldInfoPtr_R7_AttackSum = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R7_AttackSum");
+			NativeFieldInfoPtr_R7_IntervalOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R7_IntervalOffset");
+			NativeFieldInfoPtr_R7_StayTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R7_StayTime");
+			NativeFieldInfoPtr_R8_AttackDealyTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R8_AttackDealyTimer");
+			NativeFieldInfoPtr_R8_AttackStayTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R8_AttackStayTimer");
+			NativeFieldInfoPtr_R8_AttackSum = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R8_AttackSum");
+			NativeFieldInfoPtr_R9_AllTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R9_AllTime");
+			NativeFieldInfoPtr_R9_CheckLength = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R9_CheckLength");
+			NativeFieldInfoPtr_R9_EffectRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R9_EffectRadius");
+			NativeFieldInfoPtr_R9_EndRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R9_EndRadius");
+			NativeFieldInfoPtr_R9_StartRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<M120502Define>.NativeClassPtr, "R9_StartRadius");
+		}
+		public M120502Define(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		/// <summary>
 		/// Each getter copies the current static field value out of the native class on every call,
 		/// so a change made on the native side shows up on the next read and nothing is cached

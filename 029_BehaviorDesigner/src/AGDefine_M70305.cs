@@ -6,6 +6,13 @@ public abstract partial class AGDefine : Il2CppSystem.Object
 {
     public abstract partial class M70305Define : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_CheckTime;
+        private static readonly System.IntPtr NativeFieldInfoPtr_R1_BullentDistance;
+        private static readonly System.IntPtr NativeFieldInfoPtr_R1_CheckCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_R1_EndRadius;
+        private static readonly System.IntPtr NativeFieldInfoPtr_R1_StartRadius;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TerritoryA_Angle;
+        private static readonly System.IntPtr NativeFieldInfoPtr_TerritoryB_Distance;
         static M70305Define()
         {
             Il2CppClassPointerStore<M70305Define>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AGDefine>.NativeClassPtr, "M70305Define");

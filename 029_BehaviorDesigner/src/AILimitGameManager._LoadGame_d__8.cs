@@ -9,7 +9,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
 using UnityEngine.SceneManagement;
 using ArchiveDef;
-using CriMana;
 using GameDef;
 using Il2CppSystem;
 using UnityEngine.EventSystems;

@@ -10,7 +10,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
 using UnityEngine.SceneManagement;
 using ArchiveDef;
-using CriMana;
 using GameDef;
 using Il2CppSystem;
 using UnityEngine.EventSystems;
@@ -221,6 +220,18 @@ public partial class AILimitGameManager : Il2CppSystem.Object
 	/// invokes the native method on this object, and rethrows any native exception as a managed
 	/// one.
 	/// </summary>
+	/// <summary>
+	/// Starts the game; the single argument is passed by address as the native float parameter.
+	/// </summary>
+	public unsafe void StartGame(float time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&time);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGame_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176722, XrefRangeEnd = 176742)]
 	public unsafe void OnTitleViewBranchSceneCloseOver()

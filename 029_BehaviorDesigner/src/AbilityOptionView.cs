@@ -14,7 +14,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// runtime. Every property and method here forwards to that object. No state is kept on the managed
 /// side apart from the cached field and method handles set up in the static constructor.
 /// </summary>
-public class AbilityOptionView : UIBehaviour
+public class AbilityOptionView : SysaTec.UIBehaviour
 {
     /// <summary>
     /// Wraps a native object that already exists. No native constructor runs, and the pointer is

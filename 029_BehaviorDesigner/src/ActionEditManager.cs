@@ -248,9 +248,9 @@ public class ActionEditManager : Il2CppSystem.Object
 		{
 		}
 
-		public MonsterDefine actorDef
+		public GameDef.MonsterDefine actorDef
 		{
-			get { return ReadField<MonsterDefine>(this, NativeFieldInfoPtr_actorDef); }
+			get { return ReadField<GameDef.MonsterDefine>(this, NativeFieldInfoPtr_actorDef); }
 			set { WriteField(this, NativeFieldInfoPtr_actorDef, value); }
 		}
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using BehaviorDesigner.Runtime;
-using SysaTec.Event.Event.GameEvent;
-using SysaTec.Event.Event;
+using Il2CppInterop.Runtime.InteropTypes;
 
 public abstract class ActionGroupFactory
 {
@@ -10,15 +9,14 @@ public abstract class ActionGroupFactory
 
         // Key joins class name and the owner's instance ID, so each actor gets its own group per
         // class.
-        string key = $"{actionGroupClassName}-" + owner.UnityObject.GetInstanceID();
+        string key = $"{actionGroupClassName}-" + owner.Cast<UnityEngine.Object>().GetInstanceID();
         IActionGroup actionGroup = EventGroup.Instance.GetDictInstance<IActionGroup>(key);
         if (actionGroup is not null)
             return actionGroup;
 
-        // Owner is set before Initialize so setup can read it; cached only after setup.
-        actionGroup = (IActionGroup)Assembly.Assembly.CreateInstance(actionGroupClassName);
-        actionGroup.Owner = owner;
-        actionGroup.Initialize();
+        // The owner is handed to the group (SetInfo) before it is cached, so setup can read it.
+        actionGroup = ((Il2CppObjectBase)typeof(ActionGroupFactory).Assembly.CreateInstance(actionGroupClassName)).Cast<IActionGroup>();
+        actionGroup.SetInfo(owner);
         EventGroup.Instance.SetDictInstance(key, actionGroup);
         return actionGroup;
     }

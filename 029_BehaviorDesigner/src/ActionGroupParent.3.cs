@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Injection;
 using Action = System.Action;
 using GameDef;
-using GamePlay;
 using UnityEngine;
 
 public partial class ActionGroupParent<TOwner> : Il2CppSystem.Object where TOwner : class

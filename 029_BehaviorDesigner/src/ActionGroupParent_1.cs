@@ -3,10 +3,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Injection.Hooking;
 using IntPtr = System.IntPtr;
 #pragma warning disable CS0108
 

@@ -1,18 +1,11 @@
 using System;
 using BehaviorDesigner.Runtime;
-using CriMana;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.IO;
-using LoadingScreenModel;
-using PG;
-using RapidJSON;
-using Serpent;
-using SoundGroup;
-using WorkEvent;
 
 /// <summary>
 /// Proxy for a plain native object rather than a component. The parameterless constructor allocates

@@ -1,3 +1,4 @@
+using SysaTec.Logic.dll;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,10 +1,7 @@
-using SysaTec.Event;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SysaTec.MonoEx;
 using BehaviorDesigner.Runtime;
-using TaskGraph = SysaTec.MonoEx.TaskGraph;
 
 public class ActorManager{
     public static ActorManager Instance = new ActorManager();

@@ -13,11 +13,9 @@ using Il2CppSystem.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.LowLevel;
 using UnityEngine.Playables;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Il2CppSystem.Runtime.Remoting.Lifetime;
 
 /// <summary>
 /// Managed wrapper over the native mixer that moves actors; state lives only in the native

@@ -1,3 +1,4 @@
+using MonsterNode = SysaTec.Logic.MonsterNode;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

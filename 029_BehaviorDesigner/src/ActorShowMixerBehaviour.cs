@@ -13,7 +13,6 @@ using SysaTec;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.LowLevel;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;

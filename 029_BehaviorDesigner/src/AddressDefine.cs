@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Threading.Tasks;
-using Il2CppSystem.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Task = System.Threading.Tasks.Task;
 using Object = UnityEngine.Object;

@@ -598,7 +598,5 @@ public partial class AnimatorDefine : Il2CppSystem.Object
 			NativeFieldInfoPtr_Enemy30203_SpecialSkill1_GetHit = IL2CPP.GetIl2CppField(classPtr, "Enemy30203_SpecialSkill1_GetHit");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674733);
 		}
-
-		public Animation(IntPtr pointer) : base(pointer) { }
 	}
 }

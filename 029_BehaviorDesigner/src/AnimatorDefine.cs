@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Attributes;
 /// Managed proxy for a native runtime class. Instances wrap a native object pointer, and the static
 /// constructor caches the class and method handles used by the members.
 /// </summary>
-public class AnimatorDefine : Il2CppSystem.Object
+public partial class AnimatorDefine : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Holds the animator parameter identifiers as static int values owned by the native runtime.

@@ -1,6 +1,4 @@
-using ResidentKey;
 using SysaTec;
-using SysaTec.View;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

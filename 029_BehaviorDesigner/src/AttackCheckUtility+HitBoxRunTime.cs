@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.Event;
 using UnityEngine;
 
 public unsafe partial class AttackCheckUtility

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.Event;
 using UnityEngine;
 
 public unsafe partial class AttackCheckUtility : Il2CppSystem.Object
@@ -335,6 +334,19 @@ public unsafe partial class AttackCheckUtility : Il2CppSystem.Object
 	public void AddHitAttackBox(AttackCheckDef.AttackCheckInfo attackCheckInfo, GameDef.DamageParamDefine damageParamDefine, AttackGroupInfo attackGroupInfo, ActorDefine.AttackInfoType attackInfoType, params int[] useIndex)
 	{
 		AddHitAttackBox(attackCheckInfo, damageParamDefine, attackGroupInfo, attackInfoType, new Il2CppStructArray<int>(useIndex));
+	}
+
+	public void AddHitAttackBox(AttackCheckDef.AttackCheckInfo attackCheckInfo, GameDef.DamageParamDefine damageParamDefine, AttackGroupInfo attackGroupInfo, ActorDefine.AttackInfoType attackInfoType, Il2CppStructArray<int> useIndex)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* param = stackalloc IntPtr[5];
+		param[0] = IL2CPP.Il2CppObjectBaseToPtr(attackCheckInfo);
+		param[1] = IL2CPP.Il2CppObjectBaseToPtr(damageParamDefine);
+		param[2] = IL2CPP.Il2CppObjectBaseToPtr(attackGroupInfo);
+		param[3] = (IntPtr)(&attackInfoType);
+		param[4] = IL2CPP.Il2CppObjectBaseToPtr(useIndex);
+		IL2CPP.il2cpp_runtime_invoke(AttackCheckUtility.NativeMethodInfoPtr_AddHitAttackBox_Public_Void_AttackCheckInfo_DamageParamDefine_AttackGroupInfo_AttackInfoType_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var ___exception_ptr);
+		Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
 	}
 
 	[CallerCount(1)]

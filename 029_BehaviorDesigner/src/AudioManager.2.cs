@@ -3,21 +3,108 @@ using CriWare;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using RumbleEvent;
-using LowLevel;
-using My.Logic;
-using My.Logic.BT.Enemy;
-using My.Logic.Development;
-using My.Logic.Event;
-using My.Logic.Player;
-using My.Logic.Room;
-using My.Logic.UI;
-using MyDebug.DevelopCommand;
-using Soul.Data;
 using UnityEngine;
 
 public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 {
+	private static readonly nint NativeFieldInfoPtr_PauseAudioSource;
+	private static readonly nint NativeFieldInfoPtr__VolumeMax;
+	private static readonly nint NativeFieldInfoPtr__VolumeMin;
+	private static readonly nint NativeFieldInfoPtr__OverallVolume;
+	private static readonly nint NativeFieldInfoPtr__MusicVolume;
+	private static readonly nint NativeFieldInfoPtr__AudioVolume;
+	private static readonly nint NativeFieldInfoPtr__DialogueVolume;
+	private static readonly nint NativeFieldInfoPtr__CGVolume;
+	private static readonly nint NativeFieldInfoPtr_OnUnLoadLevelVolumeUpdate;
+	private static readonly nint NativeFieldInfoPtr__UnLoadLeveling;
+	private static readonly nint NativeFieldInfoPtr_CueSheetNames;
+	private static readonly nint NativeFieldInfoPtr__CueSheetNamesAddIndex;
+	private static readonly nint NativeFieldInfoPtr_NpcAuidoStartString;
+	private static readonly nint NativeFieldInfoPtr_ENPath;
+	private static readonly nint NativeFieldInfoPtr_NpcAuidoCueSheets;
+	private static readonly nint NativeFieldInfoPtr_OnNpcAuidoLanguageChange;
+	private static readonly nint NativeFieldInfoPtr_LanguageIndex;
+	private static readonly nint NativeFieldInfoPtr_CGPause;
+	private static readonly nint NativeFieldInfoPtr_ListenerTransform;
+	private static readonly nint NativeFieldInfoPtr_ShowRaycast;
+	private static readonly nint NativeFieldInfoPtr_OpenAreaInfo;
+	private static readonly nint NativeFieldInfoPtr__RegisterRooms;
+	private static readonly nint NativeFieldInfoPtr_OnPlayerRoomUpdate;
+	private static readonly nint NativeFieldInfoPtr__MainAudioPlayer;
+	private static readonly nint NativeFieldInfoPtr_IsWaitForBgmStop;
+	private static readonly nint NativeFieldInfoPtr__Music;
+	private static readonly nint NativeFieldInfoPtr_AttachFaderTime;
+	private static readonly nint NativeFieldInfoPtr__MusicTypeNow;
+	private static readonly nint NativeFieldInfoPtr__CurrentAreaBgm;
+	private static readonly nint NativeFieldInfoPtr_DialogAudio;
+	private static readonly nint NativeFieldInfoPtr_AmbientSoundDic;
+	private static readonly nint NativeFieldInfoPtr_AmbientSoundReleaseAction;
+	private static readonly nint NativeFieldInfoPtr_OnPlayerAudioPlay;
+	private static readonly nint NativeFieldInfoPtr_OnOtherAudioPlay;
+	private static readonly nint NativeFieldInfoPtr_SpherePrefab;
+	private static readonly nint NativeMethodInfoPtr__ctor_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnLoadNewScene_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LimitVolume_Private_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_OverallVolume_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_OverallVolume_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_MusicVolume_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_MusicVolume_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_AudioVolume_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_AudioVolume_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_DialogueVolume_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_DialogueVolume_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_CGVolume_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_set_CGVolume_Public_set_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_UnLoadLeveling_Public_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_OnUnLoadLevel_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ResetLoadLevelTag_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CueSheetCheck_Public_Void_AudioDefine_0;
+	private static readonly nint NativeMethodInfoPtr_get_CueSheetNamesAddIndex_Private_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_RegisterAudioManagerCueSheetNames_Public_Void_List_1_String_0;
+	private static readonly nint NativeMethodInfoPtr_UnRegisterAudioManagerCueSheetNames_Public_Void_List_1_String_0;
+	private static readonly nint NativeMethodInfoPtr_AddCueSheetInternal_Public_Void_List_1_String_List_1_String_0;
+	private static readonly nint NativeMethodInfoPtr_SetNpcAuidoLanguage_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_SetAudioMixingMode_Public_Void_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_ControlAudio_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ControlAudioOnTimelinePlay_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_PlayPauseAudio_Private_Void_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_CheckTipsAudio_Public_Static_Boolean_String_0;
+	private static readonly nint NativeMethodInfoPtr_get_RegisterRooms_Private_get_List_1_RoomInfo_0;
+	private static readonly nint NativeMethodInfoPtr_get_PlayerRoom_Public_get_RoomInfo_0;
+	private static readonly nint NativeMethodInfoPtr_RegisterRoomInfo_Public_Void_RoomInfo_0;
+	private static readonly nint NativeMethodInfoPtr_UnRegisterRoomInfo_Public_Void_RoomInfo_0;
+	private static readonly nint NativeMethodInfoPtr_OnPlayerCharacterControllerEnable_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UpdateAudioSetting_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetMainAudioPlayer_Public_Void_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySoundByMainPlayerSelector_Public_Void_AudioType_String_String_Nullable_1_Vector3_Action_1_CriAtomSource_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySoundByMainPlayer_Public_Void_AudioType_Nullable_1_Vector3_Action_1_CriAtomSource_0;
+	private static readonly nint NativeMethodInfoPtr_SetSelectorLabelByMainPlayer_Public_Void_String_String_0;
+	private static readonly nint NativeMethodInfoPtr_PlayBgm_Public_Void_AudioType_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_WaitForBgmStop_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetNowMusicType_Public_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_get_CurrentAreaBgm_Public_get_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_PlayAreaBgm_Public_Void_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_IsPlayingAreaBgm_Public_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_PlayMusic_Public_Void_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_PauseMusic_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_UnPauseMusic_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SwitchToAreaBgm_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_StopMusic_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySound_Public_Void_AudioType_Vector3_Nullable_1_Vector3_Action_1_CriSourceObjectRecovery_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySound_Public_Void_AudioType_Transform_Nullable_1_Vector3_Action_1_CriSourceObjectRecovery_0;
+	private static readonly nint NativeMethodInfoPtr_PlayEffectSound_Public_Void_Transform_AudioType_AudioType_Action_1_EffectAudioPlayback_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySoundByAISAC_Public_Void_AudioType_String_Single_Single_Vector3_Nullable_1_Vector3_Action_1_CriSourceObjectRecovery_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySoundByAISAC_Public_Void_AudioType_String_Single_Single_Transform_Nullable_1_Vector3_Action_1_CriSourceObjectRecovery_0;
+	private static readonly nint NativeMethodInfoPtr_DialogPlaySound_Public_Void_AudioType_Transform_Action_2_CriSourceObjectRecovery_Single_0;
+	private static readonly nint NativeMethodInfoPtr_StopAmbientSoundByAudioType_Public_Void_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_OnAmbientSoundRelease_Private_Void_AudioType_0;
+	private static readonly nint NativeMethodInfoPtr_PlayAmbientSound_Public_Void_AudioType_Transform_Nullable_1_Vector3_0;
+	private static readonly nint NativeMethodInfoPtr_InitSpherePrefab_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ShowActionHint_Public_Void_AudioType_Vector3_Boolean_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_ShowActionHint_Public_Void_Vector3_Color_AudioType_0;
+
 	/// <summary>
 	/// Binds the managed wrapper to the native AudioManager class and resolves every native field
 	/// and method handle once per type, so later accessors only add offsets and never look anything
@@ -146,36 +233,12 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 	}
 
 	/// <summary>
-	/// Reads and writes the native field in place, so the value is always the one the native side
-	/// currently holds rather than a managed copy.
+	/// Allocates a native AudioManager and runs its native constructor, as AddComponent does.
 	/// </summary>
-	public unsafe CriAtomSource PauseAudioSource
+	public unsafe AudioManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioManager>.NativeClassPtr))
 	{
-		get
-		{
-			// The field's address is the object's base address plus the field offset the runtime
-			// reports. The call throws if this wrapper has no native object, instead of reading
-			// through a null base.
-			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PauseAudioSource);
-			nint sourcePointer = *(nint*)fieldAddress;
-			// A zero pointer means the native field is empty, so the getter returns null rather
-			// than wrapping address zero.
-			if (sourcePointer == 0)
-			{
-				return null;
-			}
-			// Going through the object pool lets repeated reads of the same native object reuse a
-			// wrapper instead of building a new one each time.
-			return Il2CppObjectPool.Get<CriAtomSource>(sourcePointer);
-		}
-		set
-		{
-			// The store goes through the garbage collector's write barrier rather than a raw
-			// pointer write, so the collector keeps tracking the referenced object. A null value
-			// stores a zero pointer and clears the field.
-			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PauseAudioSource), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

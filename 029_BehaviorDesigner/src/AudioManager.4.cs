@@ -1,44 +1,6 @@
 public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 {
     /// <summary>
-    /// Release hook for ambient sounds, keyed by audio type; it is null until the native side or a
-    /// caller assigns it.
-    /// </summary>
-    public unsafe Il2CppSystem.Action<GameDef.AudioType> AmbientSoundReleaseAction
-    {
-        get
-        {
-            // The field address is the object base plus the offset the runtime reports for this
-            // field, so it stays correct however the native class lays out its fields.
-            nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AudioManager.NativeFieldInfoPtr_AmbientSoundReleaseAction));
-            // A stored zero means no delegate is assigned, and the getter maps it to null instead
-            // of wrapping a null pointer.
-            nint intPtr2 = *(nint*)intPtr;
-            Il2CppSystem.Action<GameDef.AudioType> result;
-            if (intPtr2 == 0)
-            {
-                result = null;
-            }
-            else
-            {
-                // The object pool hands back a managed wrapper for the native delegate; because of
-                // that pool, repeated reads of the same pointer are not guaranteed to give
-                // distinct wrapper instances.
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<GameDef.AudioType>>(intPtr2);
-            }
-            return result;
-        }
-        set
-        {
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // Reference fields go through the GC write barrier instead of a raw pointer store so
-            // the native collector tracks the new reference; a plain store could let the assigned
-            // delegate be collected while still referenced.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AudioManager.NativeFieldInfoPtr_AmbientSoundReleaseAction)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    /// <summary>
     /// Event fired when a sound of the player plays, passing its audio type; it reads back null
     /// when nothing is subscribed.
     /// </summary>
@@ -141,6 +103,12 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+        private static readonly nint NativeFieldInfoPtr_PlayerFloor;
+
+        private static readonly nint NativeFieldInfoPtr_RoomController;
+
+        private static readonly nint NativeMethodInfoPtr_RoomIncludePoints_Public_Boolean_Vector3_0;
+
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 177702, RefRangeEnd = 177703, XrefRangeStart = 177701, XrefRangeEnd = 177702, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe RoomInfo() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.RoomInfo>.NativeClassPtr))
@@ -169,10 +137,45 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
             // The constructor is bound by metadata token rather than by name, so the token must
             // match the loaded game assembly or the invoke targets the wrong method.
             AudioManager.RoomInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.RoomInfo>.NativeClassPtr, 100677680);
+            AudioManager.RoomInfo.NativeFieldInfoPtr_PlayerFloor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.RoomInfo>.NativeClassPtr, "PlayerFloor");
+            AudioManager.RoomInfo.NativeFieldInfoPtr_RoomController = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.RoomInfo>.NativeClassPtr, "RoomController");
+            AudioManager.RoomInfo.NativeMethodInfoPtr_RoomIncludePoints_Public_Boolean_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AudioManager.RoomInfo>.NativeClassPtr, false, "RoomIncludePoints", "System.Boolean", "UnityEngine.Vector3");
         }
 
         public RoomInfo(nint pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// Floor of the room, compared with the floor of the player's room.
+        /// </summary>
+        public unsafe int PlayerFloor
+        {
+            get
+            {
+                return *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AudioManager.RoomInfo.NativeFieldInfoPtr_PlayerFloor));
+            }
+        }
+
+        public unsafe RoomController RoomController
+        {
+            get
+            {
+                nint intPtr = *(nint*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AudioManager.RoomInfo.NativeFieldInfoPtr_RoomController));
+                return intPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RoomController>(intPtr);
+            }
+        }
+
+        /// <summary>
+        /// Whether the point lies inside the room; the native method answers with a boxed bool.
+        /// </summary>
+        public unsafe bool RoomIncludePoints(UnityEngine.Vector3 point)
+        {
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&point);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AudioManager.RoomInfo.NativeMethodInfoPtr_RoomIncludePoints_Public_Boolean_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe float ReverbGrade

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using IxsaVan.Runtime.LevelManagement;
-using IxsaVan.Tools;
 using Enumerable = Il2CppSystem.Linq.Enumerable;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
+using GameDef;
 
 #if ENABLE_CRIWARE_SOUND
 using CriWare;
@@ -132,7 +131,7 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         public void OnUnLoadLevel()
         {
             _UnLoadLeveling = true;
-            ShowRaycast = null;
+            ShowRaycast = false;
             HideActionHint();
 
             if (NPCAudioRegister.Count == 0 || NPCAudioRegister == null)
@@ -209,6 +208,8 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         #region NpcAudio
 
         public Vector2 NpcAuidoStartString = new(100000001, 100000500);
+        private Dictionary<string, string> NPCAudioRegister = new();
+        private string NpcAuidoString;
         private static string ENPath = "_EN";
         Il2CppSystem.Collections.Generic.List<string> NpcAuidoCueSheets = new();
 
@@ -226,6 +227,7 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
             OnNpcAuidoLanguageChange?.Invoke(index);
         }
         public delegate void OnNpcAuidoLanguageChangeDele(int index);
+        public delegate void OnDialogAudioDele();
         public event OnNpcAuidoLanguageChangeDele OnNpcAuidoLanguageChange;
         #endregion
 
@@ -287,12 +289,12 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
             private set
             {
                 PlayerRoomInner = value;
-                foreach (var field in _registerNpcFields)
+                foreach (var @field in _registerNpcFields)
                 {
-                    field.AudioFieldInfos.TryGetValue(value, out var newField);
+                    @field.AudioFieldInfos.TryGetValue(value, out var newField);
                     if (newField != null)
                     {
-                        field.EventRoomInner = newField;
+                        @field.EventRoomInner = newField;
                     }
                         
                 }
@@ -419,6 +421,13 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         public bool IsWaitForBgmStop;
         
         private AudioType _Music;
+
+        private MusicFader musicFader;
+
+        /// <summary>
+        /// 公共Bgm
+        /// </summary>
+        private Il2CppSystem.Collections.Generic.List<AudioType> CommonMusicBGList;
         
         /// <summary>
         /// 渐变时间
@@ -447,6 +456,34 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 
         private void WaitForBgmStop()
         {
+        }
+
+        /// <summary>
+        /// 公共Bgm：强制时，或场地bgm为空（或者是公共bgm）时才播放
+        /// </summary>
+        private void HideCommonMusicPlay(bool isForce, AudioType audioType)
+        {
+            if (isForce || _CurrentAreaBgm == AudioType.None ||
+                (CommonMusicBGList != null && CommonMusicBGList.Contains(_CurrentAreaBgm)))
+                PlayMusic(audioType);
+        }
+
+        private void PlayCommMusic(AudioType audioType)
+        {
+            musicFader.Play(audioType);
+        }
+
+        /// <summary>
+        /// 当前场地的数据
+        /// </summary>
+        private SpaceData GetSpaceData()
+        {
+            return new SpaceData { bgmType = _CurrentAreaBgm };
+        }
+
+        private struct SpaceData
+        {
+            public AudioType bgmType;
         }
         
         private AudioType _MusicTypeNow;
@@ -572,6 +609,11 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         private Dictionary<AudioType, CriSourceObjectRecovery> AmbientSoundDic = new();
 
         private Action<CriSourceObjectRecovery> AmbientSoundReleaseAction;
+
+        /// <summary>
+        /// 随机音的回收次数
+        /// </summary>
+        public float RandomCount;
         
         public void StopAmbientSoundByAudioType(AudioType audioType)
         {
@@ -635,6 +677,10 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         public void ShowActionHint(Vector3 pos,Color color, AudioType audioType)
         {
         }
+
+        public void HideActionHint()
+        {
+        }
         #endregion
         
         #region Audio Player
@@ -650,5 +696,16 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         private RoomInfo PlayerRoomInner = null;
         
         private List<RoomInfo> _RegisterRooms;
+
+        /// <summary>
+        /// NPC声音区域：各房间对应的事件房间
+        /// </summary>
+        private List<NpcAudioField> _registerNpcFields = new();
+
+        private class NpcAudioField
+        {
+            public Dictionary<RoomInfo, RoomInfo> AudioFieldInfos = new();
+            public RoomInfo EventRoomInner;
+        }
         #endregion
     }  

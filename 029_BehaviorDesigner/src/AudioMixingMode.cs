@@ -1,4 +1,3 @@
-using EGameData;
 using UnityEngine;
 
 public class AudioMixingMode

@@ -8,64 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 public partial class BackPackManager : Il2CppSystem.Object
 {
-    private static readonly nint NativeFieldInfoPtr_LIFEITEMID;
-
-    private static readonly nint NativeFieldInfoPtr_DewEssenceID;
-
-    private static readonly nint NativeFieldInfoPtr_UnpublishedDescribeID;
-
-    private static readonly nint NativeFieldInfoPtr_SoilID;
-
-    private static readonly nint NativeFieldInfoPtr_WEAPON_FISTID;
-
-    private static readonly nint NativeFieldInfoPtr_ChangeEquipmentBusy;
-
-    private static readonly nint NativeFieldInfoPtr_MagicSlot;
-
-    private static readonly nint NativeFieldInfoPtr_Instance;
-
-    private static readonly nint NativeFieldInfoPtr_ItemDic;
-
-    private static readonly nint NativeFieldInfoPtr__ArmorDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__HeadwearDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__AccessoriesDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__WeaponDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__SealDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__MagicDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__SkillDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__SlotList_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr__ItemUniqueIDDic_k__BackingField;
-
-    private static readonly nint NativeFieldInfoPtr_ItemOverFlowID;
-
-    private static readonly nint NativeFieldInfoPtr_Item_FragmentId;
-
-    private static readonly nint NativeFieldInfoPtr_ContractMinId;
-
-    private static readonly nint NativeFieldInfoPtr_ContractMaxId;
-
-    private static readonly nint NativeFieldInfoPtr_ContractInteractiveID;
-
-    private static readonly nint NativeFieldInfoPtr_ContractInteractiveMaxState;
-
-    private static readonly nint NativeFieldInfoPtr_ProSealMaxCount;
-
-    private static readonly nint NativeFieldInfoPtr_SealMaxCount;
-
-    private static readonly nint NativeFieldInfoPtr_MagicMaxCount;
-
-    private static readonly nint NativeFieldInfoPtr_WeaponMaxCount;
-
-    private static readonly nint NativeFieldInfoPtr_WeaponMaxId;
-
     public static unsafe int LIFEITEMID
     {
         get

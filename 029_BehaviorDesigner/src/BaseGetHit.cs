@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using RootMotion.Dynamics;
 using RootMotion.FinalIK;
 using SysaTec;
+using Il2CppSysaTec.Logic;
 using UnityEngine;
 
 /// <summary>
@@ -26,6 +27,18 @@ public class BaseGetHit : CustomMonoBehaviour
         IK = 2,
         SimpleIK = 3,
         TestRagdoll = 4,
+    }
+
+    public BaseGetHit()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object, as the proxy subclasses (CrystalShieldGetHit,
+    /// FractureObject ...) do; no native constructor runs.
+    /// </summary>
+    public BaseGetHit(IntPtr pointer) : base(pointer)
+    {
     }
 
     protected IActor _Owner;
@@ -70,6 +83,8 @@ public class BaseGetHit : CustomMonoBehaviour
 
     protected virtual bool isCanWeak { get; }
     protected virtual bool isOnWeak { get; }
+    public virtual GameDef.AudioType FireAudioType { get; }
+    public virtual GameDef.AudioType LightingAudioType { get; }
     
     public void SetOwner(IActor Owner)
     {
@@ -162,7 +177,7 @@ public class BaseGetHit : CustomMonoBehaviour
         {
             gameObject.GetComponent<MeshRenderer>().enabled = false;
         }
-        else if (_Owner is Monster monster)
+        else if (_Owner?.TryCast<Monster>() is Monster monster)
         {
             monster.SwitchMeshViewType(CharacterMeshViewType.MINI);
         }

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
+using SysaTec.Logic.dll;
 
 /// <summary>
 /// Managed wrapper over a native ScriptableObject. Each property reads or writes the native field

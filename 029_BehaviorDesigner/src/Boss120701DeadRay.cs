@@ -1,4 +1,3 @@
-using MonoEx;
 using System;
 using UnityEngine;
 using UnityEngine.Playables;

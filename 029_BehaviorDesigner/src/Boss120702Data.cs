@@ -5,20 +5,16 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Events;
-using DevelopDebug;
 using Il2CppSystem.Diagnostics;
-using CriMana;
 using BehaviorDesigner.Runtime;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using TableConfig;
 using UnityEngine;
 
 public class Boss121201Floors : MonoBehaviour

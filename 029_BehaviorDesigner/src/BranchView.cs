@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using SysaTec.Tasks;
+using SysaTec;
 
 public class BranchView : UIBehaviour
 {

@@ -1,10 +1,10 @@
+using AccumulatedBuff = SysaTec.Logic.AccumulatedBuff;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
 
 /// <summary>
 /// Managed view of a native accumulated infection buff; every member forwards to the game runtime

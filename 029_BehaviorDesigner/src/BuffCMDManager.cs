@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.Event;
 using SysaTec.Logic;
 using UnityEngine;
 

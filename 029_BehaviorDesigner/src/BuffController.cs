@@ -1,8 +1,8 @@
+using AccumulatedBuff = SysaTec.Logic.AccumulatedBuff;
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

@@ -1,3 +1,4 @@
+using AccumulatedBuff = SysaTec.Logic.AccumulatedBuff;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

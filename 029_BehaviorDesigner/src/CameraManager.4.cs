@@ -2,9 +2,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering.HighDefinition;
 using Cinemachine;
-using BrireZa;
-using Cinemachine.PostFX;
-using SysaTec.Event;
 
 public partial class CameraManager : ProcedureMonoSingleton<CameraManager>
 {

@@ -9,13 +9,13 @@ using Cinemachine;
 using System.Runtime.InteropServices;
 using HorizonBasedAmbientOcclusion.HighDefinition;
 
-public class CameraManager : ProcedureMonoSingleton<CameraManager>
+public partial class CameraManager : ProcedureMonoSingleton<CameraManager>
 {
     /// <summary>
     /// Managed wrapper over the native nested LevelVolume class; each property reads or writes the
     /// native field directly, so no state is kept on the managed side.
     /// </summary>
-    public class LevelVolume : Il2CppSystem.Object
+    public partial class LevelVolume : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr__CurrentVolume;
 

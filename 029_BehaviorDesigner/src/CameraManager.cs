@@ -7,6 +7,34 @@ using UnityEngine.Rendering.HighDefinition;
 
 public partial class CameraManager : ProcedureMonoSingleton<CameraManager>
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_BlackLinkWorldLoaded_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Close_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMissilesBarrage_Public_Transform_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerDirLightHDData_Public_HDAdditionalLightData_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerDirLight_Public_Light_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPlayerEnvironmentLight_Public_HDAdditionalLightData_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_LeaveBlackLinkWorld_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetCameraParam_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static CameraManager()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "CameraManager");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr);
+		NativeMethodInfoPtr_BlackLinkWorldLoaded_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "BlackLinkWorldLoaded", "Void");
+		NativeMethodInfoPtr_Close_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "Close", "Void");
+		NativeMethodInfoPtr_GetMissilesBarrage_Public_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "GetMissilesBarrage", "Transform");
+		NativeMethodInfoPtr_GetPlayerDirLightHDData_Public_HDAdditionalLightData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "GetPlayerDirLightHDData", "HDAdditionalLightData");
+		NativeMethodInfoPtr_GetPlayerDirLight_Public_Light_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "GetPlayerDirLight", "Light");
+		NativeMethodInfoPtr_GetPlayerEnvironmentLight_Public_HDAdditionalLightData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "GetPlayerEnvironmentLight", "HDAdditionalLightData");
+		NativeMethodInfoPtr_LeaveBlackLinkWorld_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "LeaveBlackLinkWorld", "Void");
+		NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "OnDestroy", "Void");
+		NativeMethodInfoPtr_ResetCameraParam_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, "ResetCameraParam", "Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CameraManager>.NativeClassPtr, false, ".ctor", "Void");
+	}
+
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 181014, RefRangeEnd = 181015, XrefRangeStart = 181008, XrefRangeEnd = 181014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ResetCameraParam()

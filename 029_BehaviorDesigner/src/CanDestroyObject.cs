@@ -1,4 +1,5 @@
 using GameDef;
+using SysaTec.Logic;
 using RootMotion.Dynamics;
 using SysaTec.Tasks;
 using System.Collections.Generic;
@@ -23,8 +24,8 @@ public class CanDestroyObject : BaseGetHit
 	public bool UseTrigger;
 	public GetHitInteractiveObject GetHitInteractiveObject;
 	public bool IsFile;
-	public EnumerableTypeRef.AudioTypeRef AudioTypeRef;
-	public EnumerableTypeRef.AudioTypeRef BlastAudioTypeRef;
+	public GameDef.EnumerableTypeRef.AudioTypeRef AudioTypeRef;
+	public GameDef.EnumerableTypeRef.AudioTypeRef BlastAudioTypeRef;
 	public Rigidbody _Rigidbody;
 	public CanDestroyObject.FractureType Type;
 	public Task DeadTask;
@@ -47,7 +48,7 @@ public class CanDestroyObject : BaseGetHit
 	/// The setter is private, so only this class can change Init; other code can only read it.
 	/// </summary>
 	public bool Init { get; private set; }
-	public EnumerableTypeRef.DamageSourceTypeRef DamageSourceTypeRef;
+	public GameDef.EnumerableTypeRef.DamageSourceTypeRef DamageSourceTypeRef;
 	public float Radius;
 	public float HeightOffset;
 	public AssetReference BlastEffect;

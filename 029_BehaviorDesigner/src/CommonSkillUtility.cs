@@ -1,19 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Actor;
-using ActorDefine;
+using static ActorDefine;
 using Bullets;
-using Common;
-using Common.Event;
-using Common.LogicEvent;
-using Event;
 using GameDef;
-using RoomLogic;
 using UnityEngine;
 using Random = UnityEngine.Random;
-using Timeline;
-using BruteForce;
 
 public static partial class CommonSkillUtility
 {

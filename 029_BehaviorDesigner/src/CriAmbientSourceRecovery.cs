@@ -1,5 +1,4 @@
 using System;
-using Assets.Scripts.Common;
 using CriWare;
 using GameDef;
 using Il2CppInterop.Common.Attributes;

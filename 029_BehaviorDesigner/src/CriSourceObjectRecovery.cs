@@ -464,6 +464,9 @@ public class CriSourceObjectRecovery : CustomMonoBehaviour
 		CriSourceObjectRecovery.NativeMethodInfoPtr_InitAudioRoom_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CriSourceObjectRecovery>.NativeClassPtr, 100678041);
 		CriSourceObjectRecovery.NativeMethodInfoPtr_CheckSoundBarrier_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CriSourceObjectRecovery>.NativeClassPtr, 100678042);
 		CriSourceObjectRecovery.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CriSourceObjectRecovery>.NativeClassPtr, 100678043);
+		CriSourceObjectRecovery.NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CriSourceObjectRecovery>.NativeClassPtr, "Type");
+		CriSourceObjectRecovery.NativeMethodInfoPtr_OnRecovery_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CriSourceObjectRecovery>.NativeClassPtr, false, "OnRecovery", "System.Void");
+		CriSourceObjectRecovery.NativeMethodInfoPtr_AddListener_Public_Void_String_OnDialogAudioDele_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CriSourceObjectRecovery>.NativeClassPtr, false, "AddListener", "System.Void", "System.String", "AudioManager.OnDialogAudioDele");
 	}
 
 	/// <summary>
@@ -472,6 +475,47 @@ public class CriSourceObjectRecovery : CustomMonoBehaviour
 	/// </summary>
 	public CriSourceObjectRecovery(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_Type;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnRecovery_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AddListener_Public_Void_String_OnDialogAudioDele_0;
+
+	/// <summary>
+	/// The audio type this recovered source plays, read from the native field.
+	/// </summary>
+	public unsafe GameDef.AudioType Type
+	{
+		get
+		{
+			return *(GameDef.AudioType*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CriSourceObjectRecovery.NativeFieldInfoPtr_Type));
+		}
+	}
+
+	/// <summary>
+	/// Returns the source to its pool.
+	/// </summary>
+	public unsafe void OnRecovery()
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(CriSourceObjectRecovery.NativeMethodInfoPtr_OnRecovery_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Calls the listener when the named cue of this dialog source plays; the listener goes to the
+	/// native side as a native delegate.
+	/// </summary>
+	public unsafe void AddListener(string cueName, AudioManager.OnDialogAudioDele listener)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(cueName);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(listener));
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(CriSourceObjectRecovery.NativeMethodInfoPtr_AddListener_Public_Void_String_OnDialogAudioDele_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	// Field NativeFieldInfoPtr__CriAtomSource

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using SysaTec.MonoEx;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -9,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
+using SysaTec;
 
 public class DLCPropGetView : UIBehaviour
 {

@@ -1,5 +1,4 @@
 using Cinemachine;
-using PlayerAction;
 using SysaTec.Logic;
 using UnityEngine;
 using static SysaTec.Logic.CVarSystem.CVarSystemTasksProxy;

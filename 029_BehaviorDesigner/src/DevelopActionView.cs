@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Managed proxy for the native DevelopActionView component. Every member forwards to the native

@@ -82,8 +82,8 @@ public class DrinkEXMedicine : ItemBase
 			IntPtr num = default(IntPtr);
 			// The argument slots follow the native parameter order, go and then obj.
 			void** ptr = stackalloc void*[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Behavior_b__2_0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}

@@ -86,8 +86,8 @@ public class DrinkMedicine : ItemBase
 			// The two argument slots must follow the native parameter order, go first and then
 			// obj. Swapping them would pass each object to the wrong parameter.
 			void** ptr = stackalloc void*[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
 			// Calls the native lambda body directly with no virtual lookup, because the method is
 			// not virtual.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Behavior_b__2_0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);

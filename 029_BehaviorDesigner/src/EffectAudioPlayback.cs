@@ -6,9 +6,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using GameDef;
 using GameDef.EnumerableTypeRef;
-using SharedDataBase;
-using GameLibs;
-using GameLibs.MBGF;
 using SysaTec;
 
 

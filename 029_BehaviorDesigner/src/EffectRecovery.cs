@@ -1,14 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Assets.Script.Common;
-using Assets.Script.Common.Tasks;
-using Logic.Common;
-using Logic.Core.EventSystems;
-using Logic.GamePlay;
-using Logic.GameSystems.SkyBox;
 using SysaTec;
-using SysaTec.ScriptableObjects;
 using UnityEngine;
 using UnityEngine.Rendering;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SysaTec.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec;
 
 public class EndingView : UIBehaviour
 {

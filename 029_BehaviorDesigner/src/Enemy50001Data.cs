@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using String = Il2CppSystem.String;
 using Type = System.Type;
 
 /// <summary>

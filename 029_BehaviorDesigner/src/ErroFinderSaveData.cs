@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using UnityEngine.SceneManagement;
-using SysaTec.MonoEx;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

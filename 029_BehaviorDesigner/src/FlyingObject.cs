@@ -1,14 +1,11 @@
 using System;
 using BehaviorDesigner.Runtime;
 using GameDef;
-using GameDef.CustomEvent.Bullet;
-using GameMath;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using LBaseAI;
 using SysaTec;
 using UnityEngine;
 

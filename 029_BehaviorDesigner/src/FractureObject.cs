@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using SysaTec.Logic;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP FractureObject: each property reads or writes the native

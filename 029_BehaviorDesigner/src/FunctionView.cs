@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using SysaTec;
 
 public class FunctionView : UIBehaviour
 {

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
 using PalmPioneer;
+using UINavigationList = SysaTec.UINavigationList;
 
 /// <summary>
 /// Managed proxy over a native component: every field and method here reads or invokes the native

@@ -4,7 +4,6 @@ using System.Linq;
 using UnityEngine;
 using System.Collections;
 using SysaTec;
-using Event;
 using UnityEngine.SceneManagement;
 using System.Runtime.CompilerServices;
 using UnityEngine.ResourceManagement.AsyncOperations;

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using SysaTec.Logic;
 using UnityEngine;
-using XboxCtrlrInput;
-using XInputDotNetPure;
 
 /// <summary>
 /// Proxy for a native gamepad component. The fields are read straight from native memory, while

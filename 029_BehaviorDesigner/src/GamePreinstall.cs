@@ -1,4 +1,3 @@
-using DevelopDebug;
 using Il2CppSystem;
 using UnityEngine;
 using UnityEngine.Rendering;

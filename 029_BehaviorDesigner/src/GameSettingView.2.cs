@@ -1,26 +1,113 @@
 using System.Runtime.CompilerServices;
-using DevelopCommon;
-using DevelopDebug;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppSystem;
-using RoomScene;
 using SysaTec;
-using SysaTec.MonoEx;
-using Shell;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 public partial class GameSettingView : CustomMonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_ButtonPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ChangeToPreTabEvent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_CurrentFunctionsButton;
+	private static readonly System.IntPtr NativeFieldInfoPtr_CurrentMenu;
+	private static readonly System.IntPtr NativeFieldInfoPtr_CurrentSettingElement;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ElementNavigations;
+	private static readonly System.IntPtr NativeFieldInfoPtr_FunctionsButtonGroup;
+	private static readonly System.IntPtr NativeFieldInfoPtr_FunctionsButtonList;
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnUICancelEvent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnUILeftClickEvent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnUIRightClickEvent;
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnViewStateChange;
+	private static readonly System.IntPtr NativeFieldInfoPtr_OptionPanel;
+	private static readonly System.IntPtr NativeFieldInfoPtr_PCRebindInputUIView;
+	private static readonly System.IntPtr NativeFieldInfoPtr_RebindCancelButtonTip;
+	private static readonly System.IntPtr NativeFieldInfoPtr_RebindInputUIView;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ReseButtonTip;
+	private static readonly System.IntPtr NativeFieldInfoPtr_ResetTip;
+	private static readonly System.IntPtr NativeFieldInfoPtr_SettingElements;
+	private static readonly System.IntPtr NativeFieldInfoPtr_UIGammaSettingView;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CanControl;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ResetAction;
+	private static readonly System.IntPtr NativeFieldInfoPtr_onSecondaryViewStateChange;
+
+	static GameSettingView()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "GameSettingView");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr);
+		NativeFieldInfoPtr_ButtonPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "ButtonPanel");
+		NativeFieldInfoPtr_ChangeToPreTabEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "ChangeToPreTabEvent");
+		NativeFieldInfoPtr_CurrentFunctionsButton = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "CurrentFunctionsButton");
+		NativeFieldInfoPtr_CurrentMenu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "CurrentMenu");
+		NativeFieldInfoPtr_CurrentSettingElement = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "CurrentSettingElement");
+		NativeFieldInfoPtr_ElementNavigations = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "ElementNavigations");
+		NativeFieldInfoPtr_FunctionsButtonGroup = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "FunctionsButtonGroup");
+		NativeFieldInfoPtr_FunctionsButtonList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "FunctionsButtonList");
+		NativeFieldInfoPtr_OnUICancelEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "OnUICancelEvent");
+		NativeFieldInfoPtr_OnUILeftClickEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "OnUILeftClickEvent");
+		NativeFieldInfoPtr_OnUIRightClickEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "OnUIRightClickEvent");
+		NativeFieldInfoPtr_OnViewStateChange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "OnViewStateChange");
+		NativeFieldInfoPtr_OptionPanel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "OptionPanel");
+		NativeFieldInfoPtr_PCRebindInputUIView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "PCRebindInputUIView");
+		NativeFieldInfoPtr_RebindCancelButtonTip = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "RebindCancelButtonTip");
+		NativeFieldInfoPtr_RebindInputUIView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "RebindInputUIView");
+		NativeFieldInfoPtr_ReseButtonTip = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "ReseButtonTip");
+		NativeFieldInfoPtr_ResetTip = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "ResetTip");
+		NativeFieldInfoPtr_SettingElements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "SettingElements");
+		NativeFieldInfoPtr_UIGammaSettingView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "UIGammaSettingView");
+		NativeFieldInfoPtr__CanControl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "_CanControl");
+		NativeFieldInfoPtr__ResetAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "_ResetAction");
+		NativeFieldInfoPtr_onSecondaryViewStateChange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "onSecondaryViewStateChange");
+	}
+
+
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__73_4;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__73_5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__75_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__75_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__75_3;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__77_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__77_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__77_2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__77_3;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__77_4;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__77_5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__80_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__80_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__84_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__84_1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__84_2;
+
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameSettingView>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9__73_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__73_4");
+			NativeFieldInfoPtr___9__73_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__73_5");
+			NativeFieldInfoPtr___9__75_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__75_0");
+			NativeFieldInfoPtr___9__75_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__75_1");
+			NativeFieldInfoPtr___9__75_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__75_3");
+			NativeFieldInfoPtr___9__77_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_0");
+			NativeFieldInfoPtr___9__77_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_1");
+			NativeFieldInfoPtr___9__77_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_2");
+			NativeFieldInfoPtr___9__77_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_3");
+			NativeFieldInfoPtr___9__77_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_4");
+			NativeFieldInfoPtr___9__77_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__77_5");
+			NativeFieldInfoPtr___9__80_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__80_0");
+			NativeFieldInfoPtr___9__80_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__80_1");
+			NativeFieldInfoPtr___9__84_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__84_0");
+			NativeFieldInfoPtr___9__84_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__84_1");
+			NativeFieldInfoPtr___9__84_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__84_2");
+		}
+
+
 		public unsafe static Il2CppSystem.Action<int> __9__73_4
 		{
 			get

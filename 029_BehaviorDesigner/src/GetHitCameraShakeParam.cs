@@ -1,5 +1,4 @@
 using UnityEngine;
-using static RENDABEXCameraMgr.UpdateCameraShake;
 
 /// <summary>
 /// 获取受击相机震动参数

@@ -3,9 +3,23 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
+using HideUIElement = SysaTec.Logic.HideUIElement;
 
 public class Global : ProcedureMonoSingleton<Global>
 {
+	/// <summary>
+	/// Managed battle settings the monster action groups read: the battle scene's id, the hero's
+	/// slow-time factor, and the hit point builder that attacks are built with (made on first use).
+	/// </summary>
+	public static int battleSceneInt;
+	public static float HeroArtificialFactor = 1f;
+	public static UnityEngine.GameObject hitPointBuilder;
+
+	public static void LoadHitPointBuilder()
+	{
+		hitPointBuilder = new UnityEngine.GameObject("HitPointBuilder");
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_TargetPointUIRoot;
 	private static readonly IntPtr NativeFieldInfoPtr_ExcuteHintUIRoot;
 	private static readonly IntPtr NativeFieldInfoPtr__CheckPath_k__BackingField;
@@ -375,7 +389,7 @@ public class Global : ProcedureMonoSingleton<Global>
 	}
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 275055, RefRangeEnd = 275056, XrefRangeStart = 275049, XrefRangeEnd = 275055, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void AddGlobalEffectView(SysaTec.View.Info.GlobalEffect.GlobalEffectView ghostEffectInfo)
+	public unsafe void AddGlobalEffectView(global::View.Info.GlobalEffect.GlobalEffectView ghostEffectInfo)
 	{
 		IntPtr exc;
 		
@@ -606,13 +620,13 @@ public class Global : ProcedureMonoSingleton<Global>
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ExcuteHint), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-	public unsafe Il2CppSystem.Collections.Generic.List<SysaTec.View.Info.Particle.EffectMaterialInfo> _EffectMaterial
+	public unsafe Il2CppSystem.Collections.Generic.List<global::EffectMaterialInfo> _EffectMaterial
 	{
 		get
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EffectMaterial);
 			var intPtr = *(IntPtr*) ptr;
-			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SysaTec.View.Info.Particle.EffectMaterialInfo>>(intPtr);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::EffectMaterialInfo>>(intPtr);
 		}
 		set
 		{
@@ -870,13 +884,13 @@ public class Global : ProcedureMonoSingleton<Global>
 	/// Despite the name, this is a list of effects, not one controller. Each entry is typed by the
 	/// interface.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<SysaTec.View.Info.GlobalEffect.IGlobalEffect> GlobalEffectController
+	public unsafe Il2CppSystem.Collections.Generic.List<global::View.Info.GlobalEffect.IGlobalEffect> GlobalEffectController
 	{
 		get
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GlobalEffectController);
 			var intPtr = *(IntPtr*) ptr;
-			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SysaTec.View.Info.GlobalEffect.IGlobalEffect>>(intPtr);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::View.Info.GlobalEffect.IGlobalEffect>>(intPtr);
 		}
 		set
 		{
@@ -884,13 +898,13 @@ public class Global : ProcedureMonoSingleton<Global>
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GlobalEffectController), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-	public unsafe Il2CppSystem.Collections.Generic.List<SysaTec.View.Info.GlobalEffect.GlobalEffectView> GlobalEffectViews
+	public unsafe Il2CppSystem.Collections.Generic.List<global::View.Info.GlobalEffect.GlobalEffectView> GlobalEffectViews
 	{
 		get
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GlobalEffectViews);
 			var intPtr = *(IntPtr*) ptr;
-			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SysaTec.View.Info.GlobalEffect.GlobalEffectView>>(intPtr);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::View.Info.GlobalEffect.GlobalEffectView>>(intPtr);
 		}
 		set
 		{

@@ -9,6 +9,7 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
+using Il2CppSysaTec.Logic;
 
 /// <summary>
 /// Managed view of a native custom pass. Every member reads or writes the native object's memory or

@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using ValsaRo.Utility;
+using PalmPioneer.Utility;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Playables;

@@ -346,20 +346,20 @@ public class HydraulicHammer : CustomMonoBehaviour
 		}
 	}
 
-	public unsafe MonsterDefine define
+	public unsafe GameDef.MonsterDefine define
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(HydraulicHammer.NativeFieldInfoPtr_define));
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-			MonsterDefine result;
+			GameDef.MonsterDefine result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<MonsterDefine>(intPtr2);
+				result = Il2CppObjectPool.Get<GameDef.MonsterDefine>(intPtr2);
 			}
 			return result;
 		}

@@ -1,4 +1,4 @@
-using SysaTec.Event.Event.GameEvent;
+using GameDef;
 
 /// <summary>
 /// Lets an action pick its attack parameters from the action type given.

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// </summary>
 public class Info_ProSeal : MonoBehaviour
 {
-	public GameObject Root
+	public unsafe GameObject Root
 	{
 		get
 		{
@@ -25,7 +25,7 @@ public class Info_ProSeal : MonoBehaviour
 		}
 	}
 
-	public void Hide()
+	public unsafe void Hide()
 	{
 		IntPtr intPtr;
 		// Hide takes no arguments and returns nothing, so only the exception pointer is checked.

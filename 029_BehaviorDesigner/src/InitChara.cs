@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SysaTec;
 using UnityEngine;
-using DevelopDebug;
 
 public class InitChara : CustomMonoBehaviour
 {

@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec;
+using SysaTec.Logic;
 
 public class InitSettingView : UIBehaviour
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using DevelopDebug;
-using InputCodeGen;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

@@ -1,5 +1,4 @@
 using BehaviorDesigner.Runtime;
-using SysaTec.Event;
 using SysaTec;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.InputSystem;

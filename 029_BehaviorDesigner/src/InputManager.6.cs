@@ -74,8 +74,8 @@ public partial class InputManager : Il2CppSystem.Object
         {
             // The field address is the object's native pointer plus the offset IL2CPP reports for
             // this field. This getter throws when this wrapper has no native object behind it.
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputCodeGen);
-            nint pointer = *(nint*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputCodeGen);
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : Il2CppObjectPool.Get<InputCodeGen>(pointer);
         }
         set
@@ -92,15 +92,15 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Running);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Running);
             // The bool is read straight from the object's memory at the field offset. Writes take
             // effect at once and are not synchronised with native code.
-            return *(bool*)field;
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Running);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Running);
+            *(bool*)@field = value;
         }
     }
 
@@ -108,8 +108,8 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NowInputControlDefines);
-            nint pointer = *(nint*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NowInputControlDefines);
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameDef.InputControlDefine>>(pointer);
         }
         set
@@ -126,8 +126,8 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanNotControlInputSetting);
-            nint pointer = *(nint*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanNotControlInputSetting);
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(pointer);
         }
         set
@@ -145,13 +145,13 @@ public partial class InputManager : Il2CppSystem.Object
         {
             // Backing field of an auto-property on the native side, read and written directly
             // without running any property logic.
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckStatusPressed_k__BackingField);
-            return *(bool*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckStatusPressed_k__BackingField);
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckStatusPressed_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CheckStatusPressed_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -159,13 +159,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseSpecialMagicPressed_k__BackingField);
-            return *(bool*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseSpecialMagicPressed_k__BackingField);
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseSpecialMagicPressed_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UseSpecialMagicPressed_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -173,13 +173,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PowerfulAttackPressed_k__BackingField);
-            return *(bool*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PowerfulAttackPressed_k__BackingField);
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PowerfulAttackPressed_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PowerfulAttackPressed_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -187,13 +187,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WalkSlowly_k__BackingField);
-            return *(bool*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WalkSlowly_k__BackingField);
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WalkSlowly_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WalkSlowly_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -201,13 +201,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseMoveCamera_k__BackingField);
-            return *(bool*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseMoveCamera_k__BackingField);
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseMoveCamera_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseMoveCamera_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -215,13 +215,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LockMouseMoveCamera_k__BackingField);
-            return *(bool*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LockMouseMoveCamera_k__BackingField);
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LockMouseMoveCamera_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LockMouseMoveCamera_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -229,14 +229,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpecialMagicDoubleTriggerTimer);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpecialMagicDoubleTriggerTimer);
             // Plain float field; this accessor neither advances nor resets the timer.
-            return *(float*)field;
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpecialMagicDoubleTriggerTimer);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpecialMagicDoubleTriggerTimer);
+            *(float*)@field = value;
         }
     }
 
@@ -244,14 +244,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RushPressed_k__BackingField);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RushPressed_k__BackingField);
             // Backing field written directly, so no native property setter side effects run.
-            return *(bool*)field;
+            return *(bool*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RushPressed_k__BackingField);
-            *(bool*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RushPressed_k__BackingField);
+            *(bool*)@field = value;
         }
     }
 
@@ -259,15 +259,15 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastMoveInput);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastMoveInput);
             // Vector2 is returned by value. Changing the copy does not touch the field; assign the
             // whole vector back to update it.
-            return *(UnityEngine.Vector2*)field;
+            return *(UnityEngine.Vector2*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastMoveInput);
-            *(UnityEngine.Vector2*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LastMoveInput);
+            *(UnityEngine.Vector2*)@field = value;
         }
     }
 
@@ -275,14 +275,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMoveInput);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMoveInput);
             // Same copy rule as _LastMoveInput: read, modify, then assign back.
-            return *(UnityEngine.Vector2*)field;
+            return *(UnityEngine.Vector2*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMoveInput);
-            *(UnityEngine.Vector2*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentMoveInput);
+            *(UnityEngine.Vector2*)@field = value;
         }
     }
 
@@ -290,14 +290,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveInput);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveInput);
             // Returned by value as well, so partial edits need a full write back.
-            return *(UnityEngine.Vector2*)field;
+            return *(UnityEngine.Vector2*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveInput);
-            *(UnityEngine.Vector2*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveInput);
+            *(UnityEngine.Vector2*)@field = value;
         }
     }
 
@@ -305,14 +305,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraInput);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraInput);
             // Returned by value as well; set the whole vector to change camera input.
-            return *(UnityEngine.Vector2*)field;
+            return *(UnityEngine.Vector2*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraInput);
-            *(UnityEngine.Vector2*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraInput);
+            *(UnityEngine.Vector2*)@field = value;
         }
     }
 
@@ -320,14 +320,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalInvert);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalInvert);
             // Stored as an int rather than a bool, so any integer written here is kept as it is.
-            return *(int*)field;
+            return *(int*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalInvert);
-            *(int*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalInvert);
+            *(int*)@field = value;
         }
     }
 
@@ -335,14 +335,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalInvert);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalInvert);
             // Same int storage as _CameraVerticalInvert; no range is enforced by this accessor.
-            return *(int*)field;
+            return *(int*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalInvert);
-            *(int*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalInvert);
+            *(int*)@field = value;
         }
     }
 
@@ -350,15 +350,15 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalRotateSpeedLevel);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalRotateSpeedLevel);
             // Raw float with no clamping here; whatever value is written is what native code
             // reads.
-            return *(float*)field;
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalRotateSpeedLevel);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraVerticalRotateSpeedLevel);
+            *(float*)@field = value;
         }
     }
 
@@ -366,14 +366,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalRotateSpeedLevel);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalRotateSpeedLevel);
             // Raw float with no clamping, as with the vertical level.
-            return *(float*)field;
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalRotateSpeedLevel);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CameraHorizontalRotateSpeedLevel);
+            *(float*)@field = value;
         }
     }
 
@@ -381,14 +381,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalInvert);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalInvert);
             // Stored as an int with no range check, like the camera invert fields.
-            return *(int*)field;
+            return *(int*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalInvert);
-            *(int*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalInvert);
+            *(int*)@field = value;
         }
     }
 
@@ -396,14 +396,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalInvert);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalInvert);
             // Stored as an int with no range check.
-            return *(int*)field;
+            return *(int*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalInvert);
-            *(int*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalInvert);
+            *(int*)@field = value;
         }
     }
 
@@ -411,14 +411,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalRotateSpeedLevel);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalRotateSpeedLevel);
             // Raw float with no clamping.
-            return *(float*)field;
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalRotateSpeedLevel);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseVerticalRotateSpeedLevel);
+            *(float*)@field = value;
         }
     }
 
@@ -426,14 +426,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalRotateSpeedLevel);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalRotateSpeedLevel);
             // Raw float with no clamping.
-            return *(float*)field;
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalRotateSpeedLevel);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MouseHorizontalRotateSpeedLevel);
+            *(float*)@field = value;
         }
     }
 
@@ -443,13 +443,13 @@ public partial class InputManager : Il2CppSystem.Object
         {
             // One of four per-direction values; writing one does not update _PCMoveInput or
             // _MoveInput.
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveUpValue);
-            return *(float*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveUpValue);
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveUpValue);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveUpValue);
+            *(float*)@field = value;
         }
     }
 
@@ -457,13 +457,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveDownValue);
-            return *(float*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveDownValue);
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveDownValue);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveDownValue);
+            *(float*)@field = value;
         }
     }
 
@@ -471,13 +471,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveLeftValue);
-            return *(float*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveLeftValue);
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveLeftValue);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveLeftValue);
+            *(float*)@field = value;
         }
     }
 
@@ -485,13 +485,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveRightValue);
-            return *(float*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveRightValue);
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveRightValue);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoveRightValue);
+            *(float*)@field = value;
         }
     }
 
@@ -499,14 +499,14 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PCMoveInput);
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PCMoveInput);
             // Returned by value as well; reassign to update the keyboard and mouse move input.
-            return *(UnityEngine.Vector2*)field;
+            return *(UnityEngine.Vector2*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PCMoveInput);
-            *(UnityEngine.Vector2*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PCMoveInput);
+            *(UnityEngine.Vector2*)@field = value;
         }
     }
 
@@ -514,13 +514,13 @@ public partial class InputManager : Il2CppSystem.Object
     {
         get
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraUpValue);
-            return *(float*)field;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraUpValue);
+            return *(float*)@field;
         }
         set
         {
-            nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraUpValue);
-            *(float*)field = value;
+            nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraUpValue);
+            *(float*)@field = value;
         }
     }
 }

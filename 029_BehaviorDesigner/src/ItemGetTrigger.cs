@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using BehaviorDesigner.Runtime;
 using SysaTec.Tasks;
-using DevelopDebug;
 using CriWare;
 
 public class ItemGetTrigger : InteractiveObject

@@ -11,7 +11,6 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using UnityEngine.ResourceManagement.ResourceLocations;
 
 /// <summary>
 /// Managed proxy over the native LevelCacheInfo object, exposing its two preload lists by reading

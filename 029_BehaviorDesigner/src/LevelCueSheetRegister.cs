@@ -1,7 +1,6 @@
 using CriWare;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using Utility;
 
 #nullable disable
 

@@ -8,6 +8,11 @@ public partial class LevelLoadManager : Il2CppSystem.Object
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__52_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__DealTag_b__52_0_Internal_Boolean_GameObject_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c()
         {
 			// The nested class pointer must be resolved before class init and before any field or

@@ -8,12 +8,28 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 
-[assembly: global::System.Reflection.AssemblyVersionAttribute("2.0.0.668")]
 public unsafe partial class LevelLoadManager : Il2CppSystem.Object
 {
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("LevelLoadManager/<LoadTask>d__36")]
 		public sealed partial class _LoadTask_d__36 : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_OnLoadComplete;
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr___8__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr__envScene_5__4;
+			private static readonly System.IntPtr NativeFieldInfoPtr__layerInfo_5__5;
+			private static readonly System.IntPtr NativeFieldInfoPtr__levelInfo_5__2;
+			private static readonly System.IntPtr NativeFieldInfoPtr__loadSceneHandle_5__3;
+			private static readonly System.IntPtr NativeFieldInfoPtr_levelID;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 			/// <summary>
 			/// Resolves the native class, its fields and its methods once per process, before any
 			/// member of this wrapper can touch a native object.

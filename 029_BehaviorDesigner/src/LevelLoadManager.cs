@@ -10,6 +10,71 @@ using UnityEngine;
 
 public partial class LevelLoadManager : Il2CppSystem.Object
 {
+	static LevelLoadManager()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "LevelLoadManager");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr);
+		NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "Instance");
+		NativeFieldInfoPtr_SceneCloseCallBack = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "SceneCloseCallBack");
+		NativeFieldInfoPtr__ClearScene = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "_ClearScene");
+		NativeFieldInfoPtr__CurLevelRoot_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "<CurLevelRoot>k__BackingField");
+		NativeFieldInfoPtr__GlobalLevelCache = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "_GlobalLevelCache");
+		NativeFieldInfoPtr__LoadAddressEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "_LoadAddressEnd");
+		NativeFieldInfoPtr__LoadingTask = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "_LoadingTask");
+		NativeFieldInfoPtr__NowSceneInstance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "_NowSceneInstance");
+		NativeFieldInfoPtr__TitleBranch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "_TitleBranch");
+		NativeFieldInfoPtr__TitleBranchCloseOver_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "<TitleBranchCloseOver>k__BackingField");
+		NativeFieldInfoPtr__TitleBranchCloseTask_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "<TitleBranchCloseTask>k__BackingField");
+		NativeFieldInfoPtr__TitleBranchOpenTask_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, "<TitleBranchOpenTask>k__BackingField");
+		NativeMethodInfoPtr_CloseTitleBranch_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "CloseTitleBranch", "Void");
+		NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "Close", "Void");
+		NativeMethodInfoPtr_DealTag_Private_Void_Scene_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "DealTag", "Void");
+		NativeMethodInfoPtr_DoNPC_Private_Static_Void_LevelRoot_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "DoNPC", "Void", "LevelRoot");
+		NativeMethodInfoPtr_DoRest_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "DoRest", "Void");
+		NativeMethodInfoPtr_EditorComponentProcess_Private_Void_LevelRoot_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "EditorComponentProcess", "Void", "LevelRoot");
+		NativeMethodInfoPtr_IsPS5Version_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "IsPS5Version", "Boolean");
+		NativeMethodInfoPtr_LoadAddressCache_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "LoadAddressCache", "IEnumerator");
+		NativeMethodInfoPtr_LoadBranchWorld_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "LoadBranchWorld", "Void");
+		NativeMethodInfoPtr_LoadOther_Private_IEnumerator_LevelRoot_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "LoadOther", "IEnumerator", "LevelRoot");
+		NativeMethodInfoPtr_LoadSceneHandleByDefine_Private_Static_AsyncOperationHandle_1_SceneInstance_LevelDefine_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "LoadSceneHandleByDefine", "AsyncOperationHandle", "LevelDefine");
+		NativeMethodInfoPtr_LoadTask_Private_IEnumerator_Int32_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "LoadTask", "IEnumerator");
+		NativeMethodInfoPtr_Load_Public_Void_Int32_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "Load", "Void");
+		NativeMethodInfoPtr_OnLoadNewScene_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "OnLoadNewScene", "Void");
+		NativeMethodInfoPtr_OnStartGame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "OnStartGame", "Void");
+		NativeMethodInfoPtr_OpenTitleBranch_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "OpenTitleBranch", "Void");
+		NativeMethodInfoPtr_PlayerLoadComplete_Private_IEnumerator_LevelRoot_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "PlayerLoadComplete", "IEnumerator", "LevelRoot", "Il2CppSystem.Action");
+		NativeMethodInfoPtr_ResetScene_Public_Void_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "ResetScene", "Void");
+		NativeMethodInfoPtr_Rest_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "Rest", "Void");
+		NativeMethodInfoPtr_StartGame_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "StartGame", "Void");
+		NativeMethodInfoPtr_StripCode_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "StripCode", "Void");
+		NativeMethodInfoPtr_TitleBranchCloseFunc_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "TitleBranchCloseFunc", "IEnumerator");
+		NativeMethodInfoPtr_TitleBranchOpenFunc_Private_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "TitleBranchOpenFunc", "IEnumerator");
+		NativeMethodInfoPtr_TitleBranchPlayAnim_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "TitleBranchPlayAnim", "Void");
+		NativeMethodInfoPtr_TriggerReload_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "TriggerReload", "Void");
+		NativeMethodInfoPtr_UnLoadBranchWorld_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "UnLoadBranchWorld", "Void");
+		NativeMethodInfoPtr_UpdateActorStateToInteractiveManagerInAllLevel_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "UpdateActorStateToInteractiveManagerInAllLevel", "Void");
+		NativeMethodInfoPtr__Close_b__48_0_Private_Void_AsyncOperation_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "_Close_b__48_0", "Void", "AsyncOperation");
+		NativeMethodInfoPtr__LoadBranchWorld_b__27_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "_LoadBranchWorld_b__27_0", "Void");
+		NativeMethodInfoPtr__ctor_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, ".ctor", "Void");
+		NativeMethodInfoPtr_get_CurLevelRoot_Public_get_LevelRoot_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "get_CurLevelRoot", "LevelRoot");
+		NativeMethodInfoPtr_get_LoadAddressEnd_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "get_LoadAddressEnd", "Boolean");
+		NativeMethodInfoPtr_get_TitleBranchCloseOver_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "get_TitleBranchCloseOver", "Boolean");
+		NativeMethodInfoPtr_get_TitleBranchCloseTask_Public_get_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "get_TitleBranchCloseTask", "Task");
+		NativeMethodInfoPtr_get_TitleBranchOpenTask_Public_get_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "get_TitleBranchOpenTask", "Task");
+		NativeMethodInfoPtr_set_CurLevelRoot_Private_set_Void_LevelRoot_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "set_CurLevelRoot", "Void");
+		NativeMethodInfoPtr_set_TitleBranchCloseOver_Private_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "set_TitleBranchCloseOver", "Void");
+		NativeMethodInfoPtr_set_TitleBranchCloseTask_Private_set_Void_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "set_TitleBranchCloseTask", "Void");
+		NativeMethodInfoPtr_set_TitleBranchOpenTask_Private_set_Void_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr, false, "set_TitleBranchOpenTask", "Void");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running its native constructor.
+	/// </summary>
+	public LevelLoadManager(IntPtr pointer) : base(pointer)
+	{
+	}
+
+
 	/// <summary>
 	/// Forwards to the native coroutine that finishes a player load; the caller must drive the
 	/// returned enumerator for the work to run.

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SceneSettingDef;
+using SysaTec.Logic;
 
 public partial class LevelRoot : CustomMonoBehaviour
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Cinemachine;
 using DG.Tweening;
-using Game.Runtime;
 using UnityEngine;
 using SysaTec;
 using Attribute = Condition.RuntimeScript.Attribute;
@@ -12,9 +11,7 @@ using Sprite = UnityEngine.Sprite;
 using Trash = SysaTec.Trash;
 using Image = UnityEngine.UI.Image;
 using UnityEngine.Rendering;
-using UnityEngine.Video;
 using UnityEngine.Rendering.HighDefinition;
-using UnityEngine.Rendering.PostProcessing;
 using Log = SysaTec.Log;
 
 public partial class LevelRoot : CustomMonoBehaviour

@@ -1,5 +1,4 @@
 using GameDef;
-using GameLogicCommon;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -12,6 +11,13 @@ public partial class LevelRoot : CustomMonoBehaviour
 {
     public sealed partial class __c__DisplayClass45_0 : Il2CppSystem.Object
     {
+    	private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+    	private static readonly System.IntPtr NativeFieldInfoPtr_callBack;
+    	private static readonly System.IntPtr NativeFieldInfoPtr_onBehaviorLoadedCallback;
+    	private static readonly System.IntPtr NativeMethodInfoPtr__SpawnSummoned_b__0_Internal_Void_Monster_ActorSetting_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr__SpawnSummoned_b__1_Internal_Void_Monster_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         unsafe static __c__DisplayClass45_0()
         {
             // The nested class pointer must be resolved before any field or method lookup below,
@@ -329,7 +335,6 @@ public partial class LevelRoot : CustomMonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr__SpawMonsterAsync_b__0_Internal_Void_GameObject_Object_0;
     }
 
-    [ObfuscatedName("LevelRoot/<Load_AdditiveMonsterAsync_AssetBundle>d__38")]
     public sealed partial class _Load_AdditiveMonsterAsync_AssetBundle_d__38 : Il2CppSystem.Object
     {
         /// <summary>

@@ -1,36 +1,19 @@
-using Cpp2IlInjected;
-using DIContainer;
-using DIContainer.MapExtension;
-using Framework;
 using GameDef;
-using GameEventDef;
 using SceneSettingDef;
-using I2.Loc;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using Il2CppSystem.Collections;
-using InteractiveDef;
-using Lean.Pool;
-using StoryDef;
-using PathologicalGames;
 using Il2CppSystem.Collections.Generic;
-using SGAddressable;
 using CriWare;
-using ModelLib;
-using SenseReplayer;
-using SenseReplayerDef;
-using StationDef;
 using Unity.Mathematics;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using BehaviorDesigner.Runtime;
-using Task;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Rendering;
@@ -254,7 +237,7 @@ public partial class LevelRoot : CustomMonoBehaviour
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 170396, XrefRangeEnd = 170406, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe IEnumerator OnMonsterInstantiated(ActorSetting actorSetting, Il2CppSystem.Action<Monster, ActorSetting> callBack, GameObject result, MonsterDefine actorDef, Il2CppSystem.Action<Monster> onBehaviorTreeLoaded)
+    public unsafe IEnumerator OnMonsterInstantiated(ActorSetting actorSetting, Il2CppSystem.Action<Monster, ActorSetting> callBack, GameObject result, GameDef.MonsterDefine actorDef, Il2CppSystem.Action<Monster> onBehaviorTreeLoaded)
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Five argument slots in the native signature's order: setting, callback, instantiated
@@ -286,111 +269,4 @@ public partial class LevelRoot : CustomMonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
-    /// <summary>
-    /// Native field handles. These must be resolved before any member of this class is used,
-    /// because every accessor depends on them.
-    /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr_BaseLoadTitle;
-    private static readonly IntPtr NativeFieldInfoPtr_LoadMonster;
-    private static readonly IntPtr NativeFieldInfoPtr_EnableLazyLoadMosnter;
-    private static readonly IntPtr NativeFieldInfoPtr_StorySceneID;
-    private static readonly IntPtr NativeFieldInfoPtr_SummondActorIDUsed;
-    private static readonly IntPtr NativeFieldInfoPtr_SceneName;
-    private static readonly IntPtr NativeFieldInfoPtr_monsterNodes;
-    private static readonly IntPtr NativeFieldInfoPtr__LevelModel;
-    private static readonly IntPtr NativeFieldInfoPtr__MySceneSetting;
-    private static readonly IntPtr NativeFieldInfoPtr_AllActorSettings;
-    private static readonly IntPtr NativeFieldInfoPtr_InteractiveIDHead;
-    private static readonly IntPtr NativeFieldInfoPtr_SummonedActorIDList;
-    private static readonly IntPtr NativeFieldInfoPtr_SpawnedIDList;
-    private static readonly IntPtr NativeFieldInfoPtr_StartPoint;
-    private static readonly IntPtr NativeFieldInfoPtr_ActorByInstanceIdDic;
-    private static readonly IntPtr NativeFieldInfoPtr__ActorBySettingDic;
-    private static readonly IntPtr NativeFieldInfoPtr__ActorDic;
-    private static readonly IntPtr NativeFieldInfoPtr__ActorList_k__BackingField;
-    private static readonly IntPtr NativeFieldInfoPtr_LoadSettingThread;
-    private static readonly IntPtr NativeFieldInfoPtr_LoadMonsterTask;
-    private static readonly IntPtr NativeFieldInfoPtr_LoadAdditiveMonsterTask;
-    private static readonly IntPtr NativeFieldInfoPtr__LoadMonsterHandle;
-    private static readonly IntPtr NativeFieldInfoPtr_SpawnMonsterOnResetScene;
-    private static readonly IntPtr NativeFieldInfoPtr__GraphiteBulletElements;
-    private static readonly IntPtr NativeFieldInfoPtr__OilMistBombElements;
-
-    /// <summary>
-    /// Native method handles. Each one is tied to one exact signature, so changing a wrapper's
-    /// parameters means changing the handle it invokes.
-    /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_get_LevelModel_Public_get_LevelDefine_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_set_LevelModel_Public_set_Void_LevelDefine_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_get_ActorList_Public_get_List_1_Monster_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_LoadSceneSetting_Private_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_AddActorSetting_Public_Void_ActorSetting_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_SummonMonsterGroup_Public_Void_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_Load_MonstersAsync_Public_IEnumerator_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_Load_MonsterAsync_AssetBundle_Private_IEnumerator_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_StagingDeathProcess_Private_Static_Void_Monster_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_FindClosestActor_Private_ActorSetting_List_1_ActorSetting_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_Load_AdditiveMonsterAsync_AssetBundle_Private_IEnumerator_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_MonsterCompare_Private_Int32_ActorSetting_ActorSetting_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_UnLoad_Summonded_Private_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ResetScene_Public_Void_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_SetSpawnMonsterOnReset_Public_Void_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ResetMonster_Private_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ResetNPC_Private_Void_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_SpawnSummoned_Public_Void_Int32_Vector3_Vector3_Int32_Boolean_List_1_Int32_Action_1_Monster_Action_1_Monster_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_RemoveSummoned_Public_Void_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_IsSummoner_Public_Boolean_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_SpawMonsterAsync_Public_Void_ActorSetting_Action_2_Monster_ActorSetting_Action_1_Monster_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_OnMonsterInstantiated_Private_IEnumerator_ActorSetting_Action_2_Monster_ActorSetting_GameObject_MonsterDefine_Action_1_Monster_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateActorStateToInteractiveManager_Public_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_AddOilMistBomb_Public_Void_OilMistBombElement_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_RemoveOilMistBomb_Public_Void_OilMistBombElement_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_AddGraphite_Public_Void_GraphiteBulletElement_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_RemoveGraphite_Public_Void_GraphiteBulletElement_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ClearBulletElement_Public_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_GetGraphites_Public_List_1_GraphiteBulletElement_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_TryGetMonsterByDefineId_Public_Boolean_Int32_byref_Monster_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_TryGetMonsterInstanceIdByDefineId_Public_Boolean_Int32_byref_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_GetCustomPassVolumes_Public_Il2CppReferenceArray_1_CustomPassVolume_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_GetMonsterLoadState_Public_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ChangeActorLoadState_Public_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -1,11 +1,8 @@
 using System;
-using DevelopDebug;
-using Game.Runtime;
 using SysaTec;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Action = System.Action;
-using Controller.Boss.Multi;
 
 public partial class LevelRoot : CustomMonoBehaviour
 {

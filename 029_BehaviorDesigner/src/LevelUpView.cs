@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Cinemachine;
-using Framework;
-using Core;
-using Service;
-using UX;
 using GameDef;
-using GameDef.Message;
 using GameLogic;
 using Attribute = GameDef.Attribute;
 using Random = UnityEngine.Random;
-using Define;
+using SysaTec;
 
 // 升级UI界面
 public class LevelUpView : UIBehaviour

@@ -12,6 +12,7 @@ using SysaTec.Logic;
 using SysaTec.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec;
 
 /// <summary>
 /// View shown while a level loads. It holds the background image and tip text, the per-level

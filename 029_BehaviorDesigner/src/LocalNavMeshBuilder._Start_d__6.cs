@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -16,7 +15,6 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
 using Object = Il2CppSystem.Object;
 using Random = UnityEngine.Random;
 
@@ -449,21 +447,21 @@ public class LocalNavMeshBuilder : CustomMonoBehaviour
 		}
 	}
 
-	public unsafe AsyncOperation m_Operation
+	public unsafe UnityEngine.AsyncOperation m_Operation
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LocalNavMeshBuilder.NativeFieldInfoPtr_m_Operation);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			bool flag = intPtr2 == IntPtr.Zero;
-			AsyncOperation result;
+			UnityEngine.AsyncOperation result;
 			if (flag)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<AsyncOperation>(intPtr2);
+				result = Il2CppObjectPool.Get<UnityEngine.AsyncOperation>(intPtr2);
 			}
 			return result;
 		}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Timeline;
-using TsGameLogicDll;
 using UnityEngine;
 
 public partial class LocalPlayerController : ProcedureMonoSingleton<LocalPlayerController>

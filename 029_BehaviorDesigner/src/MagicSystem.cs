@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using GameDef;
 using ArchiveDef;
-using RhythmEditor.Script;
 using UnityEngine;
 using UnityEngine.UI;
-using HumbleUtility;
-using LinearAlgebra;
-using Tasks;
 public abstract class MagicSystem
 {
     public enum MagicSlotType

@@ -1,11 +1,8 @@
 using System;
 using System.Reflection;
-using Game.Map;
-using GameLogic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
-using Module = GameLogic.Module;
 
 /// <summary>
 /// Managed proxy for the native MathUtilityYux class; only the native method handle is resolved

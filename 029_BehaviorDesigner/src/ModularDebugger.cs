@@ -1,12 +1,9 @@
 using System;
 using System.Reflection;
-using Game.Map;
-using GameLogic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
-using Module = GameLogic.Module;
 
 /// <summary>
 /// Managed proxy for the native ModularDebugger class; its nested types resolve their class

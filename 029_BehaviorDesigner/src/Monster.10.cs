@@ -1,10 +1,6 @@
 using RootMotion.FinalIK;
-using SGameData;
-using SGameTeam;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using GuardianStrike_UIPro;
-using SoundEvent;
 using System;
 using Cinemachine;
 using RootMotion.Dynamics;

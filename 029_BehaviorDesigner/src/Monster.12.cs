@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using HS;
-using TaskHelper;
 
 public partial class Monster : CustomMonoBehaviour
 {
@@ -47,7 +45,6 @@ public partial class Monster : CustomMonoBehaviour
     /// </summary>
     public int? _NextTauntedTargetID;
 
-    public static readonly int WeightLimit = WEIGHT_LIMIT;
 
     /// <summary>
     /// Maps a target ID to its taunt count.
@@ -65,7 +62,7 @@ public partial class Monster : CustomMonoBehaviour
     public float _LowAreaConfidenceRecover = 0;
 
     //置信度区域
-    public ConfidenceArea _ConfidenceArea;
+    public SysaTec.Logic.ConfidenceArea _ConfidenceArea;
 
     //当前技能的置信度检查阶段
     public virtual int _SkillConfidenceLevel { get; set; } = 0;

@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Animation;
-using Basic;
 using BehaviorDesigner.Runtime;
-using BT;
-using CPG.HumanoidScaler;
-using LT.Tweening;
-using SysaTec.Utility;
-using SysaTec.MonoEx;
 using SysaTec.Tasks;
 using UnityEngine;
 using UnityEngine.AI;
@@ -18,6 +11,31 @@ using SysaTec;
 
 public partial class Monster : CustomMonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchMeshViewType_Public_Void_CharacterMeshViewType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster"), false, "SwitchMeshViewType", "Void", "CharacterMeshViewType");
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsActive_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster"), false, "IsActive", "Boolean");
+
+	/// <summary>
+	/// Whether the monster takes part in the scene now (RotateToTarget only turns an active one).
+	/// </summary>
+	public unsafe bool IsActive()
+	{
+		IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	/// <summary>
+	/// Switches the monster's body to the given mesh view (BaseGetHit hides it as MINI).
+	/// </summary>
+	public unsafe void SwitchMeshViewType(CharacterMeshViewType viewType)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&viewType);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchMeshViewType_Public_Void_CharacterMeshViewType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// 韧性下降时间
 	/// </summary>

@@ -50,6 +50,18 @@ public partial class Monster : CustomMonoBehaviour
 
     public sealed partial class __c__DisplayClass423_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_world;
+        private static readonly System.IntPtr NativeFieldInfoPtr_worldDelay;
+        static __c__DisplayClass423_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass423_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster>.NativeClassPtr, "<>c__DisplayClass423_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass423_0>.NativeClassPtr);
+        	NativeFieldInfoPtr_world = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass423_0>.NativeClassPtr, "world");
+        	NativeFieldInfoPtr_worldDelay = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass423_0>.NativeClassPtr, "worldDelay");
+        }
+        public __c__DisplayClass423_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         public unsafe bool world
         {
             get

@@ -30,7 +30,7 @@ public partial class Monster : CustomMonoBehaviour
 
     public Il2CppSystem.Collections.Generic.List<UnityEngine.Renderer> _MeshRenderers { get; set; }
 
-    public MonsterModel _ActorModel { get; set; }
+    public SysaTec.Logic.MonsterModel _ActorModel { get; set; }
 
     public SceneSettingDef.ActorSetting _ActorSetting { get; set; }
 
@@ -38,13 +38,7 @@ public partial class Monster : CustomMonoBehaviour
 
     public UnityEngine.Animator _Animator { get; set; }
 
-    /// <summary>
-    /// Il2CppReferenceArray wraps a native IL2CPP array, so its length is fixed. Replacing the
-    /// contents means assigning a new array.
-    /// </summary>
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MagicaCloth2.MagicaCloth> _Magicacloth { get; set; }
 
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MagicaCloth2.MagicaPlaneCollider> _MagicaPlaneColliders { get; set; }
 
     public MonsterAttachPoint _AttachPoint { get; set; }
 

@@ -1,6 +1,5 @@
 using BehaviorDesigner.Runtime;
 using SysaTec;
-using SysaTec.DataProxy;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

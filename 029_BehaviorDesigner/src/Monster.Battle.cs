@@ -1,11 +1,8 @@
 using System;
 using BehaviorDesigner.Runtime;
-using DevelopDebug;
-using Framework.AppFacade;
 using GameDef;
 using GameLogic;
 using SysaTec;
-using Project.Path;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.AI;

@@ -1,5 +1,4 @@
 using BehaviorDesigner.Runtime;
-using ExcelConfig;
 using Unity.Mathematics;
 using UnityEngine;
 

@@ -1,26 +1,10 @@
 using System.Collections.Generic;
 using BehaviorDesigner.Runtime;
-using DevelopDebug;
-using ExcelConfig;
-using FieldMsg;
-using Framework;
-using Framework.AppFacade;
-using Framework.Net;
-using Framework.Timer;
 using GameDef;
 using GameLogic;
-using OLD.Config;
-using ResCache;
 using SysaTec;
-using Project.Sensory;
-using Project.Path;
-using RedPoint;
-using FieldMatch;
-using RedPointDefine;
-using Settings;
 using UnityEngine;
 using UnityEngine.AI;
-using Community;
 
 /// <summary>
 /// MonsterComponent

@@ -1,6 +1,4 @@
 using UnityEngine;
-using SysaTec.Event;
-using SysaTec.MonoEx;
 
 
 #region 依赖

@@ -1,6 +1,5 @@
 using Bullets;
 using RootMotion.FinalIK;
-using SkillTime;
 using UnityEngine;
 
 /// <summary>
@@ -94,9 +93,9 @@ public class Monster10506NormalActionGroup : MonsterActionGroupParent
 	/// These timing properties return the base values unchanged, so they must be edited in the base
 	/// class or overridden here with new values.
 	/// </summary>
-	protected override float _BeExcuteAnimTime => base._BeExcuteAnimTime;
+	public override float _BeExcuteAnimTime => base._BeExcuteAnimTime;
 
-	protected override float _BeExcuteReturnTime => base._BeExcuteReturnTime;
+	public override float _BeExcuteReturnTime => base._BeExcuteReturnTime;
 
 	public override float StandUpFormLieTime()
 	{
@@ -139,7 +138,7 @@ public class Monster10506NormalActionGroup : MonsterActionGroupParent
 	/// <summary>
 	/// Calling base first keeps the base class's late-update logic running.
 	/// </summary>
-	protected override void OnLateUpdate()
+	public override void OnLateUpdate()
 	{
 		base.OnLateUpdate();
 	}

@@ -1,6 +1,5 @@
 using SysaTec.Tasks;
 using UnityEngine;
-using DevelopDebug;
 using Unity.Mathematics;
 using CriWare;
 

@@ -2,9 +2,6 @@ using System;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Bullets;
-using cpApi;
-using cpGameApi;
-using Event;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -12,14 +9,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Text;
-using Il2CppSystem.Threading.Tasks;
-using MonsterEnemies;
-using MonsterHouse;
 using SysaTec;
-using Task;
-using UiCommonNS;
 using UnityEngine;
-using UpdateFunctionNS;
 
 public partial class Monster10508NormalActionGroup : MonsterActionGroupParent
 {

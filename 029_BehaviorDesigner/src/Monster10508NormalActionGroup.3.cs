@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Common.Attributes;
-using Param = SysaTec.Event.Param;
 
 public partial class Monster10508NormalActionGroup : MonsterActionGroupParent
 {
@@ -443,6 +442,17 @@ public partial class Monster10508NormalActionGroup : MonsterActionGroupParent
     public sealed
         partial class __c__DisplayClass24_3 : Il2CppSystem.Object
     {
+        static __c__DisplayClass24_3()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass24_3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster10508NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass24_3");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass24_3>.NativeClassPtr);
+        	NativeFieldInfoPtr_effect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass24_3>.NativeClassPtr, "effect");
+        	NativeMethodInfoPtr__Dead_b__10_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass24_3>.NativeClassPtr, false, "_Dead_b__10", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass24_3>.NativeClassPtr, false, ".ctor", "Void");
+        }
+        public __c__DisplayClass24_3(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// These handles are static readonly, so the static constructor that assigns them must live
         /// in this class's other partial part.

@@ -13,6 +13,10 @@ public partial class Monster10508NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass24_6 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bu;
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass24_0_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Dead_b__17_Internal_Void_Param_0;
         /// <summary>
         /// Captured GameObject field of the native closure; reads and writes go straight to the
         /// native object's memory at the field offset resolved in the static constructor.

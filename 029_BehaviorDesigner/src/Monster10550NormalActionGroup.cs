@@ -1,29 +1,12 @@
 using GameDef;
-using Timeline;
-using Audio;
 using RootMotion.FinalIK;
 using Bullets;
-using Player;
-using Level;
-using Core;
-using Database;
-using Timeline.Node;
-using Common.Util;
-using Animation;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using UnityEngine.Events;
-using LevelMod;
 using UnityEngine.Rendering.HighDefinition;
 using MagicaCloth2;
-using EmotionCheck;
 using Logic;
-using Core.Model.Rpc;
-using Action;
-using Simcop;
-using Room;
-using Item;
-using Common.Tools;
 using Il2CppSystem.Collections.Generic;
 
 
@@ -110,7 +93,7 @@ public class Monster10550NormalActionGroup : MonsterActionGroupParent {
     void OnIKGetPosUpdate() {
         
     }
-    protected override void OnLateUpdate() {
+    public override void OnLateUpdate() {
         
 
        

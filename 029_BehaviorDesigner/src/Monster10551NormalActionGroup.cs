@@ -1,20 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;
-using Animancer;
 using BehaviorDesigner.Runtime.Tasks;
-using BepInEx.Configuration;
 using Bullets;
 using Cinemachine;
-using CriMw.CriWare;
-using DevelopDebug;
-using HighlightPlus;
-using Implementations.Tasks.Indicator;
-using Implementations.Tasks.InputDir;
-using Implementations.Tasks.PoseDown;
-using Implementations.Tasks.Shake;
-using Implementations.Umamusume;
-using Implementations.Umamusume.SG00012;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -25,11 +14,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using RootMotion.FinalIK;
 using SysaTec;
-using SysaTec.MonoEx;
 using Unity.AI.Navigation;
 using UnityEngine;
 using UnityEngine.UI;
-using cos;
 
 /// <summary>
 /// Wrapper for the boss's normal action group. Every action is forwarded to the native

@@ -1,6 +1,4 @@
 using Cinemachine;
-using DarkTonic.MasterAudio;
-using SysaTec.MonoEx;
 using System;
 using System.Collections.Immutable;
 using UnityEngine;

@@ -9,6 +9,20 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c : Object
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__30_16;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__30_19;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__30_22;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__32_11;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__32_5;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__32_8;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__32_11_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__32_5_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__32_8_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Ready_b__30_16_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Ready_b__30_19_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Ready_b__30_22_Internal_Void_GameObject_Object_0;
 		/// <summary>
 		/// Shared singleton instance of the nested native class; each read fetches the current
 		/// native static value, so it reflects changes made on the native side.
@@ -37,13 +51,13 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 		/// Cached callback stored in a native static field; null until the native code first fills
 		/// it, and readers must allow for that.
 		/// </summary>
-		public static unsafe Action<GameObject, Object> __9__30_16
+		public static unsafe Il2CppSystem.Action<GameObject, Object> __9__30_16
 		{
 			get
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_16, (void*)(&value));
-				Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Action<GameObject, Object>>(value) : null);
+				Il2CppSystem.Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Object>>(value) : null);
 				return result;
 			}
 			set
@@ -52,13 +66,13 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 			}
 		}
 
-		public static unsafe Action<GameObject, Object> __9__30_19
+		public static unsafe Il2CppSystem.Action<GameObject, Object> __9__30_19
 		{
 			get
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_19, (void*)(&value));
-				Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Action<GameObject, Object>>(value) : null);
+				Il2CppSystem.Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Object>>(value) : null);
 				return result;
 			}
 			set
@@ -67,13 +81,13 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 			}
 		}
 
-		public static unsafe Action<GameObject, Object> __9__30_22
+		public static unsafe Il2CppSystem.Action<GameObject, Object> __9__30_22
 		{
 			get
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_22, (void*)(&value));
-				Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Action<GameObject, Object>>(value) : null);
+				Il2CppSystem.Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Object>>(value) : null);
 				return result;
 			}
 			set
@@ -82,13 +96,13 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 			}
 		}
 
-		public static unsafe Action<GameObject, Object> __9__32_5
+		public static unsafe Il2CppSystem.Action<GameObject, Object> __9__32_5
 		{
 			get
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_5, (void*)(&value));
-				Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Action<GameObject, Object>>(value) : null);
+				Il2CppSystem.Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Object>>(value) : null);
 				return result;
 			}
 			set
@@ -97,13 +111,13 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 			}
 		}
 
-		public static unsafe Action<GameObject, Object> __9__32_8
+		public static unsafe Il2CppSystem.Action<GameObject, Object> __9__32_8
 		{
 			get
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_8, (void*)(&value));
-				Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Action<GameObject, Object>>(value) : null);
+				Il2CppSystem.Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Object>>(value) : null);
 				return result;
 			}
 			set
@@ -112,13 +126,13 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 			}
 		}
 
-		public static unsafe Action<GameObject, Object> __9__32_11
+		public static unsafe Il2CppSystem.Action<GameObject, Object> __9__32_11
 		{
 			get
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_11, (void*)(&value));
-				Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Action<GameObject, Object>>(value) : null);
+				Il2CppSystem.Action<GameObject, Object> result = ((value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Object>>(value) : null);
 				return result;
 			}
 			set

@@ -11,6 +11,10 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass32_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_root;
+		private static readonly System.IntPtr NativeFieldInfoPtr_root2;
 		public unsafe Transform root
 		{
 			get

@@ -381,6 +381,18 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster10560NormalActionGroup/<>c__DisplayClass49_1")]
     public sealed partial class __c__DisplayClass49_1 : Il2CppSystem.Object
     {
+        static __c__DisplayClass49_1()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster10560NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass49_1");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr);
+        	NativeFieldInfoPtr_field_Public___c__DisplayClass49_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr, "field_Public___c__DisplayClass49_0_0");
+        	NativeFieldInfoPtr_point = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr, "point");
+        	NativeMethodInfoPtr__SpineFireCharge_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr, false, "_SpineFireCharge_b__0", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr, false, ".ctor", "Void");
+        }
+        public __c__DisplayClass49_1(System.IntPtr pointer) : base(pointer)
+        {
+        }
         [CallerCount(2702)]
         [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass49_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass49_1>.NativeClassPtr))

@@ -42,7 +42,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__MoveSwitch;
 
     public unsafe bool _MoveToTargetSwitch
     {
@@ -56,7 +55,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__MoveToTargetSwitch;
 
     public unsafe bool _ModleChange2Private
     {
@@ -70,7 +68,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__ModleChange2Private;
 
     public unsafe bool _ReverseMoveTotargetSwitch
     {
@@ -84,7 +81,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__ReverseMoveTotargetSwitch;
 
     public unsafe bool _Check
     {
@@ -98,7 +94,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__Check;
 
     /// <summary>
     /// Reads and writes the boss data reference. The getter returns null when the native field is
@@ -135,7 +130,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__BossData;
 
     public unsafe bool _R1Combo
     {
@@ -149,7 +143,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__R1Combo;
 
     public unsafe bool _R4Combo
     {
@@ -163,7 +156,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__R4Combo;
 
     public unsafe bool _R5Combo
     {
@@ -177,7 +169,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__R5Combo;
 
     public unsafe int _TestCombo
     {
@@ -193,7 +184,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__TestCombo;
 
     /// <summary>
     /// Holds the target Player reference. Null on read means no native object is assigned.
@@ -222,7 +212,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__CheckTarget;
 
     /// <summary>
     /// Camera reset flag. Native code may read or clear it at any moment, so cache no copy of it
@@ -240,7 +229,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__CameraReset;
 
     /// <summary>
     /// The whole array reference is read or replaced. Writing elements through the returned wrapper
@@ -269,7 +257,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__ExtraArmsPrivate;
 
     public unsafe Vector2 _FixedMoveDir
     {
@@ -285,7 +272,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__FixedMoveDir;
 
     public unsafe float _FixedMoveSpeed
     {
@@ -301,7 +287,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__FixedMoveSpeed;
 
     public unsafe float _FixedMoveTime2
     {
@@ -315,7 +300,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__FixedMoveTime2;
 
     public unsafe float _MaxMoveDis2
     {
@@ -329,7 +313,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__MaxMoveDis2;
 
     public unsafe float _CurrentTimeC
     {
@@ -343,7 +326,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__CurrentTimeC;
 
     public unsafe float _FixedTargetDis2
     {
@@ -357,7 +339,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__FixedTargetDis2;
 
     public unsafe float _FarCanFixDistance
     {
@@ -371,7 +352,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__FarCanFixDistance;
 
     /// <summary>
     /// Inner anchor transform. The same null-to-zero rules apply as for the other reference fields.
@@ -399,7 +379,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__Inside;
 
     /// <summary>
     /// Outer anchor transform. The same null-to-zero rules apply as for the other reference fields.
@@ -427,7 +406,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__Outside;
 
     /// <summary>
     /// Flag read and written in place in native memory, with the same per-access offset lookup as
@@ -445,7 +423,6 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
         }
     }
 
-    private static readonly IntPtr NativeFieldInfoPtr__LockPointIn;
 
     /// <summary>
     /// Wraps the nested native type found by the name "&lt;&gt;c" under this class. It holds one
@@ -575,6 +552,24 @@ public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Monster1203NormalActionGroup/<>c__DisplayClass85_0")]
     public sealed partial class __c__DisplayClass85_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass85_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1203NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass85_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "__4__this");
+        	NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "__9__1");
+        	NativeFieldInfoPtr_endDis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "endDis");
+        	NativeFieldInfoPtr_endTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "endTime");
+        	NativeFieldInfoPtr_maxDis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "maxDis");
+        	NativeFieldInfoPtr_minDis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "minDis");
+        	NativeFieldInfoPtr_startTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "startTime");
+        	NativeMethodInfoPtr__FixedMoveToTarget_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, false, "_FixedMoveToTarget_b__0", "Void", "Param");
+        	NativeMethodInfoPtr__FixedMoveToTarget_b__1_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, false, "_FixedMoveToTarget_b__1", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, false, ".ctor", "Void");
+        }
+        public __c__DisplayClass85_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// Handles for the captured fields and methods of the nested type. Each value is a runtime
         /// field or method handle, not the data itself.

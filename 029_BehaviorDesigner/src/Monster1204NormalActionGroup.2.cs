@@ -2,12 +2,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppModel;
-using Il2CppParamModel;
-using Monster1204AI;
 using System;
 using System.Runtime.CompilerServices;
-using Tactics;
 using UnityEngine;
 
 public partial class Monster1204NormalActionGroup : MonsterActionGroupParent

@@ -2,16 +2,10 @@ using SysaTec.Logic;
 using UnityEngine;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime;
-using SysaTec.Utility;
-using SysaTec.Event;
 using UnityEngine.AI;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3;
-using LogicResource;
 using SysaTec;
 using UnityEngine.Playables;
 using Cinemachine;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityTransform;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityGameObject;
 
 /// <summary>
 /// BOSS1204的一般行为

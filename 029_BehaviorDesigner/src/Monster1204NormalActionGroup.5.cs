@@ -9,6 +9,16 @@ public partial class Monster1204NormalActionGroup : MonsterActionGroupParent
 {
     public partial class ChargeCycle : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Effect;
+        static ChargeCycle()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<ChargeCycle>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1204NormalActionGroup>.NativeClassPtr, "ChargeCycle");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ChargeCycle>.NativeClassPtr);
+        	NativeFieldInfoPtr_Effect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ChargeCycle>.NativeClassPtr, "Effect");
+        }
+        public ChargeCycle(System.IntPtr pointer) : base(pointer)
+        {
+        }
         public bool _CheckChargeDamage;
         public float _currentArea;
         public float _StartTime;

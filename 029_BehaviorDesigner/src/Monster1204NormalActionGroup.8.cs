@@ -355,6 +355,17 @@ public partial class Monster1204NormalActionGroup : MonsterActionGroupParent {
     }
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Monster1204NormalActionGroup/<>c__DisplayClass80_4")]
     public sealed partial class __c__DisplayClass80_4 : Il2CppSystem.Object {
+        static __c__DisplayClass80_4()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass80_4>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1204NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass80_4");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass80_4>.NativeClassPtr);
+        	NativeFieldInfoPtr_go = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass80_4>.NativeClassPtr, "go");
+        	NativeMethodInfoPtr__Attack_Ready_b__30_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass80_4>.NativeClassPtr, false, "_Attack_Ready_b__30", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass80_4>.NativeClassPtr, false, ".ctor", "Void");
+        }
+        public __c__DisplayClass80_4(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// Handles for the go field, constructor and callback of this closure. Each is zero until
         /// it has been assigned from the native class.

@@ -314,6 +314,19 @@ public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster120502NormalActionGroup/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120502NormalActionGroup>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__44_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__44_0");
+			NativeFieldInfoPtr___9__57_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__57_4");
+			NativeFieldInfoPtr___9__57_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__57_5");
+			NativeMethodInfoPtr__Dead_b__44_0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Dead_b__44_0", "Void", "Param");
+			NativeMethodInfoPtr__ExcuteSkillCheck_b__57_4_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ExcuteSkillCheck_b__57_4", "Void");
+			NativeMethodInfoPtr__ExcuteSkillCheck_b__57_5_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ExcuteSkillCheck_b__57_5", "Void");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Void");
+		}
 		/// <summary>
 		/// Handles to the cached delegate slots and compiler-generated methods of the nested helper
 		/// class, resolved in the outer type's static setup.
@@ -327,6 +340,9 @@ public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
 		private static readonly IntPtr NativeMethodInfoPtr__ExcuteSkillCheck_b__57_4_Internal_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ExcuteSkillCheck_b__57_5_Internal_Void_0;
 
+		public __c(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster120502NormalActionGroup.__c>.NativeClassPtr))

@@ -9,6 +9,16 @@ public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
 
 	public sealed partial class __c__DisplayClass38_3 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_go;
+		static __c__DisplayClass38_3()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120502NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass38_3");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_3>.NativeClassPtr);
+			NativeFieldInfoPtr_go = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_3>.NativeClassPtr, "go");
+		}
+		public __c__DisplayClass38_3(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		public unsafe GameObject go
 		{
 			get

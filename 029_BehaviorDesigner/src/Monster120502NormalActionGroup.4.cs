@@ -6,6 +6,12 @@ using SysaTec;
 
 public partial class Monster120502NormalActionGroup : MonsterActionGroupParent {
     public sealed partial class __c__DisplayClass62_0 : Il2CppSystem.Object {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr_index;
+        private static readonly System.IntPtr NativeMethodInfoPtr__R9CreatBall_b__0_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__R9CreatBall_b__1_Internal_Void_GameObject_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Binds the native closure class nested in the owning behaviour's class; the owner's class
         /// pointer must already be resolved, since the nested type is looked up through it by name.

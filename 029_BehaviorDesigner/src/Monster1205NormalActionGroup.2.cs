@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
@@ -14,7 +13,7 @@ using Il2CppSystem;
 /// Each wrapper forwards one native callback with the same shape: check the receiver, pack the
 /// arguments, invoke, then rethrow any native exception.
 /// </summary>
-public class Monster1205NormalActionGroup : MonsterActionGroupParent
+public partial class Monster1205NormalActionGroup : MonsterActionGroupParent
 {
   /// <summary>
   /// Each pointer identifies one native method and is used only as the method argument to

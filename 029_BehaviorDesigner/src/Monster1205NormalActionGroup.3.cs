@@ -286,6 +286,31 @@ public partial class Monster1205NormalActionGroup : MonsterActionGroupParent {
 	[System.Serializable]
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("Monster1205NormalActionGroup/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object {
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__56_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__56_2");
+			NativeFieldInfoPtr___9__59_10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_10");
+			NativeFieldInfoPtr___9__59_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_3");
+			NativeFieldInfoPtr___9__59_30 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_30");
+			NativeFieldInfoPtr___9__59_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_4");
+			NativeFieldInfoPtr___9__59_6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_6");
+			NativeFieldInfoPtr___9__59_7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_7");
+			NativeFieldInfoPtr___9__59_9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__59_9");
+			NativeFieldInfoPtr___9__62_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__62_2");
+			NativeMethodInfoPtr__Attack_Attack_b__59_10_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_10", "Single", "Single");
+			NativeMethodInfoPtr__Attack_Attack_b__59_30_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_30", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__59_3_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_3", "Single", "Single");
+			NativeMethodInfoPtr__Attack_Attack_b__59_4_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_4", "Single", "Single");
+			NativeMethodInfoPtr__Attack_Attack_b__59_6_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_6", "Single", "Single");
+			NativeMethodInfoPtr__Attack_Attack_b__59_7_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_7", "Single", "Single");
+			NativeMethodInfoPtr__Attack_Attack_b__59_9_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__59_9", "Single", "Single");
+			NativeMethodInfoPtr__Attack_Ready_b__56_2_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Ready_b__56_2", "Void", "Param");
+			NativeMethodInfoPtr__OnLateUpdate_b__62_2_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_OnLateUpdate_b__62_2", "Void");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Void");
+		}
 		// Fields
 		private static readonly nint NativeFieldInfoPtr___9;
 
@@ -341,6 +366,9 @@ public partial class Monster1205NormalActionGroup : MonsterActionGroupParent {
 
 		private static readonly nint NativeMethodInfoPtr__OnLateUpdate_b__62_2_Internal_Void_0;
 
+		public __c(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[Il2CppInterop.Common.Attributes.CallerCount(2702)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1205NormalActionGroup.__c>.NativeClassPtr)) {

@@ -9,6 +9,13 @@ public partial class Monster1205NormalActionGroup
 {
 	public sealed partial class __c__DisplayClass60_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_actionGroupDefine;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_HitStop_b__0_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_HitStop_b__1_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_HitStop_b__2_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_HitStop_b__3_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		public unsafe Monster1205NormalActionGroup __4__this
 		{
 			get

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSystem.Linq.Expressions;
 
 public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {

@@ -14,6 +14,25 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster120601NormalActionGroup/<>c")]
 	public sealed partial class __c : Object
 	{
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120601NormalActionGroup>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__53_29 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__53_29");
+			NativeFieldInfoPtr___9__70_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__70_3");
+			NativeFieldInfoPtr___9__70_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__70_4");
+			NativeFieldInfoPtr___9__71_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__71_1");
+			NativeFieldInfoPtr___9__71_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__71_3");
+			NativeFieldInfoPtr___9__71_5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__71_5");
+			NativeMethodInfoPtr__Attack_Attack_b__53_29_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Attack_Attack_b__53_29", "Void", "GameObject", "Object");
+			NativeMethodInfoPtr__R11Ray_b__70_3_Internal_Single_Single_Vector3_Quaternion_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_R11Ray_b__70_3", "Single", "Single", "Vector3", "Quaternion");
+			NativeMethodInfoPtr__R11Ray_b__70_4_Internal_Void_GameObject_BulletFactory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_R11Ray_b__70_4", "Void", "GameObject", "BulletFactory");
+			NativeMethodInfoPtr__R13CreatLance_b__71_1_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_R13CreatLance_b__71_1", "Single", "Single");
+			NativeMethodInfoPtr__R13CreatLance_b__71_3_Internal_Single_Single_Vector3_Quaternion_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_R13CreatLance_b__71_3", "Single", "Single", "Vector3", "Quaternion");
+			NativeMethodInfoPtr__R13CreatLance_b__71_5_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_R13CreatLance_b__71_5", "ValueTuple<Single,Single,String,Nullable<DamageSourceType>,Nullable<DamageSourceType>,Action<GameObject,BulletFactory>>");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Void");
+		}
 		/// <summary>
 		/// Handle of the native static field holding the shared instance of this closure class.
 		/// </summary>
@@ -58,6 +77,9 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 		/// native constructor on it; if that throws, the managed wrapper already exists but the
 		/// exception is still raised.
 		/// </summary>
+		public __c(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()
@@ -106,7 +128,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37303, XrefRangeEnd = 37306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe ValueTuple<float, float, string, Nullable<GameDef.DamageSourceType>, Nullable<GameDef.DamageSourceType>, Action<GameObject, BulletFactory>> _R13CreatLance_b__71_5()
+		public unsafe Il2CppSystem.ValueTuple<float, float, string, Il2CppSystem.Nullable<GameDef.DamageSourceType>, Il2CppSystem.Nullable<GameDef.DamageSourceType>, Il2CppSystem.Action<GameObject, BulletFactory>> _R13CreatLance_b__71_5()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -116,7 +138,7 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The six-element tuple is built from the native pointer: two floats, a string, two
 			// optional damage source types and a callback taking a GameObject and a BulletFactory.
-			return new ValueTuple<float, float, string, Nullable<GameDef.DamageSourceType>, Nullable<GameDef.DamageSourceType>, Action<GameObject, BulletFactory>>(value);
+			return new Il2CppSystem.ValueTuple<float, float, string, Il2CppSystem.Nullable<GameDef.DamageSourceType>, Il2CppSystem.Nullable<GameDef.DamageSourceType>, Il2CppSystem.Action<GameObject, BulletFactory>>(value);
 		}
 	}
 

@@ -11,6 +11,21 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass85_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dir;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedDis;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedEndTime;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedStartTime;
+		private static readonly System.IntPtr NativeFieldInfoPtr_hasPhantom;
+		private static readonly System.IntPtr NativeFieldInfoPtr_type;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__0_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__1_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__2_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__3_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Forwards one Param to the native callback _ThunderStep_b__0 on this object.
 		/// </summary>

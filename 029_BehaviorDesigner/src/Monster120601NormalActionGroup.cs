@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using SysaTec.MonoEx;
 using UnityEngine;
 
 public partial class Monster120601NormalActionGroup : MonsterActionGroupParent

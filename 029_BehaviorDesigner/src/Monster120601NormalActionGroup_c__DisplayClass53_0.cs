@@ -10,6 +10,43 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass53_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__24;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__25;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__26;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__30;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__31;
+        private static readonly System.IntPtr NativeFieldInfoPtr_actionType;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__0_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__17_Internal_Void_GameObject_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__18_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__19_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__1_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__20_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__23_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__24_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__25_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__26_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__2_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__30_Internal_Void_GameObject_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__31_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__6_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0;
         /// <summary>
         /// Reads the native reference stored in the closure's owner slot; the field offset is
         /// resolved at runtime from the field handle looked up in the static constructor, so it

@@ -10,6 +10,16 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster120601NormalActionGroup/<>c__DisplayClass53_1")]
     public sealed partial class __c__DisplayClass53_1 : Il2CppSystem.Object
     {
+        static __c__DisplayClass53_1()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120601NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass53_1");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr);
+        	NativeFieldInfoPtr_field_Public___c__DisplayClass53_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr, "field_Public___c__DisplayClass53_0_0");
+        	NativeFieldInfoPtr_pos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr, "pos");
+        	NativeMethodInfoPtr__Attack_Attack_b__27_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr, false, "_Attack_Attack_b__27", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__28_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr, false, "_Attack_Attack_b__28", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_1>.NativeClassPtr, false, ".ctor", "Void");
+        }
         private static readonly nint NativeFieldInfoPtr_pos;
 
         private static readonly nint NativeFieldInfoPtr_field_Public___c__DisplayClass53_0_0;
@@ -24,6 +34,9 @@ public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
         /// Allocates a new native object of this class, then runs its native constructor through
         /// the runtime, so the managed wrapper and the native state are both initialised.
         /// </summary>
+        public __c__DisplayClass53_1(System.IntPtr pointer) : base(pointer)
+        {
+        }
         [CallerCount(2702)]
         [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass53_1()

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.ConstrainedExecution;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -15,6 +14,22 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass114_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__2;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__3;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dir;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedDis;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedEndTime;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedMove;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fixedStartTime;
+		private static readonly System.IntPtr NativeFieldInfoPtr_hasPhantom;
+		private static readonly System.IntPtr NativeFieldInfoPtr_type;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__0_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__1_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__2_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ThunderStep_b__3_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		public unsafe Monster120602NormalActionGroup __4__this
 		{
 			get
@@ -351,6 +366,17 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster120602NormalActionGroup/<>c__DisplayClass115_0")]
 	public sealed partial class __c__DisplayClass115_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass115_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120602NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass115_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr_type = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr, "type");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr, false, ".ctor", "Void");
+		}
+		public __c__DisplayClass115_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		/// <summary>
 		/// This closure only captures the owner and an action type; its handles are declared here
 		/// and set up elsewhere in the partial class.

@@ -1,11 +1,8 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Field;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using System;
 using UnityEngine;
 
@@ -13,6 +10,14 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass119_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_count;
+		private static readonly System.IntPtr NativeFieldInfoPtr_deltaDis;
+		private static readonly System.IntPtr NativeFieldInfoPtr_face;
+		private static readonly System.IntPtr NativeFieldInfoPtr_firstDis;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ownPos;
+		private static readonly System.IntPtr NativeFieldInfoPtr_type;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass119_0()
 		{
 			// The nested type is resolved through the outer class pointer, so the outer class must
@@ -398,6 +403,21 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster120602NormalActionGroup/<>c__DisplayClass120_1")]
 	public sealed partial class __c__DisplayClass120_1 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass120_1()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120602NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass120_1");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr);
+			NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, "__9__1");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass120_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, "field_Public___c__DisplayClass120_0_0");
+			NativeFieldInfoPtr_index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, "index");
+			NativeFieldInfoPtr_scale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, "scale");
+			NativeMethodInfoPtr__GroundSwords_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, false, "_GroundSwords_b__0", "Void", "Param");
+			NativeMethodInfoPtr__GroundSwords_b__1_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, false, "_GroundSwords_b__1", "Void", "GameObject", "Object");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass120_1>.NativeClassPtr, false, ".ctor", "Void");
+		}
+		public __c__DisplayClass120_1(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		private static readonly nint NativeFieldInfoPtr_scale;
 
 		private static readonly nint NativeFieldInfoPtr_index;

@@ -9,6 +9,20 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass121_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_radius;
+        private static readonly System.IntPtr NativeFieldInfoPtr_scale;
+        private static readonly System.IntPtr NativeFieldInfoPtr_type;
+        static __c__DisplayClass121_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass121_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120602NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass121_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass121_0>.NativeClassPtr);
+        	NativeFieldInfoPtr_radius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass121_0>.NativeClassPtr, "radius");
+        	NativeFieldInfoPtr_scale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass121_0>.NativeClassPtr, "scale");
+        	NativeFieldInfoPtr_type = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass121_0>.NativeClassPtr, "type");
+        }
+        public __c__DisplayClass121_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         public unsafe float radius
         {
             get

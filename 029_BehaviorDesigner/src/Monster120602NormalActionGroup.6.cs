@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 
@@ -10,6 +9,75 @@ public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass77_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass77_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120602NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass77_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "__4__this");
+        	NativeFieldInfoPtr___9__48 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "__9__48");
+        	NativeFieldInfoPtr___9__49 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "__9__49");
+        	NativeFieldInfoPtr_actionType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "actionType");
+        	NativeMethodInfoPtr__Attack_Ready_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__0", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__10_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__10", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__11_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__11", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__12_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__12", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__13_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__13", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__14_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__14", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__15_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__15", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__16_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__16", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__17_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__17", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__18_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__18", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__19_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__19", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__1_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__1", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__20_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__20", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__21_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__21", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__22_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__22", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__23_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__23", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__24_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__24", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__25_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__25", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__26_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__26", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__27_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__27", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__28_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__28", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__29_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__29", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__2_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__2", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__30_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__30", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__31_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__31", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__32_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__32", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__33_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__33", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__34_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__34", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__35_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__35", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__36_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__36", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__37_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__37", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__38_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__38", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__39_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__39", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__3_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__3", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__40_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__40", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__41_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__41", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__42_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__42", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__43_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__43", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__44_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__44", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__45_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__45", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__46_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__46", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__47_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__47", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__48_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__48", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__49_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__49", "Void", "GameObject", "Object");
+        	NativeMethodInfoPtr__Attack_Ready_b__4_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__4", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__53_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__53", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__54_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__54", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__55_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__55", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__56_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__56", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__57_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__57", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__58_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__58", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__5_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__5", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__6_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__6", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__7_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__7", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__8_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__8", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Ready_b__9_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, "_Attack_Ready_b__9", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, false, ".ctor", "Void");
+        }
+        public __c__DisplayClass77_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// Each method in this class follows the same order: check the receiver, pack the one
         /// argument, invoke the native method, then raise any error it reported. Keep that order if

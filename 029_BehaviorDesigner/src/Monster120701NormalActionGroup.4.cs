@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityAnimator;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using LGame;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
@@ -63,10 +61,6 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
     {
     }
     
-    /// <summary>
-    /// The private setter means only code inside this type can change the flag.
-    /// </summary>
-    public bool _ChangeStateStart { get; private set; }
 
     public Il2CppReferenceArray<SkinnedMeshRenderer> skinnedMeshRenderers;
     

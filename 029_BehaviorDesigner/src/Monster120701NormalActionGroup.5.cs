@@ -8,6 +8,22 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass61_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__10;
+		private static readonly System.IntPtr NativeFieldInfoPtr_headcore;
+		private static readonly System.IntPtr NativeFieldInfoPtr_headcore2;
+		static __c__DisplayClass61_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass61_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr___9__10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "__9__10");
+			NativeFieldInfoPtr_headcore = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "headcore");
+			NativeFieldInfoPtr_headcore2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr, "headcore2");
+		}
+		public __c__DisplayClass61_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		/// <summary>
 		/// Reads and writes go straight to the native object's field slot; the offset is resolved
 		/// per access from the field handle, so no managed copy of the reference is kept.
@@ -319,6 +335,20 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster120701NormalActionGroup/<>c__DisplayClass68_0")]
 	public sealed partial class __c__DisplayClass68_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass68_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass68_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr, "__9__1");
+			NativeFieldInfoPtr_pos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr, "pos");
+			NativeMethodInfoPtr__OnLateFixedUpdate_b__0_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr, false, "_OnLateFixedUpdate_b__0", "Void", "GameObject", "Object");
+			NativeMethodInfoPtr__OnLateFixedUpdate_b__1_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr, false, "_OnLateFixedUpdate_b__1", "Void", "Param");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr, false, ".ctor", "Void");
+		}
+		public __c__DisplayClass68_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		/// <summary>
 		/// Holds the handles for the position and owner captured by the late-fixed-update lambdas,
 		/// plus a cached delegate slot.

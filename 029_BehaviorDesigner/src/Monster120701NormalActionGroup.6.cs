@@ -9,6 +9,24 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass82_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr_endTime;
+        private static readonly System.IntPtr NativeFieldInfoPtr_maxDis;
+        private static readonly System.IntPtr NativeFieldInfoPtr_minDis;
+        private static readonly System.IntPtr NativeFieldInfoPtr_startTime;
+        static __c__DisplayClass82_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass82_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr, "__9__1");
+        	NativeFieldInfoPtr_endTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr, "endTime");
+        	NativeFieldInfoPtr_maxDis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr, "maxDis");
+        	NativeFieldInfoPtr_minDis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr, "minDis");
+        	NativeFieldInfoPtr_startTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass82_0>.NativeClassPtr, "startTime");
+        }
+        public __c__DisplayClass82_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// Reads the float straight from the native object at the field's resolved offset, so a
         /// value set from native code is seen at once.
@@ -402,10 +420,22 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster120701NormalActionGroup/<>c__DisplayClass89_0")]
     public sealed partial class __c__DisplayClass89_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass89_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass89_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass89_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass89_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass89_0>.NativeClassPtr, "__4__this");
+        	NativeFieldInfoPtr_vector3s = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass89_0>.NativeClassPtr, "vector3s");
+        	NativeMethodInfoPtr__CreatePowderBoom_b__0_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass89_0>.NativeClassPtr, false, "_CreatePowderBoom_b__0", "Void", "GameObject", "Object");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass89_0>.NativeClassPtr, false, ".ctor", "Void");
+        }
         /// <summary>
         /// Allocates the native "&lt;&gt;c__DisplayClass89_0" object and runs its native
         /// constructor, raising any exception it reports.
         /// </summary>
+        public __c__DisplayClass89_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         [CallerCount(2702)]
         [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass89_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass89_0>.NativeClassPtr))

@@ -4,9 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using Trans;
 using UnityEngine;
-using WireBuider;
 
 public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 {

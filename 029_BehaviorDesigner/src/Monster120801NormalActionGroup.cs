@@ -623,14 +623,14 @@ public class Monster120801NormalActionGroup : MonsterActionGroupParent
 	{
 	}
 
-	public unsafe Boss1208Data _BossData
+	public unsafe SysaTec.Boss1208Data _BossData
 	{
 		get
 		{
 			// The field offset is fetched from the runtime on every access. The accessor throws if
 			// this wrapper no longer refers to a native object.
 			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Monster120801NormalActionGroup.NativeFieldInfoPtr__BossData));
-			Boss1208Data result;
+			SysaTec.Boss1208Data result;
 			// A zero field value is reported as null instead of being wrapped.
 			if (value == IntPtr.Zero)
 			{
@@ -639,7 +639,7 @@ public class Monster120801NormalActionGroup : MonsterActionGroupParent
 			else
 			{
 				// A non-zero pointer is mapped to a managed wrapper through the object pool.
-				result = Il2CppObjectPool.Get<Boss1208Data>(value);
+				result = Il2CppObjectPool.Get<SysaTec.Boss1208Data>(value);
 			}
 			return result;
 		}

@@ -5,8 +5,6 @@ using Random = UnityEngine.Random;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Unity.Math;
-using Language.Lua;
-using HighlightPlus;
 using AnimationEvent = UnityEngine.AnimationEvent;
 using Animator = UnityEngine.Animator;
 using Object = System.Object;
@@ -14,7 +12,6 @@ using Vector2 = UnityEngine.Vector2;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif
-using Cysharp.Threading.Tasks;
 using Bullets;
 using AnimationType = AnimationHelper.AnimationType;
 using System.Threading.Tasks;

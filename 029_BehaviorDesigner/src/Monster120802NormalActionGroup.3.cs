@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Unity.Mathematics;
-using Unity.Timeline;
 using UnityEngine.Playables;
-using Vfx;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -17,6 +15,22 @@ public partial class Monster120802NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass56_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__10;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__11;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__12;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__9;
+		static __c__DisplayClass56_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120802NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass56_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr);
+			NativeFieldInfoPtr___9__10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "__9__10");
+			NativeFieldInfoPtr___9__11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "__9__11");
+			NativeFieldInfoPtr___9__12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "__9__12");
+			NativeFieldInfoPtr___9__9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass56_0>.NativeClassPtr, "__9__9");
+		}
+		public __c__DisplayClass56_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		/// <summary>
 		/// Two BulletFactory callbacks and two object-typed callbacks are kept in separate slots. A
 		/// setter given null stores zero, and the matching getter then returns null again.

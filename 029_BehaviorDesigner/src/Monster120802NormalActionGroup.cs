@@ -5,6 +5,90 @@ using Il2CppInterop.Runtime.Runtime;
 
 public unsafe partial class Monster120802NormalActionGroup : MonsterActionGroupParent
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Dead_Public_Virtual_Void_DeadType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Enter_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Exit_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FootL_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FootR_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Relive_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetAttackParams_Public_Virtual_Void_ActionType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr_Knife_Return;
+    private static readonly System.IntPtr NativeFieldInfoPtr__AvoidDir;
+    private static readonly System.IntPtr NativeFieldInfoPtr__AvoidName;
+    private static readonly System.IntPtr NativeFieldInfoPtr__BlackWaterTask;
+    private static readonly System.IntPtr NativeFieldInfoPtr__BossData;
+    private static readonly System.IntPtr NativeFieldInfoPtr__ComboDis;
+    private static readonly System.IntPtr NativeFieldInfoPtr__DissolveTask;
+    private static readonly System.IntPtr NativeFieldInfoPtr__EditorCombo;
+    private static readonly System.IntPtr NativeFieldInfoPtr__FixMove;
+    private static readonly System.IntPtr NativeFieldInfoPtr__FixedMoveSpeed;
+    private static readonly System.IntPtr NativeFieldInfoPtr__InShow;
+    private static readonly System.IntPtr NativeFieldInfoPtr__IsTargetNPC;
+    private static readonly System.IntPtr NativeFieldInfoPtr__LifeDewCount;
+    private static readonly System.IntPtr NativeFieldInfoPtr__ShowEnd;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Switch_Dodge;
+    private static readonly System.IntPtr NativeFieldInfoPtr__TargetMoveDir;
+    private static readonly System.IntPtr NativeFieldInfoPtr__Trial;
+    private static readonly System.IntPtr NativeFieldInfoPtr__WeaponAnimTask;
+    private static readonly System.IntPtr NativeFieldInfoPtr__WeaponLeft;
+    private static readonly System.IntPtr NativeFieldInfoPtr__WeaponRenderers;
+    private static readonly System.IntPtr NativeFieldInfoPtr__WeaponRight;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Air_Public_Virtual_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BlackWaterHide_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_BlackWaterShow_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CalculateInclineBody_Private_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DodgeSignal_Private_Void_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetHit_Public_Virtual_Single_Vector3_Vector3_Transform_Single_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Hurt_Public_Virtual_Boolean_BaseGetHit_Vector3_Vector3_IAttackCheckInfo_Nullable_1_Vector3_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_InclineBodyBool_Private_Boolean_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnLateFixedUpdate_Protected_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnOutOfCombat_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R10_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R15TrailBulletKnife_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R15_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R21_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R25_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R30_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R31_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R4_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_R5_Public_Virtual_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SpecialCheckRangeFunc_Public_Virtual_Boolean_Single_Vector3_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_1_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_2_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_3_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_4_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_5_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_6_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_7_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_8_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Go_b__37_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_HitStop_b__40_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Ready_b__36_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Dead_b__48_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Dead_b__48_1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__DodgeSignal_b__57_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__DodgeSignal_b__57_1_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Enter_b__0_0_Private_Void_GameObject_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__Enter_b__0_1_Private_Void_GameObject_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__35_0_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__35_1_Private_Void_Param_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsTargetNPC_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_IsTargetNPC_Public_set_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_TargetPos_Private_set_Void_GameObject_0;
     static Monster120802NormalActionGroup()
     {
         // Runs once, before the first use of this wrapper type. It resolves the native class by
@@ -120,7 +204,7 @@ public unsafe partial class Monster120802NormalActionGroup : MonsterActionGroupP
     /// Reference-typed field, so the read and write paths differ. Reads dereference the slot, and
     /// writes go through the garbage collector's write barrier.
     /// </summary>
-    public Boss1208Data _BossData
+    public SysaTec.Boss1208Data _BossData
     {
         get
         {
@@ -128,13 +212,13 @@ public unsafe partial class Monster120802NormalActionGroup : MonsterActionGroupP
             // requires this wrapper to hold a live native pointer.
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Monster120802NormalActionGroup.NativeFieldInfoPtr__BossData));
             var returnPtr = *(IntPtr*)ptr;
-            Boss1208Data returnValue;
+            SysaTec.Boss1208Data returnValue;
             // An empty slot (zero pointer) comes back as null rather than as a wrapper around
             // address zero.
             if (returnPtr == IntPtr.Zero)
                 returnValue = default;
             else
-                returnValue = Il2CppObjectPool.Get<Boss1208Data>(returnPtr);
+                returnValue = Il2CppObjectPool.Get<SysaTec.Boss1208Data>(returnPtr);
             return returnValue;
         }
         set

@@ -791,7 +791,7 @@ public class Monster120804NormalActionGroup : MonsterActionGroupParent
 	{
 	}
 
-	public unsafe Boss1208Data _BossData
+	public unsafe SysaTec.Boss1208Data _BossData
 	{
 		get
 		{
@@ -801,7 +801,7 @@ public class Monster120804NormalActionGroup : MonsterActionGroupParent
 			// A zero field maps to null. A non-zero one goes through the object pool, which
 			// returns a wrapper for the pointer; this avoids allocating a fresh one per read when
 			// the pool already holds it.
-			return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Boss1208Data>(intPtr));
+			return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SysaTec.Boss1208Data>(intPtr));
 		}
 		set
 		{

@@ -294,6 +294,18 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster1209NormalActionGroup/<>c__DisplayClass52_0")]
 	public sealed partial class __c__DisplayClass52_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass52_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass52_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr___9__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, "__9__2");
+			NativeFieldInfoPtr_cPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, "cPoint");
+			NativeFieldInfoPtr_rayDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, "rayDir");
+			NativeFieldInfoPtr_root2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, "root2");
+			NativeMethodInfoPtr__Attack_Go_b__2_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, false, "_Attack_Go_b__2", "Void", "Param");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass52_0>.NativeClassPtr, false, ".ctor", "Void");
+		}
 		private static readonly IntPtr NativeFieldInfoPtr_rayDir;
 
 		private static readonly IntPtr NativeFieldInfoPtr_cPoint;
@@ -308,6 +320,9 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly IntPtr NativeMethodInfoPtr__Attack_Go_b__2_Internal_Void_Param_0;
 
+		public __c__DisplayClass52_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass52_0()

@@ -9,6 +9,24 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Monster1209NormalActionGroup/<>c__DisplayClass67_0")]
     public sealed partial class __c__DisplayClass67_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__6;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__7;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__8;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__9;
+        private static readonly System.IntPtr NativeFieldInfoPtr_actor;
+        private static readonly System.IntPtr NativeFieldInfoPtr_cameraDis;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__0_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__1_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__2_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__3_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__4_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__5_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__6_Internal_Void_GameObject_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__7_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__8_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__PlayerExcuteAction_b__9_Internal_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// Forwards to the native closure method for this callback; the wrapper never runs the body
         /// itself, so behaviour changes must be made on the native side.

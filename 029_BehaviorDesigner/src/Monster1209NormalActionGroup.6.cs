@@ -284,6 +284,27 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster1209NormalActionGroup/<>c__DisplayClass73_0")]
 	public sealed partial class __c__DisplayClass73_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass73_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass73_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "__9__1");
+			NativeFieldInfoPtr_attackInfoType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "attackInfoType");
+			NativeFieldInfoPtr_bulletEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "bulletEffect");
+			NativeFieldInfoPtr_bulletRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "bulletRadius");
+			NativeFieldInfoPtr_bulletSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "bulletSpeed");
+			NativeFieldInfoPtr_damageSourceType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "damageSourceType");
+			NativeFieldInfoPtr_maxDis = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "maxDis");
+			NativeFieldInfoPtr_maxTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "maxTime");
+			NativeFieldInfoPtr_railGunEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "railGunEffect");
+			NativeFieldInfoPtr_startPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "startPos");
+			NativeFieldInfoPtr_startRot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "startRot");
+			NativeFieldInfoPtr_u2eCallback = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, "u2eCallback");
+			NativeMethodInfoPtr__CreatLineRailGunBullet_b__0_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, false, "_CreatLineRailGunBullet_b__0", "Void", "GameObject", "Object");
+			NativeMethodInfoPtr__CreatLineRailGunBullet_b__1_Internal_Single_Single_Vector3_Quaternion_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, false, "_CreatLineRailGunBullet_b__1", "Single", "Single", "Vector3", "Quaternion");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass73_0>.NativeClassPtr, false, ".ctor", "Void");
+		}
 		/// <summary>
 		/// Handles for every captured field the native class declares. They are filled once by the
 		/// type's static setup and then used for every offset lookup.
@@ -323,6 +344,9 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly IntPtr NativeMethodInfoPtr__CreatLineRailGunBullet_b__1_Internal_Single_Single_Vector3_Quaternion_0;
 
+		public __c__DisplayClass73_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass73_0()

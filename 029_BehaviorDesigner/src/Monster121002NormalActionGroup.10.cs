@@ -149,7 +149,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54789, XrefRangeEnd = 54807, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _CreatCycleLight_b__2(MonsterActionTypes_TransfiguredSpirit.Param par)
+        public unsafe void _CreatCycleLight_b__2(Param par)
         {
             // This call checks that the wrapper still points at a native object, so a dead wrapper
             // throws here before any argument is marshalled.
@@ -180,7 +180,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54830, XrefRangeEnd = 54844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _CreatCycleLight_b__5(MonsterActionTypes_TransfiguredSpirit.Param par)
+        public unsafe void _CreatCycleLight_b__5(Param par)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
@@ -261,13 +261,13 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
         /// This is a lazily cached callback slot. Null until the native code creates and stores the
         /// delegate.
         /// </summary>
-        public unsafe Il2CppSystem.Action<MonsterActionTypes_TransfiguredSpirit.Param> __9__5
+        public unsafe Il2CppSystem.Action<Param> __9__5
         {
             get
             {
                 nint address = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5));
                 nint __result = *(nint*)address;
-                return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<MonsterActionTypes_TransfiguredSpirit.Param>>(__result);
+                return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Param>>(__result);
             }
 
             set
@@ -314,7 +314,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 54844, XrefRangeEnd = 54852, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _CreatCycleLight_b__4(MonsterActionTypes_TransfiguredSpirit.Param par)
+        public unsafe void _CreatCycleLight_b__4(Param par)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;

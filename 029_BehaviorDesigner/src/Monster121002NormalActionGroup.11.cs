@@ -9,6 +9,10 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster121002NormalActionGroup/<>c__DisplayClass95_1")]
 	public sealed partial class __c__DisplayClass95_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_go;
+		private static readonly System.IntPtr NativeMethodInfoPtr__FirstLightningStorm_b__4_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		public unsafe GameObject go
 		{
 			get

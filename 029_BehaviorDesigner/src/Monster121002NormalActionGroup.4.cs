@@ -1,5 +1,4 @@
 using System;
-using SysaTec.Tasks.Generate.Monster;
 
 public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {

@@ -7,49 +7,25 @@ using SysaTec.Tasks;
 
 public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {
-/// <summary>
-/// Each handle names a native field of this class. The getters and setters below resolve it to a
-/// byte offset on every access, so every handle must be set before any property is touched.
-/// </summary>
-private static readonly nint NativeFieldInfoPtr__SpSkill1FollowPoint;
 
-private static readonly nint NativeFieldInfoPtr_R8Check;
 
-private static readonly nint NativeFieldInfoPtr__SpSkill1FollowBulletPoint;
 
-private static readonly nint NativeFieldInfoPtr_R8StartTime;
 
-private static readonly nint NativeFieldInfoPtr__SpecialSkill4Check;
 
-private static readonly nint NativeFieldInfoPtr__ScanSpeed;
 
-private static readonly nint NativeFieldInfoPtr__ScanStartRadius;
 
-private static readonly nint NativeFieldInfoPtr__ScanStart;
 
-private static readonly nint NativeFieldInfoPtr__EffectScan;
 
-private static readonly nint NativeFieldInfoPtr__ScanTime;
 
-private static readonly nint NativeFieldInfoPtr_R12TurnSkillCheck;
 
-private static readonly nint NativeFieldInfoPtr__FireStormCreatPoint;
 
-private static readonly nint NativeFieldInfoPtr__FireStormCheckPoint;
 
-private static readonly nint NativeFieldInfoPtr__FireStormCenterPoint;
 
-private static readonly nint NativeFieldInfoPtr__FatherPoint;
 
-private static readonly nint NativeFieldInfoPtr__StageSecond;
 
-private static readonly nint NativeFieldInfoPtr__ExcuteMoveTimer;
 
-private static readonly nint NativeFieldInfoPtr__IsExcuteMove;
 
-private static readonly nint NativeFieldInfoPtr__FlashTask;
 
-private static readonly nint NativeFieldInfoPtr__Flash;
 
 public unsafe Transform _SpSkill1FollowPoint
 {

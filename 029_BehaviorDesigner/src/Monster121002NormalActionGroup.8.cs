@@ -10,8 +10,25 @@ using UnityEngine.SceneManagement;
 
 public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {
+	public sealed class __c__DisplayClass109_1 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass109_1()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass109_1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121002NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass109_1");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass109_1>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass109_1(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public sealed partial class __c__DisplayClass109_2 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass109_1_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_go2;
+		private static readonly System.IntPtr NativeMethodInfoPtr__LineLight_b__6_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass109_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster121002NormalActionGroup.__c__DisplayClass109_2>.NativeClassPtr))

@@ -13,6 +13,9 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass68_8 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_go;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__71_Internal_Void_Param_0;
 		public unsafe GameObject go
 		{
 			get

@@ -3,9 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using SysaTec;
 using System;
-using MonoScript.Event;
 using UnityEngine;
-using Boss;
 using Random = UnityEngine.Random;
 using Util = MonoScript.Util;
 

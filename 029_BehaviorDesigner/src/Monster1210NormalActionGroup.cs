@@ -11,7 +11,7 @@ using UnityEngine;
 /// through the object's virtual table and runs it inside the native runtime, so behaviour lives
 /// there and this class only marshals calls and surfaces native exceptions.
 /// </summary>
-public class Monster1210NormalActionGroup : MonsterActionGroupParent
+public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 {
     /// <summary>
     /// Native field handles for the boss's rotation, speed ramp, charge bullets, lightning cross,

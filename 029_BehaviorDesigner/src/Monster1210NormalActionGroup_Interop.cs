@@ -1,9 +1,6 @@
 using UnityEngine;
 using BehaviorDesigner.Runtime.Tasks;
-using SG;
 using SysaTec;
-using Character.Enemy;
-using Character.Enemy.Monster1210;
 using Bullets;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -11,9 +8,42 @@ using Il2CppInterop.Common.Attributes;
 
 public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 {
+    public sealed class __c__DisplayClass61_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass61_0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1210NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass61_0");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass61_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     [ObfuscatedNameAttribute("Monster1210NormalActionGroup/<>c__DisplayClass61_1")]
     public sealed partial class __c__DisplayClass61_1 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4;
+        private static readonly System.IntPtr NativeFieldInfoPtr_bullet;
+        private static readonly System.IntPtr NativeFieldInfoPtr_dir;
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass61_0_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_randtime;
+        static __c__DisplayClass61_1()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1210NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass61_1");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr);
+        	NativeFieldInfoPtr___9__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr, "__9__2");
+        	NativeFieldInfoPtr___9__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr, "__9__4");
+        	NativeFieldInfoPtr_bullet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr, "bullet");
+        	NativeFieldInfoPtr_dir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr, "dir");
+        	NativeFieldInfoPtr_field_Public___c__DisplayClass61_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr, "field_Public___c__DisplayClass61_0_0");
+        	NativeFieldInfoPtr_randtime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass61_1>.NativeClassPtr, "randtime");
+        }
+        public __c__DisplayClass61_1(System.IntPtr pointer) : base(pointer)
+        {
+        }
         public unsafe UnityEngine.Vector3 dir
         {
             get

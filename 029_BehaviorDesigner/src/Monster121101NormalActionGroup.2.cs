@@ -1,8 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppSysaTec.Battle.Monster;
-using SysaTec.Battle.Monster;
 using System;
 
 #nullable enable

@@ -11,8 +11,6 @@ using System.Collections;
 using UnityEngine.Playables;
 using Il2CppInterop.Runtime.Attributes;
 using BehaviorDesigner.Runtime.Tasks;
-using SysaTec.MonoEx;
-using SysaTec.Event;
 public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
 {
     public override void Relive()

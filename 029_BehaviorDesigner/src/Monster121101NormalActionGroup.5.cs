@@ -1,5 +1,4 @@
 using System;
-using Data;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -417,6 +416,34 @@ public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster121101NormalActionGroup/<>c__DisplayClass50_0")]
 	public sealed partial class __c__DisplayClass50_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass50_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121101NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass50_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr_disk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, "disk");
+			NativeMethodInfoPtr__Attack_Attack_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__0", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__10", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__11", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__12", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__13", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__14", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__15", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__16", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__1_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__1", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__2_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__2", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__3", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__4", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__5", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__6_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__6", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__7", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__8", "Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, "_Attack_Attack_b__9", "Void", "Param");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass50_0>.NativeClassPtr, false, ".ctor", "Void");
+		}
+		public __c__DisplayClass50_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass50_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster121101NormalActionGroup.__c__DisplayClass50_0>.NativeClassPtr))

@@ -119,7 +119,7 @@ public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60548, XrefRangeEnd = 60557, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _CloseBomb_b__2(Monster121101NormalActionGroup.Param par)
+        public unsafe void _CloseBomb_b__2(Param par)
         {
             // Called only for its null check on this object, which throws before any argument is
             // prepared.
@@ -205,7 +205,7 @@ public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60557, XrefRangeEnd = 60575, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _GroupDead_b__0(Monster121101NormalActionGroup.Param par)
+        public unsafe void _GroupDead_b__0(Param par)
         {
             // Null-checks this object before the argument is built; the result is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -8,6 +8,58 @@ using UnityEngine;
 
 public partial class Monster121104NormalActionGroup : MonsterActionGroupParent
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Dead_Public_Virtual_Void_DeadType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Enter_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Exit_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Relive_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_RollBack_Public_Virtual_Void_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetAttackParams_Public_Virtual_Void_ActionType_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeFieldInfoPtr__FirePoint;
+	private static readonly System.IntPtr NativeFieldInfoPtr__FixedMoveForward;
+	private static readonly System.IntPtr NativeFieldInfoPtr__FixedMoveSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__MaxDis;
+	private static readonly System.IntPtr NativeFieldInfoPtr__MinDis;
+	private static readonly System.IntPtr NativeFieldInfoPtr__MoveSwitch;
+	private static readonly System.IntPtr NativeFieldInfoPtr__NeedRelease;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Throw;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ThrowGo;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ThrowPoint;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ThrowReady;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClusterBomb_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Darts_Public_Void_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_FixedMove_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetHit_Public_Virtual_Single_Vector3_Vector3_Transform_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_Hurt_Public_Virtual_Boolean_BaseGetHit_Vector3_Vector3_IAttackCheckInfo_Nullable_1_Vector3_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R30_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R31_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R4_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R5_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R6_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R7_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R8_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_R9_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ThrowBoom_Private_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ThrowDownBomb_Public_Void_Vector3_Single_Single_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_ThrowFire_Public_Void_Single_Single_Single_BulletGroup_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__26_0_Private_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__26_1_Private_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__26_2_Private_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Darts_b__40_0_Private_Void_Param_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__Darts_b__40_2_Private_Void_GameObject_BulletFactory_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ValidateLevelId_Public_Virtual_get_Boolean_0;
 	static Monster121104NormalActionGroup()
 	{
 		// The class pointer must be resolved before any field or method lookup below, since every
@@ -277,10 +329,26 @@ public partial class Monster121104NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster121104NormalActionGroup/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121104NormalActionGroup>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+			NativeFieldInfoPtr___9__40_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__40_1");
+			NativeFieldInfoPtr___9__41_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__41_1");
+			NativeFieldInfoPtr___9__43_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__43_1");
+			NativeMethodInfoPtr__Darts_b__40_1_Internal_Single_Single_Vector3_Quaternion_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_Darts_b__40_1", "Single", "Single", "Vector3", "Quaternion");
+			NativeMethodInfoPtr__ThrowDownBomb_b__43_1_Internal_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ThrowDownBomb_b__43_1", "Single", "Single");
+			NativeMethodInfoPtr__ThrowFire_b__41_1_Internal_Single_Single_Vector3_Quaternion_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ThrowFire_b__41_1", "Single", "Single", "Vector3", "Quaternion");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "Void");
+		}
 		/// <summary>
 		/// The constructor allocates a new native object first and then invokes the native
 		/// constructor on it, so the wrapper is never visible before native init has run.
 		/// </summary>
+		public __c(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster121104NormalActionGroup.__c>.NativeClassPtr))

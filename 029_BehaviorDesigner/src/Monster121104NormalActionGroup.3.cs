@@ -13,6 +13,24 @@ public partial class Monster121104NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass24_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_speed;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__0_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__10_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__11_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__12_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__13_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__14_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__1_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__2_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__3_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__4_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__5_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__6_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__7_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__8_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__SetAttackParams_b__9_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// This is the captured owning action group, shared by every callback bound in the static
 		/// constructor.

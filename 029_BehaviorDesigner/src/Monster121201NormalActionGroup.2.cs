@@ -1,7 +1,6 @@
 using System;
 using CriWare;
 using GameDef;
-using GameLogic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

@@ -3,13 +3,24 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 
 public partial class Monster121201NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass74_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_shootPos;
+		static __c__DisplayClass74_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121201NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass74_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr_shootPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr, "shootPos");
+		}
+		public __c__DisplayClass74_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		/// <summary>
 		/// Mirrors a native closure object's captured firing position; reads and writes go straight
 		/// to native memory at the field's runtime offset, so nothing is cached managed-side.

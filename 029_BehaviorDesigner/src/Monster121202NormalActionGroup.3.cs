@@ -6,13 +6,24 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using BehaviorDesigner.Runtime.Tasks;
-using SysaTec.Event;
 using Bullets;
 
 public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
       {
     public sealed partial class __c__DisplayClass77_1 : Il2CppSystem.Object
      {
+      private static readonly System.IntPtr NativeFieldInfoPtr___9__3;
+      private static readonly System.IntPtr NativeFieldInfoPtr___9__8;
+      static __c__DisplayClass77_1()
+      {
+      	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass77_1");
+      	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_1>.NativeClassPtr);
+      	NativeFieldInfoPtr___9__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_1>.NativeClassPtr, "__9__3");
+      	NativeFieldInfoPtr___9__8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_1>.NativeClassPtr, "__9__8");
+      }
+      public __c__DisplayClass77_1(System.IntPtr pointer) : base(pointer)
+      {
+      }
       /// <summary>
       /// Native slot for a cached Func&lt;GameObject, Vector3, bool&gt;; null when the slot holds
       /// no delegate.

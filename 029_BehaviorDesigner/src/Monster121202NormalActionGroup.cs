@@ -6,8 +6,6 @@ using Vector3 = UnityEngine.Vector3;
 using Quaternion = UnityEngine.Quaternion;
 using Transform = UnityEngine.Transform;
 using GameObject = UnityEngine.GameObject;
-using SysaTec.Random;
-using CriMana;
 using static SysaTec.SoundConfigHelper;
 
 public partial class Monster121202NormalActionGroup : MonsterActionGroupParent

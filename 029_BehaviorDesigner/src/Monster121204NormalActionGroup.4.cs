@@ -303,6 +303,23 @@ public partial class Monster121204NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster121204NormalActionGroup/<>c__DisplayClass38_0")]
     public sealed partial class __c__DisplayClass38_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass38_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121204NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass38_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, "__4__this");
+        	NativeFieldInfoPtr_actionType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, "actionType");
+        	NativeMethodInfoPtr__Attack_Attack_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "_Attack_Attack_b__0", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__1_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "_Attack_Attack_b__1", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__2_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "_Attack_Attack_b__2", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "_Attack_Attack_b__3", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "_Attack_Attack_b__4", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, "_Attack_Attack_b__5", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr, false, ".ctor", "Void");
+        }
+        public __c__DisplayClass38_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         private static readonly IntPtr NativeFieldInfoPtr___4__this;
         private static readonly IntPtr NativeFieldInfoPtr_actionType;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -332,7 +349,7 @@ public partial class Monster121204NormalActionGroup : MonsterActionGroupParent
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 65773, XrefRangeEnd = 65775, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void _Attack_Attack_b__0(MonsterActionGroupParent.Param par)
+        public unsafe void _Attack_Attack_b__0(Param par)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The runtime expects an array of argument pointers. One slot on the stack holds the

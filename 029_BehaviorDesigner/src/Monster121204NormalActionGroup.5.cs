@@ -12,6 +12,30 @@ public partial class Monster121204NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass53_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_PB;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_bombEnd;
+		private static readonly System.IntPtr NativeFieldInfoPtr_endY;
+		private static readonly System.IntPtr NativeFieldInfoPtr_index;
+		private static readonly System.IntPtr NativeFieldInfoPtr_queue;
+		private static readonly System.IntPtr NativeFieldInfoPtr_rot;
+		private static readonly System.IntPtr NativeFieldInfoPtr_tempPos;
+		static __c__DisplayClass53_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121204NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass53_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr);
+			NativeFieldInfoPtr_PB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "PB");
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "__4__this");
+			NativeFieldInfoPtr_bombEnd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "bombEnd");
+			NativeFieldInfoPtr_endY = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "endY");
+			NativeFieldInfoPtr_index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "index");
+			NativeFieldInfoPtr_queue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "queue");
+			NativeFieldInfoPtr_rot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "rot");
+			NativeFieldInfoPtr_tempPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass53_0>.NativeClassPtr, "tempPos");
+		}
+		public __c__DisplayClass53_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
 		public unsafe Vector3 PB
 		{
 			get

@@ -1,15 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameDefine;
-using GameDefine.Buff;
-using GameDefine.CharacterScript;
-using GameDefine.GeneralAnime;
-using GameDefine.Projectile;
-using GameDefine.Projectile.MissileCustom;
-using GameDefine.TimeScaleS;
-using GameModule;
-using GameProcess.TimeEvent;
-using GamePublish.Map.MapLogicComponent;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -18,10 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Phantom;
-using ProjectileEngine;
-using PxPhysicsX;
-using PxPhysicsX.Geometry;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

@@ -1,7 +1,4 @@
 using UnityEngine;
-using SysaTec.Data;
-using DevelopDebug;
-using MotionGraph;
 
 public class Monster1212NormalActionGroup : MonsterActionGroupParent
 {

@@ -5,9 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using GalviFen.Battle;
-using GalviFen.Battle.Action;
-using GalviFen.Battle.Util;
 using UnityEngine;
 
 public partial class Monster1213NormalActionGroup : MonsterActionGroupParent

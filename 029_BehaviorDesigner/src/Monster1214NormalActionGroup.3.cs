@@ -2,12 +2,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.Event;
 using SysaTec.Tasks;
 using UnityEngine;
 using Bullets;
-using My.Tools;
-using SingletonMonoBehaviour;
 
 #nullable disable
 

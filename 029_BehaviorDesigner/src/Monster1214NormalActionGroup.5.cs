@@ -1,9 +1,5 @@
 using System;
 using BehaviorDesigner.Runtime.Tasks;
-using GameSystem.Combat;
-using GameSystem.CriWareSystem;
-using GameSystem.Logic.Monster;
-using GameSystem.Sound;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -359,7 +355,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69522, XrefRangeEnd = 69525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void _PlaySubMonsterAction_b__1(FiveElementMaterialChanger.Param Par)
+		public unsafe void _PlaySubMonsterAction_b__1(Param Par)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

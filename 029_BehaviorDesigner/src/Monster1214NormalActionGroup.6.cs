@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime;
-using Tasks.CStats;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 
@@ -70,7 +69,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 			{
 				// Value-type fields are written by a direct store; no write barrier is needed
 				// because no object reference is stored.
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point);
 				nint num2 = (nint)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)num);
 				*(Vector3*)num2 = value;
 			}
@@ -199,7 +198,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed);
 				nint num2 = (nint)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)num);
 				*(float*)num2 = value;
 			}
@@ -214,7 +213,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
 				nint num2 = (nint)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)num);
 				*(float*)num2 = value;
 			}
@@ -255,7 +254,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type);
 				nint num2 = (nint)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)num);
 				*(GameDef.ActionType*)num2 = value;
 			}
@@ -341,7 +340,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t);
 				nint num2 = (nint)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (int)num);
 				*(float*)num2 = value;
 			}

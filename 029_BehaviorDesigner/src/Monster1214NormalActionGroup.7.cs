@@ -5,21 +5,10 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using static Il2CppInterop.Runtime.IL2CPP;
-using DevelopDebug;
-using SysaTec.Event;
 using SysaTec.Tasks;
-using SenseMessage;
-using SenseMessage.Monster;
-using SenseMessage.Performance;
-using SenseMessageEx;
-using SenseMessageEx.Character;
-using SenseMessageEx.Item;
-using SenseMessageEx.Monster;
 using Unity.Mathematics;
 using UnityEngine;
-using SENSEBT;
 using SysaTec;
-using USK.PathEditor;
 
 public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 {
@@ -194,7 +183,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69545, XrefRangeEnd = 69550,
             MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _ThirdArcLightning_b__0(SenseMessage.Param par)
+        public unsafe void _ThirdArcLightning_b__0(Param par)
         {
             // Only the null check matters here. If the wrapper has no native object, this throws
             // before any argument is built, and the return value is discarded.
@@ -448,7 +437,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69555, XrefRangeEnd = 69562,
             MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _Attack_Ready_b__9(SenseMessage.Param par)
+        public unsafe void _Attack_Ready_b__9(Param par)
         {
             // Throws early if this wrapper has no native object.
             Il2CppObjectBaseToPtrNotNull(this);
@@ -493,6 +482,15 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster1214NormalActionGroup/<>c__DisplayClass46_0")]
     public sealed partial class __c__DisplayClass46_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass46_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1214NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass46_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, "__4__this");
+        	NativeFieldInfoPtr_go = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, "go");
+        	NativeMethodInfoPtr__Attack_Go_b__19_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, "_Attack_Go_b__19", "Void", "Param");
+        	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, ".ctor", "Void");
+        }
         private static readonly nint NativeFieldInfoPtr_go;
 
         private static readonly nint NativeFieldInfoPtr___4__this;
@@ -501,6 +499,9 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 
         private static readonly nint NativeMethodInfoPtr__Attack_Go_b__19_Internal_Void_Param_0;
 
+        public __c__DisplayClass46_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         [CallerCount(2702)]
         [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806,
             MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -517,7 +518,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69562, XrefRangeEnd = 69575,
             MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _Attack_Go_b__19(SenseMessage.Param par)
+        public unsafe void _Attack_Go_b__19(Param par)
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;

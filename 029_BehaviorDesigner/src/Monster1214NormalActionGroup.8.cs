@@ -2,9 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.EntityParameters;
-using SysaTec.Spawner;
-using SysaTec.Vfx;
 using UnityEngine;
 
 public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
@@ -207,7 +204,7 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 		/// </summary>
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69954, XrefRangeEnd = 69957, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe void _Attack_Attack_b__10(global::SysaTec.Bullets.BulletFactory bu)
+		public unsafe void _Attack_Attack_b__10(global::Bullets.BulletFactory bu)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr* args = stackalloc System.IntPtr[1];

@@ -11,6 +11,71 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster1214NormalActionGroup/<>c__DisplayClass49_0")]
 	public sealed partial class __c__DisplayClass49_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__29;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__31;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__33;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__34;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__35;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__36;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__37;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__39;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__40;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__41;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__43;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__44;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__45;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__46;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__47;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__48;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__49;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__51;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__52;
+		private static readonly System.IntPtr NativeFieldInfoPtr_actionType;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_BulletFactory_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__17_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__18_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__19_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__1_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__20_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__23_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__24_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__25_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__26_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__27_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__28_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__29_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__2_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__31_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__33_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__34_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__35_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__36_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__37_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__40_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__41_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__43_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__44_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__45_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__46_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__47_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__48_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__49_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__51_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__52_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Vector3_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Reference to the owning action group. The getter returns null when the native field is
 		/// zero, so callers must handle a missing owner.

@@ -1,9 +1,5 @@
 using BehaviorDesigner.Runtime.Tasks;
-using CameraSystem;
-using MulModeTask;
-using TaskGetCompotionnenBD;
 using System;
-using HighlightPlus;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.AI;
@@ -12,9 +8,6 @@ using static UnityEngine.UI.GridLayoutGroup;
 using static UnityEngine.XR.XRDisplaySubsystem;
 using UnityEngine.Timeline;
 using static UnityEngine.ParticleSystem.PlaybackState;
-using BasicsSettingSpace;
-using UnityEngine.UI.Extensions;
-using NS_ChooseTask.NS_SteadyAI.NS_Predict;
 
 public class Monster1214NormalActionGroup : MonsterActionGroupParent
 {

@@ -2,17 +2,13 @@
 
 using System;
 using System.Linq;
-using UnityEngine.Bindings;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.UI;
-using UnityEngine.Internal;
 using UnityEngine.Animations;
 using UnityEngine.Playables;
 using UnityEngine.Events;
-using UnityEngine.U2D;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;

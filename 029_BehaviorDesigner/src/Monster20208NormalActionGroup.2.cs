@@ -2,32 +2,21 @@ using System;
 using GameDef;
 using System.Linq.Expressions;
 using UnityEngine;
-using DraleTeccript.BehaviorDesignerTask;
-using DraleTeccript.Mailbox;
 using System.Data.Common;
 using UnityEngine.UI;
 using static UnityEngine.Rendering.DebugUI;
-using Monster20208_Data;
-using Monster20207_Data;
 using BehaviorDesigner.Runtime.Tasks;
 using Bullets;
-using SenseLog;
 using Cinemachine;
 using DevelopDebug;
-using Il2CppSystem.Linq.Expressions;
 using RootMotion.FinalIK;
 using BehaviorDesigner.Runtime;
-using DraleTeccript.Gameplay;
-using DraleTeccript.Gameplay.SkillSystem;
-using BehaviorDesigner.Runtime.Tasks.Movement;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using UnityEngine.VFX;
-using DraleTeccript.Monster;
-using DraleTeccript.PlayControllerBase;
 using Il2CppSystem.Diagnostics;
 
 public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
@@ -238,6 +227,10 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
         static readonly nint NativeMethodInfoPtr__CreakFlyBullet_b__70_3_Internal_Void_GameObject_BulletFactory_0;
         static readonly nint NativeMethodInfoPtr__CreakFlyBullet_b__70_4_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0;
         static readonly nint NativeMethodInfoPtr__CreakFlyBullet_b__70_5_Internal_Void_GameObject_BulletFactory_0;
+
+        public __c(nint pointer) : base(pointer)
+        {
+        }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(2702)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15104, RefRangeEnd = 17806,

@@ -17,6 +17,7 @@ using Random = UnityEngine.Random;
 
 public partial class Monster3020150NormalActionGroup : MonsterActionGroupParent
 {
+	private static readonly nint NativeFieldInfoPtr__ExtraHatPrivate;
 
 	/// <summary>
 	/// Binding for the native holder of stateless lambdas. Attack, SmokingBomb, ThrowGasBoom and
@@ -359,6 +360,10 @@ public partial class Monster3020150NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster3020150NormalActionGroup/<>c__DisplayClass41_0")]
 	public sealed partial class __c__DisplayClass41_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass41_0(nint pointer) : base(pointer)
+		{
+		}
+
 
 		private static readonly nint NativeFieldInfoPtr___4__this;
 

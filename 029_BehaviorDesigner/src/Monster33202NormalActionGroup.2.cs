@@ -1,5 +1,4 @@
 using System;
-using AK.Wwise;
 using Bullets;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

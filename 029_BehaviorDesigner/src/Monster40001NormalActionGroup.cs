@@ -2,17 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Il2CppDragon12.Scripts.AnimRoot.States.MonsterAnimState;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
-using SysaTec.AITask;
-using GalleTia2.AI.Logic.Bullet;
-using GalleTia2.AI.Logic.Monster.Components;
-using GalleTia2.AI.Logic.Monster40001.Components.Group_4_0_0_1;
 using UnityEngine;
 using UnityEngine.AI;
 

@@ -248,6 +248,10 @@ public partial class Monster40002NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster40002NormalActionGroup/<>c__DisplayClass28_0")]
 	public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass28_0(nint pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// The nested type holds state shared by the attack callbacks, and they run against that
 		/// state. The attributes here are scan metadata only and do not change behaviour.

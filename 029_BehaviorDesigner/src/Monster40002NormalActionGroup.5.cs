@@ -6,10 +6,58 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using SysaTec;
 using UnityEngine;
-using static SysaTec.ObjectState.ObjectStateTransition;
 
 public partial class Monster40002NormalActionGroup : MonsterActionGroupParent
 {
+    private static readonly nint NativeFieldInfoPtr__BossData;
+    private static readonly nint NativeFieldInfoPtr__CurrentTime;
+    private static readonly nint NativeFieldInfoPtr__FixedMoveForward;
+    private static readonly nint NativeFieldInfoPtr__FixedMoveSpeed;
+    private static readonly nint NativeFieldInfoPtr__FixedMoveTime;
+    private static readonly nint NativeFieldInfoPtr__FixedSideMoveSpeed;
+    private static readonly nint NativeFieldInfoPtr__FixedTargetDis;
+    private static readonly nint NativeFieldInfoPtr__MaxMoveDis;
+    private static readonly nint NativeFieldInfoPtr__MoveSwitch;
+    private static readonly nint NativeFieldInfoPtr__MoveToTargetSwitch;
+    private static readonly nint NativeFieldInfoPtr__NecroSkillSwitch;
+    private static readonly nint NativeFieldInfoPtr__NecroTest;
+    private static readonly nint NativeFieldInfoPtr__R10;
+    private static readonly nint NativeFieldInfoPtr__SideMoveSwitch;
+    private static readonly nint NativeFieldInfoPtr__TestCombo;
+    private static readonly nint NativeFieldInfoPtr_MyPlayerActionCurveData;
+    private static readonly nint NativeMethodInfoPtr__Attack_Go_b__27_0_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Go_b__27_1_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Ready_b__26_0_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Ready_b__26_1_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Ready_b__26_2_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Ready_b__26_3_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Ready_b__26_4_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Attack_Ready_b__26_5_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__Enter_b__9_0_Private_Void_PlayerActionCurveData_Object_0;
+    private static readonly nint NativeMethodInfoPtr__NecroSkillAction14_b__71_0_Private_Void_GameObject_Object_0;
+    private static readonly nint NativeMethodInfoPtr__NecroSkillAction15_b__72_0_Private_Void_GameObject_Object_0;
+    private static readonly nint NativeMethodInfoPtr__NecroSkillAction16_b__73_0_Private_Void_GameObject_Object_0;
+    private static readonly nint NativeMethodInfoPtr__NecroSkillAction17_b__74_0_Private_Void_GameObject_Object_0;
+    private static readonly nint NativeMethodInfoPtr__NecroSkillAction18_b__75_0_Private_Void_GameObject_Object_0;
+    private static readonly nint NativeMethodInfoPtr__NecroSkillAction20_b__76_0_Private_Void_GameObject_Object_0;
+    private static readonly nint NativeMethodInfoPtr_CanUseNecroSkill_Private_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction10_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction11_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction12_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction13_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction14_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction15_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction16_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction17_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction18_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction20_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction4_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction5_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction6_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction7_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction8_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_NecroSkillAction9_Protected_Void_0;
     public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
     {
         /// <summary>

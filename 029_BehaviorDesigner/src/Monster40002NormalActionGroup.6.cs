@@ -1,5 +1,5 @@
 using System;
-using CurveGeneration;
+using static CurveGeneration;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -10,6 +10,7 @@ public partial class Monster40002NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass57_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
         public unsafe Monster40002NormalActionGroup __4__this
         {
             get

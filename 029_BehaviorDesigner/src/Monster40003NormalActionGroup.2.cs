@@ -8,7 +8,6 @@ using Il2CppSystem.Collections.Generic;
 using Random = System.Random;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 
 public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 {

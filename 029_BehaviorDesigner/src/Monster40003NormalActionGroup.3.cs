@@ -1,19 +1,17 @@
 using System;
 using UnityEngine;
-using CurveGeneration;
+using static CurveGeneration;
 using UnityEngine.AI;
 using SysaTec;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
-using SysaTec.Excel;
-using Logic.Skill.ActiveSkill;
-using Logic.Skill.SkillLogic;
 
 
 public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass61_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
 		/// <summary>
 		/// The owning action group as stored in the native closure object; it is read and written
 		/// through the native field offset on every access, so the value is never cached on the

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
-using SysaTec.BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 
 public partial class Monster40004NormalActionGroup : MonsterActionGroupParent

@@ -4,6 +4,10 @@ public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass63_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_go;
+		private static readonly nint NativeFieldInfoPtr_length;
+		private static readonly nint NativeFieldInfoPtr_skillData;
 		/// <summary>
 		/// This is a plain value field, so it is read and written directly at the field offset with
 		/// no write barrier. The offset is fetched from the native runtime on every access.

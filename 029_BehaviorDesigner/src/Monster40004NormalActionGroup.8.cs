@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using CurveGeneration;
+using static CurveGeneration;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -308,6 +308,10 @@ public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("Monster40004NormalActionGroup/<>c__DisplayClass69_0")]
 	public sealed partial class __c__DisplayClass69_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass69_0(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr_length;
 
 		private static readonly nint NativeFieldInfoPtr_go;

@@ -277,6 +277,10 @@ public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedNameAttribute("Monster40004NormalActionGroup/<>c__DisplayClass45_1")]
 	public sealed partial class __c__DisplayClass45_1 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass45_1(nint pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Handles for the second roar closure, which captures a single game object and one action
 		/// parameter callback.

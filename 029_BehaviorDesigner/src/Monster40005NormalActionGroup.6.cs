@@ -13,6 +13,13 @@ public partial class Monster40005NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass68_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_go;
+        private static readonly nint NativeFieldInfoPtr_length;
+        private static readonly nint NativeFieldInfoPtr_skillData;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__NecroSkillAction7_b__1_Internal_Vector3_Single_0;
+        private static readonly nint NativeMethodInfoPtr__NecroSkillAction7_b__2_Internal_Quaternion_Single_0;
         public unsafe int length
         {
             get

@@ -11,6 +11,8 @@ public partial class Monster40005NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass76_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_skillData;
 		public unsafe Il2CppStructArray<CurveGeneration.TransData> skillData
 		{
 			get

@@ -7,11 +7,8 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Il2CppSystem.Runtime.Remoting.Contexts;
-using Il2CppSystem.Net;
 using MagicaCloth2;
 
 public partial class Monster40006NormalActionGroup : MonsterActionGroupParent

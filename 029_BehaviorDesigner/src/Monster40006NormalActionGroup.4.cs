@@ -12,6 +12,10 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster40006NormalActionGroup/<>c__DisplayClass34_0")]
     public sealed partial class __c__DisplayClass34_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass34_0(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// The native object is allocated by the chained constructor, and this body then runs the
         /// native parameterless constructor on it. Skipping the invoke would leave the captured
@@ -32,7 +36,7 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void _Attack_Attack_b__0(ActionFrame.Param par)
+        public unsafe void _Attack_Attack_b__0(Param par)
         {
             // This call runs only for its null check, so calling through a disposed or
             // null-pointer wrapper fails here before anything is passed to native code.
@@ -52,7 +56,7 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
         }
 
         [CallerCount(0)]
-        public unsafe void _Attack_Attack_b__1(ActionFrame.Param par)
+        public unsafe void _Attack_Attack_b__1(Param par)
         {
             // Null check only, as in _Attack_Attack_b__0. The return value is not used.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -66,7 +70,7 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
         }
 
         [CallerCount(0)]
-        public unsafe void _Attack_Attack_b__2(ActionFrame.Param par)
+        public unsafe void _Attack_Attack_b__2(Param par)
         {
             // Null check only. The return value is not used.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

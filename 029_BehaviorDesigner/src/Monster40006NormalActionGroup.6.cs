@@ -11,6 +11,9 @@ using UnityEngine;
 public partial class Monster40006NormalActionGroup : MonsterActionGroupParent {
 	public sealed partial class __c__DisplayClass75_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_go;
+		private static readonly nint NativeFieldInfoPtr_skillData;
 		/// <summary>
 		/// Holds the GameObject the skill action works on, read from and written to the native
 		/// closure object.
@@ -388,6 +391,10 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent {
 	[ObfuscatedName("Monster40006NormalActionGroup/<>c__DisplayClass78_0")]
 	public sealed partial class __c__DisplayClass78_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass78_0(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_length;
 
 		private static readonly IntPtr NativeFieldInfoPtr_go;

@@ -10,6 +10,8 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass93_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_SkillNumber;
         public unsafe Monster40006NormalActionGroup __4__this
         {
             get

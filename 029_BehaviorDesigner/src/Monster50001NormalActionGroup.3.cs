@@ -4,9 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSystem.Collections.Concurrent;
 using UnityEngine;
 using UnityEngine.AI;
 using SysaTec;
@@ -22,20 +20,20 @@ public partial class Monster50001NormalActionGroup : MonsterActionGroupParent
     /// Il2CppObjectBaseToPtrNotNull throws when this wrapper has no native object, so the accessor
     /// never dereferences a zero pointer.
     /// </summary>
-    public unsafe float _MaxMoveDis { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxMoveDis))); set => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxMoveDis)) = value); }
-    public unsafe float _CurrentTime { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTime))); set => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTime)) = value); }
-    public unsafe float _FixedTargetDis { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedTargetDis))); set => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedTargetDis)) = value); }
+    public unsafe float _MaxMoveDis { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxMoveDis))); set => *( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxMoveDis)) = value; }
+    public unsafe float _CurrentTime { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTime))); set => *( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CurrentTime)) = value; }
+    public unsafe float _FixedTargetDis { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedTargetDis))); set => *( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedTargetDis)) = value; }
     /// <summary>
     /// Vector2 is read and written as a whole struct at the field offset. This works only because
     /// the managed and native layouts of Vector2 match: two consecutive floats.
     /// </summary>
-    public unsafe Vector2 _FixedMoveDir { get => (*( Vector2* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveDir))); set => (*( Vector2* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveDir)) = value); }
-    public unsafe float _FixedMoveSpeed2 { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveSpeed2))); set => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveSpeed2)) = value); }
+    public unsafe Vector2 _FixedMoveDir { get => (*( Vector2* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveDir))); set => *( Vector2* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveDir)) = value; }
+    public unsafe float _FixedMoveSpeed2 { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveSpeed2))); set => *( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FixedMoveSpeed2)) = value; }
     /// <summary>
     /// The read and write cover one byte at the field offset, which is the size of a C# bool in
     /// unmanaged memory.
     /// </summary>
-    public unsafe bool _MoveSwitch2 { get => (*( bool* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveSwitch2))); set => (*( bool* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveSwitch2)) = value); }
+    public unsafe bool _MoveSwitch2 { get => (*( bool* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveSwitch2))); set => *( bool* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoveSwitch2)) = value; }
     
     [Serializable]
     [ObfuscatedName("Monster50001NormalActionGroup/<>c")]
@@ -151,12 +149,12 @@ public partial class Monster50001NormalActionGroup : MonsterActionGroupParent
             // referenced object be freed while this closure still points at it.
             IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, ((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
-        public unsafe float speed { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed))); set => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value); }
+        public unsafe float speed { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed))); set => *( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value; }
         /// <summary>
         /// Speed values live in the closure object, so each delegate built from the same closure
         /// sees later writes to them.
         /// </summary>
-        public unsafe float downSpeed { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downSpeed))); set => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downSpeed)) = value); }
+        public unsafe float downSpeed { get => (*( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downSpeed))); set => *( float* )(void*)((( IntPtr )(void*) Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_downSpeed)) = value; }
 
         static __c__DisplayClass54_0()
         {
@@ -203,6 +201,10 @@ public partial class Monster50001NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster50001NormalActionGroup/<>c__DisplayClass70_0")]
     public sealed partial class __c__DisplayClass70_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass70_0(nint pointer) : base(pointer)
+        {
+        }
+
         private static readonly nint NativeFieldInfoPtr_muzzle;
         private static readonly nint NativeFieldInfoPtr___4__this;
         private static readonly nint NativeFieldInfoPtr_damageSourceType;

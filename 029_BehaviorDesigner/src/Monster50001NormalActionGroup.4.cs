@@ -8,6 +8,28 @@ public partial class Monster50001NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass82_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr___9__3;
+        private static readonly nint NativeFieldInfoPtr___9__6;
+        private static readonly nint NativeFieldInfoPtr_bulletPath;
+        private static readonly nint NativeFieldInfoPtr_bulletType;
+        private static readonly nint NativeFieldInfoPtr_callback;
+        private static readonly nint NativeFieldInfoPtr_center;
+        private static readonly nint NativeFieldInfoPtr_damageSourceType;
+        private static readonly nint NativeFieldInfoPtr_end;
+        private static readonly nint NativeFieldInfoPtr_followStartTime;
+        private static readonly nint NativeFieldInfoPtr_followTrans;
+        private static readonly nint NativeFieldInfoPtr_owner;
+        private static readonly nint NativeFieldInfoPtr_radius;
+        private static readonly nint NativeFieldInfoPtr_shoot;
+        private static readonly nint NativeFieldInfoPtr_shootDir;
+        private static readonly nint NativeFieldInfoPtr_timer;
+        private static readonly nint NativeFieldInfoPtr_u2eCallback;
+        private static readonly nint NativeMethodInfoPtr__CreatTrailBullet_b__0_Internal_Void_Param_0;
+        private static readonly nint NativeMethodInfoPtr__CreatTrailBullet_b__1_Internal_Void_GameObject_Object_0;
+        private static readonly nint NativeMethodInfoPtr__CreatTrailBullet_b__3_Internal_Vector3_Single_0;
+        private static readonly nint NativeMethodInfoPtr__CreatTrailBullet_b__6_Internal_Void_GameObject_BulletFactory_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass82_0()
         {
             // The nested class pointer must be resolved before any field or method lookup below,

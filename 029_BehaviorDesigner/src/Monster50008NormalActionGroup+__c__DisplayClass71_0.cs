@@ -6,6 +6,15 @@ public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass71_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr___9__2;
+		private static readonly nint NativeFieldInfoPtr___9__5;
+		private static readonly nint NativeFieldInfoPtr_damage;
+		private static readonly nint NativeFieldInfoPtr_posTemp;
+		private static readonly nint NativeFieldInfoPtr_posTempbase;
+		private static readonly nint NativeMethodInfoPtr__CreatLightingSpear_b__2_Internal_Boolean_GameObject_Vector3_0;
+		private static readonly nint NativeMethodInfoPtr__CreatLightingSpear_b__5_Internal_Void_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Static setup resolves the native class, then the field and method handles every accessor
 		/// below depends on. It runs once, before first use of the type, so the handles are fixed

@@ -14,6 +14,19 @@ public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___9;
+        private static readonly nint NativeFieldInfoPtr___9__46_10;
+        private static readonly nint NativeFieldInfoPtr___9__46_11;
+        private static readonly nint NativeFieldInfoPtr___9__46_12;
+        private static readonly nint NativeFieldInfoPtr___9__46_13;
+        private static readonly nint NativeFieldInfoPtr___9__46_14;
+        private static readonly nint NativeFieldInfoPtr___9__71_3;
+        private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__46_10_Internal_Void_GameObject_Object_0;
+        private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__46_11_Internal_Single_Single_Vector3_Quaternion_0;
+        private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__46_12_Internal_Single_Single_Vector3_Quaternion_0;
+        private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__46_13_Internal_Single_Single_Vector3_Quaternion_0;
+        private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__46_14_Internal_Void_GameObject_BulletFactory_0;
+        private static readonly nint NativeMethodInfoPtr__CreatLightingSpear_b__71_3_Internal_Single_Single_Vector3_Quaternion_0;
         /// <summary>
         /// Resolves the nested native type by its generated name; if the name does not match, the
         /// class pointer is zero and every lookup below fails.
@@ -264,6 +277,10 @@ public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster50008NormalActionGroup/<>c__DisplayClass49_0")]
     public sealed partial class __c__DisplayClass49_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass49_0(nint pointer) : base(pointer)
+        {
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_pos;
         private static readonly IntPtr NativeFieldInfoPtr___4__this;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Param = Il2CppSystem.Object;
 
 /// <summary>
 /// Managed view of a native game object; every member forwards to the native runtime, so this type

@@ -9,6 +9,8 @@ public partial class Monster70304NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed unsafe partial class __c__DisplayClass83_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_index;
 		public unsafe Monster70304NormalActionGroup __4__this
 		{
 			get

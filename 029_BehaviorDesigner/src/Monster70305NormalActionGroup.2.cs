@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 public partial class Monster70305NormalActionGroup : MonsterActionGroupParent
 {
@@ -159,6 +158,10 @@ public partial class Monster70305NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster70305NormalActionGroup/<>c__DisplayClass35_0")]
 	public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass35_0(nint pointer) : base(pointer)
+		{
+		}
+
 		[CallerCount(2702)]
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806)]
 		public unsafe __c__DisplayClass35_0()

@@ -1,17 +1,66 @@
-using Cysharp.Threading.Tasks;
 using DevelopDebug;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using OPM;
 using SysaTec;
 using SysaTec.Tasks;
 using UnityEngine;
 
 public partial class Monster70305NormalActionGroup : MonsterActionGroupParent
 {
+	private static readonly nint NativeFieldInfoPtr__Areas;
+	private static readonly nint NativeFieldInfoPtr__ChangeTran;
+	private static readonly nint NativeFieldInfoPtr__Effect;
+	private static readonly nint NativeFieldInfoPtr__Effect2;
+	private static readonly nint NativeFieldInfoPtr__EffectScan;
+	private static readonly nint NativeFieldInfoPtr__PunctureStart;
+	private static readonly nint NativeFieldInfoPtr__PunctureTime;
+	private static readonly nint NativeFieldInfoPtr__ScanSpeed;
+	private static readonly nint NativeFieldInfoPtr__ScanStart;
+	private static readonly nint NativeFieldInfoPtr__ScanStartRadius;
+	private static readonly nint NativeFieldInfoPtr__ScanTime;
+	private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__22_0_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__22_1_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__21_0_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__21_1_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__21_2_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__21_3_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__21_4_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr_CreatFlyBullet_Private_Void_Vector3_Vector3_Vector3_Vector3_0;
+	private static readonly nint NativeMethodInfoPtr_CreatLaser_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Dead_Public_Virtual_Void_DeadType_0;
+	private static readonly nint NativeMethodInfoPtr_Enter_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Exit_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FindTaregetPoint_Private_Vector3_Vector3_0;
+	private static readonly nint NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_get_ValidateLevelId_Public_Virtual_get_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_GetHit_Public_Virtual_Single_Vector3_Vector3_Transform_Single_Single_0;
+	private static readonly nint NativeMethodInfoPtr_Hurt_Public_Virtual_Boolean_BaseGetHit_Vector3_Vector3_IAttackCheckInfo_Nullable_1_Vector3_0;
+	private static readonly nint NativeMethodInfoPtr_NecroSkill_Private_Void_Transform_Single_0;
+	private static readonly nint NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R4_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R5_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R6_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R7_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_R8_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Relive_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReseleaseEffect_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RoarEffect_Private_Void_Single_Single_Transform_0;
+	private static readonly nint NativeMethodInfoPtr_SetAttackParams_Public_Virtual_Void_ActionType_0;
+	private static readonly nint NativeMethodInfoPtr_Shoot_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SkillFlash_Private_Void_Single_Single_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0;
+	private static readonly nint NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
+	private static readonly nint NativeMethodInfoPtr_TenacityBrokenGetHit_Public_Virtual_Single_Vector3_Vector3_Transform_Single_0;
+	private static readonly nint NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0;
 	public unsafe void ReseleaseEffect()
 	{
 		// Called for its null check alone: it throws on a null native object before any native

@@ -3,19 +3,10 @@ using System.Linq;
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using SysaTec.Tasks;
-using UnityEngine.AI;
-using SysaTec.Tasks.BehaviorExtend;
-using REAnimator;
-using SysaTec.Tasks.Utilities;
-using SysaTec.Tasks.Yan;
-using LockMarkEnum = Monster70301NormalAttack01Action.LockMarkEnum;
-using ActionType = SysaTec.Tasks.ActionGroupParent.ActionType;
-using JudgeIfConnect = SysaTec.Tasks.ConditionalSelectTaskAsset01.JudgeIfConnect;
-using AttackAction = SysaTec.AttackComponent.AttackAction;
-using AttackPosition = SysaTec.AttackGroupComponent.AttackPosition;
-using AttackGroup = SysaTec.AttackGroupComponent.AttackGroup;
 using SysaTec.Builder;
-using SysaTec.Data;
+using UnityEngine.AI;
+using AttackAction = SysaTec.AttackComponent.AttackAction;
+using AttackGroup = SysaTec.AttackGroupComponent.AttackGroup;
 
 /// <summary>
 /// Combat actions for this boss. Attack_Attack, Attack_HitStop and Attack_Return all branch on
@@ -34,6 +25,63 @@ public class Monster70308NormalActionGroup :MonsterActionGroupParent
     public bool _FixedMoveForward { get; set; }
     public float _FixedMoveSpeed { get; set; }
 
+    /// <summary>
+    /// The boss's own bindings: R2 is the point attacks and effects start from, the _WS objects
+    /// hold the weapon sets switched on per mark, and each Attack_RY field keeps the attack object
+    /// taken for its mark in Attack_Attack until Attack_Return.
+    /// </summary>
+    public GameObject R2 { get; set; }
+    public AudioClip AttackSound { get; set; }
+    public GameObject Attack00_WS { get; set; }
+    public GameObject Attack01_WS { get; set; }
+    public GameObject Attack02_WS { get; set; }
+    public Attack00Manager Attack_RY0101 { get; set; }
+    public Attack00Manager Attack_RY0102 { get; set; }
+    public Attack00Manager Attack_RY0103 { get; set; }
+    public Attack00Manager Attack_RY0104 { get; set; }
+    public Attack00Manager Attack_RY0105 { get; set; }
+    public Attack00Manager Attack_RY0106 { get; set; }
+    public Attack00Manager Attack_RY0107 { get; set; }
+    public Attack00Manager Attack_RY0108 { get; set; }
+    public Attack00Manager Attack_RY0109 { get; set; }
+    public Attack00Manager Attack_RY0110 { get; set; }
+    public Attack00Manager Attack_RY0111 { get; set; }
+    public Attack00Manager Attack_RY0112 { get; set; }
+    public Attack00Manager Attack_RY0113 { get; set; }
+    public Attack00Manager Attack_RY014 { get; set; }
+    public Attack00Manager Attack_RY0201 { get; set; }
+    public Attack00Manager Attack_RY0202 { get; set; }
+    public Attack00Manager Attack_RY0203 { get; set; }
+    public Attack00Manager Attack_RY0204 { get; set; }
+    public Attack00Manager Attack_RY0205 { get; set; }
+    public Attack00Manager Attack_RY0206 { get; set; }
+    public Attack00Manager Attack_RY0207 { get; set; }
+    public Attack00Manager Attack_RY0208 { get; set; }
+    public Attack00Manager Attack_RY0209 { get; set; }
+    public Attack00Manager Attack_RY0210 { get; set; }
+    public Attack00Manager Attack_RY0211 { get; set; }
+    public Attack00Manager Attack_RY0212 { get; set; }
+    public Attack00Manager Attack_RY0213 { get; set; }
+    public Attack00Manager Attack_RY0214 { get; set; }
+    public Attack00Manager Attack_RY0215 { get; set; }
+    public GameObject Ad1Chest { get; set; }
+    public GameObject Ad1Body { get; set; }
+    public GameObject Ad1Legs { get; set; }
+    public GameObject Ad2Chest { get; set; }
+    public GameObject Ad3Chest { get; set; }
+    public GameObject Ad4Chest { get; set; }
+    public Param Param { get; set; }
+    public MonsterInfo monster { get; set; } = new MonsterInfo();
+
+    /// <summary>
+    /// The boss's monster data: its config id and its hate record.
+    /// </summary>
+    public class MonsterInfo
+    {
+        public int CPid;
+        public HateRecord hateRecord = new HateRecord();
+    }
+
 	/// <summary>
 	/// Standing up from down and from lying both take 2.55 seconds.
 	/// </summary>
@@ -50,7 +98,7 @@ public class Monster70308NormalActionGroup :MonsterActionGroupParent
 	/// <summary>
 	/// Execution plays for 0.5 seconds, and returning from it takes 0.9 seconds.
 	/// </summary>
-	protected override float _BeExcuteAnimTime
+	public override float _BeExcuteAnimTime
 	{
 		get
 		{
@@ -58,7 +106,7 @@ public class Monster70308NormalActionGroup :MonsterActionGroupParent
 		}
 	}
 
-	protected override float _BeExcuteReturnTime
+	public override float _BeExcuteReturnTime
 	{
 		get
 		{
@@ -1399,7 +1447,7 @@ public class Monster70308NormalActionGroup :MonsterActionGroupParent
 		this.DefaultCheckExecuteDeadth(null);
 	}
 
-	protected override void DefaultCheckExecuteDeadth(Param param = null)
+	public override void DefaultCheckExecuteDeadth(Param param = null)
 	{
 		base.DefaultCheckExecuteDeadth(param);
 		// Time is only slowed when the binder check on this object passes. The base death check
@@ -1416,7 +1464,7 @@ public class Monster70308NormalActionGroup :MonsterActionGroupParent
 		}
 	}
 
-	protected override void OnLateUpdate()
+	public override void OnLateUpdate()
 	{
 		base.OnLateUpdate();
 	}

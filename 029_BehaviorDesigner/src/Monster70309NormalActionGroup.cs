@@ -15,9 +15,67 @@ using Object = Il2CppSystem.Object;
 
 public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 {
+	private static readonly nint NativeFieldInfoPtr__70309AnimTask;
+	private static readonly nint NativeFieldInfoPtr__Finger1Point;
+	private static readonly nint NativeFieldInfoPtr__Finger2Point;
+	private static readonly nint NativeFieldInfoPtr__Finger3Point;
+	private static readonly nint NativeFieldInfoPtr__Finger4Point;
+	private static readonly nint NativeFieldInfoPtr__FireStorm;
+	private static readonly nint NativeFieldInfoPtr__FireStormCenterPoint;
+	private static readonly nint NativeFieldInfoPtr__FireStormCheckPoint;
+	private static readonly nint NativeFieldInfoPtr__FireStormCreatPoint;
+	private static readonly nint NativeFieldInfoPtr__FireStormTimer;
+	private static readonly nint NativeFieldInfoPtr__Flamethrower;
+	private static readonly nint NativeFieldInfoPtr__Inside;
+	private static readonly nint NativeFieldInfoPtr__LockPointIn;
+	private static readonly nint NativeFieldInfoPtr__Outside;
+	private static readonly nint NativeFieldInfoPtr__ReverseMoveTotargetSwitch;
+	private static readonly nint NativeFieldInfoPtr_Effect;
+	private static readonly nint NativeFieldInfoPtr_Effect1;
+	private static readonly nint NativeFieldInfoPtr_Effect2;
+	private static readonly nint NativeFieldInfoPtr_Effect3;
+	private static readonly nint NativeFieldInfoPtr_Effect4;
+	private static readonly nint NativeFieldInfoPtr_R1Combo;
+	private static readonly nint NativeFieldInfoPtr_R2Combo;
+	private static readonly nint NativeFieldInfoPtr_R4Combo;
+	private static readonly nint NativeFieldInfoPtr_R5Combo;
+	private static readonly nint NativeFieldInfoPtr_R6Combo;
+	private static readonly nint NativeMethodInfoPtr__Attack_Go_b__42_0_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__Attack_Go_b__42_1_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__Attack_Go_b__42_2_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_0_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_1_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_10_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_11_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_12_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_2_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_3_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_4_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_5_Private_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_6_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_7_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_8_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__41_9_Private_Void_GameObject_Object_0;
+	private static readonly nint NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0;
+	private static readonly nint NativeMethodInfoPtr_FireStormStart_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FireStormStop_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_FireStormUpdate_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Relive_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReseleaseEffect_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReseleaseEffect1_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReseleaseEffect2_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReseleaseEffect3_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ReseleaseEffect4_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RevrseFixedMoveToTargert_Private_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
+	private static readonly nint NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0;
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 102806UL, XrefRangeEnd = 102818UL)]
-	public override unsafe void Attack_Attack(VirtActonParameterBase.Param param = null)
+	public override unsafe void Attack_Attack(Param param = null)
 	{
 		// This fails fast when the wrapper has no native object behind it, before any argument is
 		// marshalled or any method is looked up.
@@ -38,7 +96,7 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 
 	[CallerCount(0)]
 	[CachedScanResultsAttribute(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 102818UL, XrefRangeEnd = 102877UL)]
-	public override unsafe void Attack_HitStop(VirtActonParameterBase.Param param = null)
+	public override unsafe void Attack_HitStop(Param param = null)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
@@ -216,7 +274,7 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 
 	[CallerCount(0)]
 	[CachedScanResultsAttribute(XrefRangeStart = 103106UL, XrefRangeEnd = 103124UL, RefRangeStart = 0UL, RefRangeEnd = 0UL)]
-	public unsafe void _SetAttackParams_b__41_0(VirtActonParameterBase.Param p)
+	public unsafe void _SetAttackParams_b__41_0(Param p)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
@@ -245,7 +303,7 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 
 	[CachedScanResultsAttribute(XrefRangeStart = 103125UL, XrefRangeEnd = 103127UL, RefRangeStart = 0UL, RefRangeEnd = 0UL)]
 	[CallerCount(0)]
-	public unsafe void _SetAttackParams_b__41_1(VirtActonParameterBase.Param Par)
+	public unsafe void _SetAttackParams_b__41_1(Param Par)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
@@ -257,7 +315,7 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 
 	[CachedScanResultsAttribute(XrefRangeStart = 103127UL, XrefRangeEnd = 103129UL, RefRangeStart = 0UL, RefRangeEnd = 0UL)]
 	[CallerCount(0)]
-	public unsafe void _SetAttackParams_b__41_2(VirtActonParameterBase.Param Par)
+	public unsafe void _SetAttackParams_b__41_2(Param Par)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
@@ -269,7 +327,7 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 
 	[CallerCount(0)]
 	[CachedScanResultsAttribute(XrefRangeStart = 103129UL, XrefRangeEnd = 103171UL, RefRangeStart = 0UL, RefRangeEnd = 0UL)]
-	public unsafe void _SetAttackParams_b__41_3(VirtActonParameterBase.Param p)
+	public unsafe void _SetAttackParams_b__41_3(Param p)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;

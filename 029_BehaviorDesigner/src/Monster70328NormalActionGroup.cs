@@ -35,7 +35,7 @@ public class Monster70328NormalActionGroup : MonsterActionGroupParent
 		base.Attack_Return(param);
 	}
 
-	protected override void OnLateUpdate()
+	public override void OnLateUpdate()
 	{
 		base.OnLateUpdate();
 	}

@@ -1,9 +1,7 @@
-using SysaTec.MonoEx;
 using UnityEngine;
 using IEnumerator = System.Collections.IEnumerator;
 using BehaviorDesigner.Runtime;
 using System.Collections.Generic;
-using UnityEngine.Windows;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 

@@ -312,6 +312,10 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster90404NormalActionGroup/<>c__DisplayClass39_0")]
     public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass39_0(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// These static pointers identify the native fields and methods of the nested class. Every
         /// accessor and invoke below depends on them being resolved before first use.

@@ -12,6 +12,28 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass41_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_GameObject_Object_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__23_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__24_Internal_Void_GameObject_Object_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__25_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__26_Internal_Void_GameObject_Object_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__28_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__30_Internal_Void_GameObject_Object_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__6_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0;
 		/// <summary>
 		/// Forwards one attack-step callback taking a Param to its native body on this closure
 		/// object. The managed wrapper only marshals arguments and rethrows native errors. All game

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 #pragma warning disable CS0109
 
@@ -339,8 +338,6 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
     {
     }
 
-    [Serializable]
-    [Il2CppInterop.Common.Attributes.ObfuscatedName("Monster90405NormalActionGroup/<>c")]
     public sealed partial class __c : Il2CppSystem.Object
     {
         /// <summary>

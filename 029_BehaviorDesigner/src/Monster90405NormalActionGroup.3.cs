@@ -372,6 +372,10 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
     [ObfuscatedName("Monster90405NormalActionGroup/<>c__DisplayClass47_0")]
     public sealed partial class __c__DisplayClass47_0 : Il2CppSystem.Object
     {
+        public __c__DisplayClass47_0(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Field and method handles for the state captured by the attack routine. They are
         /// read-only, so they are resolved once and shared by every instance.

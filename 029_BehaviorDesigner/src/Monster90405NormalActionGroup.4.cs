@@ -2,8 +2,39 @@ using System;
 
 public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
 {
+    private static readonly nint NativeFieldInfoPtr__CanRushAttack1_2;
+    private static readonly nint NativeFieldInfoPtr__CanRushCombo;
+    private static readonly nint NativeFieldInfoPtr__FirePointLeft;
+    private static readonly nint NativeFieldInfoPtr__FirePointMid;
+    private static readonly nint NativeFieldInfoPtr__FirePointRight;
+    private static readonly nint NativeFieldInfoPtr__FireStormCenterPoint;
+    private static readonly nint NativeFieldInfoPtr__FireStormCheckPoint;
+    private static readonly nint NativeFieldInfoPtr__FireStormCreatPoint;
+    private static readonly nint NativeFieldInfoPtr__FixedMoveForward;
+    private static readonly nint NativeFieldInfoPtr__FixedMoveRight;
+    private static readonly nint NativeFieldInfoPtr__FixedMoveSpeed;
+    private static readonly nint NativeFieldInfoPtr__FixedRightMoveSpeed;
+    private static readonly nint NativeFieldInfoPtr__Hand;
+    private static readonly nint NativeFieldInfoPtr__Inside;
+    private static readonly nint NativeFieldInfoPtr__IsArrivalState;
+    private static readonly nint NativeFieldInfoPtr__IsSecond;
+    private static readonly nint NativeFieldInfoPtr__LockPointIn;
+    private static readonly nint NativeFieldInfoPtr__MoveSwitch;
+    private static readonly nint NativeFieldInfoPtr__Outside;
+    private static readonly nint NativeFieldInfoPtr__ReverseMoveTotargetSwitch;
+    private static readonly nint NativeMethodInfoPtr__Attack_Go_b__46_0_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__Lightning_b__70_0_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_42_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_43_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_44_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_45_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_46_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_47_Private_Void_Param_0;
     public sealed partial class __c__DisplayClass47_1 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_effect;
+        private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass47_1()
         {
             // Resolves the native class by its compiler-generated name "<>c__DisplayClass47_1"
@@ -347,6 +378,10 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
     [Il2CppInterop.Common.Attributes.ObfuscatedName("Monster90405NormalActionGroup/<>c__DisplayClass47_6")]
     public sealed partial class __c__DisplayClass47_6 : Il2CppSystem.Object
     {
+        public __c__DisplayClass47_6(nint pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Static setup for these handles is not part of this file of the partial class; the
         /// constructor below needs them to be filled before it runs.

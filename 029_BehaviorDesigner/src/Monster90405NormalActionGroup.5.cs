@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime.Injection;
 using SysaTec;
 
 using System;
-using HBAO.HighDefinition;
 using UnityEngine;
 
 using UnityEngine.Rendering.HighDefinition;
@@ -11,6 +10,9 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
             [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Monster90405NormalActionGroup/<>c__DisplayClass68_2")]
         public sealed partial class __c__DisplayClass68_2 : Il2CppSystem.Object
         {
+                private static readonly nint NativeFieldInfoPtr_go;
+                private static readonly nint NativeMethodInfoPtr__ArrivalRail_b__3_Internal_Void_Param_0;
+                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
                 static __c__DisplayClass68_2()
         {
             // Resolves the nested native type by its exact runtime name under the outer class, so

@@ -11,8 +11,31 @@ using UnityEngine;
 
 public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
 {
+	/// <summary>
+	/// The closure whose locals __c__DisplayClass75_1 captures; only carried through its field.
+	/// </summary>
+	public sealed class __c__DisplayClass75_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass75_0()
+		{
+			Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass75_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass75_0(nint pointer) : base(pointer)
+		{
+		}
+	}
+
 	public sealed partial class __c__DisplayClass75_1 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_field_Public___c__DisplayClass75_0_0;
+		private static readonly nint NativeFieldInfoPtr_group;
+		private static readonly nint NativeFieldInfoPtr_timer;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__2_Internal_Void_GameObject_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__4_Internal_Void_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__6_Internal_Void_GameObject_BulletFactory_0;
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _SlashAttack_b__6(GameObject go, BulletFactory bullet)

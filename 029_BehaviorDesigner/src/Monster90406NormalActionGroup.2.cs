@@ -3,30 +3,13 @@ using UnityEngine;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Bullets;
-using BulletML;
-using CriMana;
 using DG.Tweening;
-using DialogUI;
-using FIMSpace;
-using HighlightPlus;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
-using AI;
-using ActionGameInput;
-using ActorControl.ActProvide.Characters.HumanController.State;
-using VfxSystem;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using BulletEditor;
-using Hit;
-using SysaTec.Combat;
 using Action = System.Action;
-using String = Il2CppSystem.String;
-using UIManager = SysaTec.UIManager;
-using SysaTec.AllyCharacter;
-using SysaTec.Tools;
-using Tasks.Monster;
 
 public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
 {

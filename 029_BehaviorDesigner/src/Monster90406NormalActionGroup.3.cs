@@ -1,22 +1,20 @@
 using System;
 using BehaviorDesigner.Runtime;
-using helper;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.AI;
-using AnimEx;
 using Bullets;
-using TimerUtil;
-using SysaTec.EventManager;
-using playercontroller;
-using balance;
-using monsterEvent;
 using SysaTec;
 
 public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9__31_21;
+		private static readonly nint NativeFieldInfoPtr___9__31_22;
+		private static readonly nint NativeFieldInfoPtr___9__52_0;
+		private static readonly nint NativeFieldInfoPtr___9__52_3;
+		private static readonly nint NativeFieldInfoPtr___9__54_0;
 		/// <summary>
 		/// The static field holds a cached delegate; a zero pointer means it has not been created
 		/// yet and the getter returns null rather than a wrapper.

@@ -83,25 +83,6 @@ public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
 
     public sealed partial class __c__DisplayClass49_0 : Il2CppSystem.Object
     {
-		public unsafe Monster90406NormalActionGroup __4__this
-		{
-			get
-			{
-				IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Monster90406NormalActionGroup.__c__DisplayClass49_0.NativeFieldInfoPtr___4__this));
-				// A zero native pointer maps to null; otherwise the pool returns the managed
-				// wrapper for that native object.
-				return (!(ptr != (IntPtr)0)) ? null : Il2CppObjectPool.Get<Monster90406NormalActionGroup>(ptr);
-			}
-			set
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Reference fields are stored through the GC write barrier rather than a raw
-				// pointer write, so the native collector sees the new reference; a plain store
-				// here could let the target be collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Monster90406NormalActionGroup.__c__DisplayClass49_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		public unsafe Vector3 tarpos
 		{
 			get

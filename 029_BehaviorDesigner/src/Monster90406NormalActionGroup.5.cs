@@ -8,6 +8,29 @@ using CachedScanResultsAttribute = Il2CppInterop.Common.Attributes.CachedScanRes
 
 public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
 {
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__31_0_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__31_1_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__31_2_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__31_20_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__31_3_Private_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0;
+    private static readonly nint NativeMethodInfoPtr_FixedMove_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnOutOfCombat_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_R40_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Relive_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ShootMissileMKII_Private_Void_Transform_0;
+    private static readonly nint NativeMethodInfoPtr_SpecialSkill2AddBuffToCompanions_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SpeedDown_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0;
+    private static readonly nint NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
+    private static readonly nint NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0;
     public sealed partial class __c__DisplayClass51_0 : Il2CppSystem.Object
     {
         /// <summary>

@@ -227,6 +227,10 @@ public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public Monster90406NormalActionGroup(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 113013, XrefRangeEnd = 113014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Monster90406NormalActionGroup()

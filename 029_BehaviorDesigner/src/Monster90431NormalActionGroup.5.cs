@@ -1,7 +1,5 @@
 using System;
-using static Bullets.Lib.BulletCommand;
-using static GameDef;
-using MonoEx;
+using GameDef;
 using UnityEngine;
 using Bullets;
 using Il2CppInterop.Common.Attributes;
@@ -9,13 +7,18 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using JetBrains.Annotations;
 using Il2CppInterop.Runtime.Injection;
 
 public partial class Monster90431NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___9__69_13;
+        private static readonly nint NativeFieldInfoPtr___9__70_0;
+        private static readonly nint NativeFieldInfoPtr___9__70_2;
+        private static readonly nint NativeFieldInfoPtr___9__71_3;
+        private static readonly nint NativeFieldInfoPtr___9__72_0;
+        private static readonly nint NativeFieldInfoPtr___9__72_2;
         /// <summary>
         /// This holds a cached callback that produces a tuple of two floats, a string, two optional
         /// damage source types and a spawn callback taking a game object and a bullet factory.

@@ -13,7 +13,6 @@ using Bullets;
 using SysaTec;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityQuaternion;
 using UnityEngine;
 using UnityEngine.AI;
 
@@ -21,6 +20,10 @@ public partial class Monster90431NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass72_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_group;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr__WhirlWindAttack_b__1_Internal_Void_GameObject_BulletFactory_0;
+        private static readonly nint NativeMethodInfoPtr__WhirlWindAttack_b__3_Internal_Void_GameObject_BulletFactory_0;
         static __c__DisplayClass72_0()
         {
             // Resolves the nested native class by its runtime name under the outer class, so the

@@ -11,6 +11,30 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Monster90441NormalActionGroup/<>c__DisplayClass25_0")]
 	public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_dir;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__0_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__1_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__17_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__18_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__19_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__2_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__20_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__6_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 		/// <summary>
 		/// Reads and writes a Monster90441NormalActionGroup reference stored inside the native
 		/// object, at an offset looked up once in the static constructor.
@@ -256,6 +280,10 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 	[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Monster90441NormalActionGroup/<>c__DisplayClass46_1")]
 	public sealed partial class __c__DisplayClass46_1 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass46_1(nint pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Native field handles for this class. The members shown do not read pos, the
 		/// DisplayClass46_0 link or __9__2 through properties.

@@ -1,10 +1,6 @@
-using Assets._01_Scripts._03_AI.Monster;
-using Assets._01_Scripts._03_AI.Monster.ActionList;
-using Assets._01_Scripts._03_AI.Monster.FSM;
-using Assets._01_Scripts._03_AI.Monster.FSM.Monster.AttackState;
-using Assets._01_Scripts._03_AI.Monster.Skill;
 using DevelopDebug;
 using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Attributes;
 using SysaTec;
 using UnityEngine;
 
@@ -67,7 +63,7 @@ public class MonsterActiveState : State<Monster, MonsterMachine>
     /// 初始化進入 會執行一次
     /// </summary>
     [HideFromIl2Cpp]
-    protected override void OnEnter()
+    public override void OnEnter()
     {
     }
 
@@ -83,7 +79,7 @@ public class MonsterActiveState : State<Monster, MonsterMachine>
     /// 離開時 會執行一次
     /// </summary>
     [HideFromIl2Cpp]
-    protected override void OnExit()
+    public override void OnExit()
     {
     }
 

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ValsaRo.AttachPoint;
 using UnityEngine;
+using PalmPioneer.AttachPoint;
 
 public class MonsterAttachPoint : CustomMonoBehaviour
 {

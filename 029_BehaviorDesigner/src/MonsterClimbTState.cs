@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityEngine.Jobs;
 
 /// <summary>
 /// This is a managed wrapper over a native state object. All of its data lives in native memory,

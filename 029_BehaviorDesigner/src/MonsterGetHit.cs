@@ -58,7 +58,7 @@ public class MonsterGetHit : BaseGetHit
         }
     }
 
-    public override unsafe bool isOnWeak
+    protected override unsafe bool isOnWeak
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268868, XrefRangeEnd = 268874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -73,7 +73,7 @@ public class MonsterGetHit : BaseGetHit
         }
     }
 
-    public override unsafe bool isCanWeak
+    protected override unsafe bool isCanWeak
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 268874, XrefRangeEnd = 268881, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -108,7 +108,7 @@ public class MonsterGetHit : BaseGetHit
 
     [CallerCount(14643)]
     [CachedScanResults(RefRangeStart = 124, RefRangeEnd = 14767, XrefRangeStart = 124, XrefRangeEnd = 14767, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void PlayCounterGetHitEffect(Nullable<Vector3> position, Nullable<Quaternion> rotation)
+    public unsafe void PlayCounterGetHitEffect(Il2CppSystem.Nullable<Vector3> position, Il2CppSystem.Nullable<Quaternion> rotation)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Two-slot argument array, one pointer per parameter in declaration order: position first,

@@ -135,8 +135,8 @@ public class MonsterJumpDown : BehaviorDesigner.Runtime.Tasks.Action
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerActor);
-			IntPtr pointer = *(IntPtr*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerActor);
+			IntPtr pointer = *(IntPtr*)@field;
 			// A null native reference maps to null; otherwise the pooled wrapper for that pointer
 			// is returned.
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<SharedMonster>(pointer);
@@ -311,9 +311,9 @@ public class MonsterJumpDown : BehaviorDesigner.Runtime.Tasks.Action
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadyAnimation);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadyAnimation);
 			// The stored native string is converted to a new managed string on every read.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 		}
 		set
 		{
@@ -326,8 +326,8 @@ public class MonsterJumpDown : BehaviorDesigner.Runtime.Tasks.Action
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GoAnimation);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GoAnimation);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 		}
 		set
 		{
@@ -340,8 +340,8 @@ public class MonsterJumpDown : BehaviorDesigner.Runtime.Tasks.Action
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndAnimation);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndAnimation);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 		}
 		set
 		{

@@ -1,4 +1,4 @@
-using System.Linq;using SysaTec.Collection;using SysaTec.Event;
+using System.Linq;
 using UnityEngine;
 
 using Il2CppInterop.Runtime;

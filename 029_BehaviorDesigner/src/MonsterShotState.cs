@@ -84,7 +84,7 @@ public class MonsterShotState : State<Monster, MonsterMachine>
             // Reference fields must be written through the GC write barrier so the native
             // collector sees the new reference; a raw pointer store could let the timer be
             // collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DelayTimer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DelayTimer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
         }
     }
 

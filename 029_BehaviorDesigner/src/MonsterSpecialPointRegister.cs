@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
 using UnityEngine.AI;
-using SysaTec.Collection;
-using SysaTec.MonoEx;
 using SysaTec;
-using SysaTec.Framework;
+using SysaTec.Logic.dll;
 
 
 public class MonsterSpecialPointRegister : CustomMonoBehaviour {

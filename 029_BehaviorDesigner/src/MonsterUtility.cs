@@ -1,15 +1,10 @@
 using System;
-using Game.Equipment;
-using Game.LoadingAsync;
-using Game.Map;
-using Game.Monster;
-using GameLogic;
-using GameLogic.Task;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
+using SysaTec.Logic;
 using UnityEngine;
 using UnityEngine.AI;
 
@@ -116,7 +111,7 @@ public abstract class MonsterUtility : Il2CppSystem.Object
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 256268, RefRangeEnd = 256269, XrefRangeStart = 256247, XrefRangeEnd = 256268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static AttackInfo GenerateMonsterAttackInfo(GameDef.MonsterDefine define, MonsterModel attr, SysaTec.Monster.Monster owner)
+	public unsafe static AttackInfo GenerateMonsterAttackInfo(GameDef.MonsterDefine define, MonsterModel attr, Monster owner)
 	{
 		IntPtr intPtr;
 		// Argument order must match the native signature: define, then attr, then owner.

@@ -109,7 +109,7 @@ public class NPCAction : CustomMonoBehaviour
 
         }
         else
-            GameDebug.LogError(gameObject.name + " No Bone");
+            Debug.LogError(gameObject.name + " No Bone");
     }
 
     public Transform GetSkeleton(SkeletonType index)

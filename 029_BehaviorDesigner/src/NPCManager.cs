@@ -5,7 +5,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Unity.Mathematics;
 using SysaTec;
-using SysaTec.JSON;
 
 public class NPCManager
 {

@@ -1,7 +1,5 @@
-using DevelopDebug;
 using Il2CppInterop.Runtime.Injection;
 using SysaTec;
-using SysaTec.MonoEx;
 using SysaTec.Tasks;
 using System;
 using UnityEngine;

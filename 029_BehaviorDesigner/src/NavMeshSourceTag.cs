@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Game.Map;
-using GameLogic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using UnityEngine;
-using Module = GameLogic.Module;
 
 /// <summary>
 /// Component proxy whose static lists hold the mesh filters and terrains; the lists are shared by

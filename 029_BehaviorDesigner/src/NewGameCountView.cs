@@ -1,4 +1,5 @@
 using Il2CppInterop.Common.Attributes;
+using SysaTec;
 
 /// <summary>
 /// Managed wrapper over a native runtime object; every member forwards to the native class, so this

@@ -1,13 +1,10 @@
 using System;
 using System.Reflection;
-using Game.Map;
-using GameLogic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
 using UnityEngine;
-using Module = GameLogic.Module;
 
 /// <summary>
 /// Proxy for the native helper that builds readable scene object paths.

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec;
 
 /// <summary>
 /// Wrapper over a native PaperView object. Every member either reads a native field at its runtime

@@ -125,13 +125,13 @@ public class ParticleSystemCustom : CustomMonoBehaviour
 		{
 			// This reads the field directly from native memory at the offset reported by the
 			// runtime. No native getter runs.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr_MyUpdateType);
-			return *(ParticleSystemCustom.UpdateType*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr_MyUpdateType);
+			return *(ParticleSystemCustom.UpdateType*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr_MyUpdateType);
-			*(ParticleSystemCustom.UpdateType*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr_MyUpdateType);
+			*(ParticleSystemCustom.UpdateType*)@field = value;
 		}
 	}
 
@@ -140,8 +140,8 @@ public class ParticleSystemCustom : CustomMonoBehaviour
 		get
 		{
 			// A zero stored pointer is reported as null.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__ParticleSystem);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__ParticleSystem);
+			IntPtr intPtr = *(IntPtr*)@field;
 			ParticleSystem result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -156,10 +156,10 @@ public class ParticleSystemCustom : CustomMonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			byte* field = (byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__ParticleSystem);
+			byte* @field = (byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__ParticleSystem);
 			// Reference fields are written through the GC write barrier so the collector sees the
 			// new reference. A plain pointer store would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -167,14 +167,14 @@ public class ParticleSystemCustom : CustomMonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__Restart);
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__Restart);
 			// The native bool is read as a single byte at the field offset.
-			return *(bool*)field;
+			return *(bool*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__Restart);
-			*(bool*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemCustom.NativeFieldInfoPtr__Restart);
+			*(bool*)@field = value;
 		}
 	}
 

@@ -61,14 +61,14 @@ public class ParticleSystemHandle : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_MonsterID);
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_MonsterID);
 			// MonsterID is read straight from native memory at the runtime-supplied offset.
-			return *(int*)field;
+			return *(int*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_MonsterID);
-			*(int*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_MonsterID);
+			*(int*)@field = value;
 		}
 	}
 
@@ -76,8 +76,8 @@ public class ParticleSystemHandle : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_ShapeStructs);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_ShapeStructs);
+			IntPtr intPtr = *(IntPtr*)@field;
 			Il2CppReferenceArray<ParticleSystemHandle.ShapeStruct> result;
 			// A zero stored pointer means no array is assigned, and null is returned.
 			if (intPtr == IntPtr.Zero)
@@ -93,10 +93,10 @@ public class ParticleSystemHandle : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			byte* field = (byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_ShapeStructs);
+			byte* @field = (byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.NativeFieldInfoPtr_ShapeStructs);
 			// The array reference is stored through the write barrier. Passing null stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -134,8 +134,8 @@ public class ParticleSystemHandle : MonoBehaviour
 			get
 			{
 				// The fields are read from the boxed native value at runtime-reported offsets.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_ParticleSystem);
-				IntPtr intPtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_ParticleSystem);
+				IntPtr intPtr = *(IntPtr*)@field;
 				UnityEngine.ParticleSystem result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -150,10 +150,10 @@ public class ParticleSystemHandle : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				byte* field = (byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_ParticleSystem);
+				byte* @field = (byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_ParticleSystem);
 				// The ParticleSystem reference is written through the GC write barrier, like the
 				// other reference fields.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -161,14 +161,14 @@ public class ParticleSystemHandle : MonoBehaviour
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_MeshRendererIndex);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_MeshRendererIndex);
 				// MeshRendererIndex is a raw int read with no range check here.
-				return *(int*)field;
+				return *(int*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_MeshRendererIndex);
-				*(int*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ParticleSystemHandle.ShapeStruct.NativeFieldInfoPtr_MeshRendererIndex);
+				*(int*)@field = value;
 			}
 		}
 	}

@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using SysaTec.MonoEx;
 using System;
 using UnityEngine;
 using UnityEngine.AI;

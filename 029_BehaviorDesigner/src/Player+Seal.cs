@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using static Player;
-using Logger = DevelopDebug.Logger;
 
 public partial class Player : CustomMonoBehaviour
 {

@@ -3,7 +3,6 @@ using BehaviorDesigner;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Unity;
-using BehaviorDesigner.Runtime.Tasks.Unity.UnityVector3;
 using UnityEngine.AI;
 using SysaTec;
 using SysaTec.Tasks;

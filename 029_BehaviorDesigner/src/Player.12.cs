@@ -1,3 +1,4 @@
+using ConfidenceArea = SysaTec.Logic.ConfidenceArea;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

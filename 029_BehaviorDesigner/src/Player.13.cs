@@ -1,3 +1,4 @@
+using PlayerBuffAttr = SysaTec.Logic.PlayerBuffAttr;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,11 +1,8 @@
-using GameData;
-using Helper;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using static ControllerSystem.NavSystem;
 
 public partial class Player : CustomMonoBehaviour{
 	public virtual unsafe float GetShakeDisSq(){

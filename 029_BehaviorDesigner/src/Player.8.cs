@@ -1,11 +1,11 @@
 using System;
+using EquipmentAvatarInfo = SysaTec.Logic.EquipmentAvatarInfo;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificStructs;
 using Il2CppSystem.Collections.Generic;
 using RootMotion.FinalIK;
 using SysaTec;

@@ -1,3 +1,4 @@
+using SysaTec.Logic.dll;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using Il2CppSysaTec;
 
-public partial class PlayerActionGroupParent : SysaTec.ActionGroupParent<SysaTec.Player>
+public partial class PlayerActionGroupParent : ActionGroupParent<Player>
 {
 	public sealed partial class __c__DisplayClass152_0 : Il2CppSystem.Object
 	{

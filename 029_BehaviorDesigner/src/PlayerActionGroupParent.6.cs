@@ -1,16 +1,11 @@
 using System;
 using Cinemachine;
-using CurveGeneration;
-using GameAI;
-using GameClass;
-using GameData;
-using GameTool;
+using static CurveGeneration;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Pathfinding;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Animations;

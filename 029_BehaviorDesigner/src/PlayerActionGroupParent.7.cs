@@ -2,12 +2,19 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Param = ActionGroupDefine_Normal_Air_2.Param;
 
 public partial class PlayerActionGroupParent : ActionGroupParent<Player>
 {
     public sealed partial class __c__DisplayClass32_1 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_time;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass32_0_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ChargeRotateAndCameraShake_b__1_Internal_Void_CameraShakeInfo_0;
+
         /// <summary>
         /// Resolves the native class, its fields and its methods once, before any member is used;
         /// every accessor below reads these cached pointers, so this must run first.
@@ -66,6 +73,22 @@ public partial class PlayerActionGroupParent : ActionGroupParent<Player>
         /// refer to an instance of this class.
         /// </summary>
         public __c__DisplayClass32_1(nint pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// The closure whose locals __c__DisplayClass32_1 captures; only carried through its field.
+    /// </summary>
+    public sealed class __c__DisplayClass32_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass32_0()
+        {
+            Il2CppClassPointerStore<PlayerActionGroupParent.__c__DisplayClass32_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerActionGroupParent>.NativeClassPtr, "<>c__DisplayClass32_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerActionGroupParent.__c__DisplayClass32_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass32_0(nint pointer) : base(pointer)
         {
         }
     }

@@ -2,7 +2,6 @@ using UnityEngine;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using SysaTec;
-using BehaviorDesigner.Runtime.Tasks.UnityAnimator;
 using Task = System.Threading.Tasks.Task;
 
 public partial class PlayerActionGroupParent : ActionGroupParent<Player>

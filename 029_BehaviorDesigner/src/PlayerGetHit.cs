@@ -17,7 +17,6 @@ using Rect = UnityEngine.Rect;
 using Quaternion = UnityEngine.Quaternion;
 using Bounds = UnityEngine.Bounds;
 using Transform = UnityEngine.Transform;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 /// <summary>
 /// Managed wrapper over the native PlayerGetHit object; members forward to native methods resolved
@@ -54,7 +53,7 @@ public class PlayerGetHit : BaseGetHit
         }
     }
 
-    public override unsafe bool isOnWeak
+    protected override unsafe bool isOnWeak
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269006, XrefRangeEnd = 269012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -68,7 +67,7 @@ public class PlayerGetHit : BaseGetHit
         }
     }
 
-    public override unsafe bool isCanWeak
+    protected override unsafe bool isCanWeak
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 269012, XrefRangeEnd = 269019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

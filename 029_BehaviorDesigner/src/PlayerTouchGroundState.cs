@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;

@@ -1,9 +1,9 @@
+using EquipmentAvatarInfo = SysaTec.Logic.EquipmentAvatarInfo;
 using Cinemachine;
 using Il2CppSystem.Text;
 using Unity.Collections;
 using Unity.Mathematics;
 using SysaTec;
-using SysaTec.NewCamera;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public static class PlayerUtility

@@ -2,13 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using SysaTec.Tasks;
-using SysaTec.PlayerManage;
-using SysaTec.SceneSystem;
-using SysaTec.MapSystem;
-using Framework.Machine.Controll;
 using SysaTec;
-using Framework.Machine;
-using SysaTec.Event;
 
 //推动触发器
 public partial class PushTrigger : InteractiveObject

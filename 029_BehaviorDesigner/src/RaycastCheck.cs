@@ -103,8 +103,8 @@ public class RaycastCheck : Conditional
         {
             // Field offsets are read from the runtime on each access rather than cached, so they
             // follow the loaded class layout.
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerActor);
-            nint pointer = *(nint*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerActor);
+            nint pointer = *(nint*)@field;
             // A zero native pointer maps to null; otherwise the pool hands back a wrapper for that
             // pointer.
             return pointer == 0 ? null : Il2CppObjectPool.Get<SharedMonster>(pointer);
@@ -122,8 +122,8 @@ public class RaycastCheck : Conditional
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mTransform);
-            nint pointer = *(nint*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mTransform);
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : Il2CppObjectPool.Get<Transform>(pointer);
         }
         set
@@ -139,13 +139,13 @@ public class RaycastCheck : Conditional
         {
             // Value fields are read and written directly at the offset; no barrier is needed since
             // they hold no references.
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAngle);
-            return *(float*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAngle);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAngle);
-            *(float*)field = value;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAngle);
+            *(float*)@field = value;
         }
     }
 
@@ -155,13 +155,13 @@ public class RaycastCheck : Conditional
         {
             // Read as the managed Side enum, so its values and underlying size must match the
             // native enum.
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_side);
-            return *(Side*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_side);
+            return *(Side*)@field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_side);
-            *(Side*)field = value;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_side);
+            *(Side*)@field = value;
         }
     }
 
@@ -169,13 +169,13 @@ public class RaycastCheck : Conditional
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distance);
-            return *(float*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distance);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distance);
-            *(float*)field = value;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distance);
+            *(float*)@field = value;
         }
     }
 
@@ -186,13 +186,13 @@ public class RaycastCheck : Conditional
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
-            return *(LayerMask*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
+            return *(LayerMask*)@field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
-            *(LayerMask*)field = value;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layerMask);
+            *(LayerMask*)@field = value;
         }
     }
 
@@ -203,13 +203,13 @@ public class RaycastCheck : Conditional
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInverter);
-            return *(bool*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInverter);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInverter);
-            *(bool*)field = value;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInverter);
+            *(bool*)@field = value;
         }
     }
 

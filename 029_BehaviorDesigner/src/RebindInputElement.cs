@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.InputSystem.Utilities;
 using UnityEngine.UI;
-using UnityEngine.InputSystem.Users;
-using UnityEngine.InputSystem.Interactions;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityStandardAssets.Characters.FirstPerson;
-using DevelopDebug;
-using DevelopDebug.Sense;
 
 
 public partial class RebindInputElement : CustomMonoBehaviour

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
+using SysaTec;
 
 /// <summary>
 /// Declares only fields, no methods, so the view's state is all held in these references and

@@ -3,8 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using SysaTec.Event;
-using Condition = SysaTec.BlackBoardData.Condition;
 
 public class RoleElement : Selectable {
     /// <summary>

@@ -5,10 +5,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections.Concurrent;
 using SysaTec;
 using SysaTec.Logic;
-using TPPools;
 using UnityEngine;
 
 /// <summary>

@@ -4,6 +4,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using SysaTec.Logic;
+using SysaTec.Logic.dll;
 
 public class SceneMonsterCompanionsController : CustomMonoBehaviour
 {

@@ -80,13 +80,13 @@ public class SceneMonsterLoadCheck : Conditional
         get
         {
             // Offset comes from the runtime, so it follows the native layout.
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Number);
-            return *(int*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Number);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Number);
-            *(int*)field = value;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Number);
+            *(int*)@field = value;
         }
     }
 
@@ -97,8 +97,8 @@ public class SceneMonsterLoadCheck : Conditional
     {
         get
         {
-            byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sc);
-            nint pointer = *(nint*)field;
+            byte* @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sc);
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : Il2CppObjectPool.Get<SceneMonsterCompanionsController>(pointer);
         }
         set

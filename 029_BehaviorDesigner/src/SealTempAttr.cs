@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using SysaTec;
-using SysaTec.MonoEx;
 
 public partial class Player : CustomMonoBehaviour
 {

@@ -1,5 +1,3 @@
-using BattleEvent;
-using BattleEvent.Unit;
 using UnityEngine;
 
 public class SectorDetectionBuffAdder : CustomMonoBehaviour

@@ -1,5 +1,3 @@
-using DevelopDebug;
-using SysaTec.Core.JSON;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -10,7 +8,7 @@ using UnityEngine;
 public class SectorEditor : CustomMonoBehaviour
 {
     #region UI属性
-    public AttackCheckType CheckType = AttackCheckType.SECTOR;
+    public AttackCheckType CheckType = AttackCheckType.Sector;
     public int CurrentActorWeaponID;
     public string CurrentActorWeaponName;
     public int WeaponID = 11300;
@@ -165,15 +163,15 @@ public class SectorEditor : CustomMonoBehaviour
     /// </summary>
     public void LateUpdate()
     {
-        if (this.EffectCheck != null && _Acotr != null && _Acotr.GetGameObject() != null)
+        if (this.EffectCheck != null && _Acotr != null && _Acotr.GetRootTransform() != null)
         {
             EffectCheck.transform.position = _Acotr.GetPosition();
-            EffectCheck.transform.rotation = _Acotr.GetRotation();
+            EffectCheck.transform.rotation = _Acotr.GetRootTransform().rotation;
         }
         else
         {
             // Logs once per frame while EffectCheck or the actor is missing.
-            PDebug.LogError("_Actor 不存在");
+            Debug.LogError("_Actor 不存在");
         }
     }
 

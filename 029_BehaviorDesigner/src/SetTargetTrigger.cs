@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
+using SysaTec.Logic;
 
 /// <summary>
 /// Managed wrapper over the native SetTargetTrigger component; all state lives in the native object

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -10,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using PalmPioneer;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec;
 
 /// <summary>
 /// Managed proxy for a native class of the same name; every member forwards to native memory or

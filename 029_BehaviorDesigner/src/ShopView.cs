@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec;
 
 /// <summary>
 /// Managed proxy for the native ShopView. It holds no state of its own: every property reads or

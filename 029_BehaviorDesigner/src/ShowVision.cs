@@ -22,8 +22,8 @@ public class ShowVision : MonoBehaviour
 			// The field offset is looked up from the runtime on every access instead of being
 			// cached, so the read always follows the layout the loaded native class reports. The
 			// getter reads one byte-sized bool straight from the object's memory.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_showVision);
-			return *(bool*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_showVision);
+			return *(bool*)@field;
 		}
 		set
 		{
@@ -101,8 +101,8 @@ public class ShowVision : MonoBehaviour
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_ShowRelieveStateRange);
-			return *(bool*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_ShowRelieveStateRange);
+			return *(bool*)@field;
 		}
 		set
 		{
@@ -114,8 +114,8 @@ public class ShowVision : MonoBehaviour
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_ShowAIPath);
-			return *(bool*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_ShowAIPath);
+			return *(bool*)@field;
 		}
 		set
 		{
@@ -141,8 +141,8 @@ public class ShowVision : MonoBehaviour
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_ShowTaunted);
-			return *(bool*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.NativeFieldInfoPtr_ShowTaunted);
+			return *(bool*)@field;
 		}
 		set
 		{
@@ -392,8 +392,8 @@ public class ShowVision : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_e);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_e);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -405,8 +405,8 @@ public class ShowVision : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_d);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_d);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -418,8 +418,8 @@ public class ShowVision : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_aa);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_aa);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -431,8 +431,8 @@ public class ShowVision : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_tanB);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_tanB);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -444,8 +444,8 @@ public class ShowVision : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_bb);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_bb);
+				return *(float*)@field;
 			}
 			set
 			{
@@ -457,8 +457,8 @@ public class ShowVision : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_c);
-				return *(float*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowVision.SectorPolyhedronInfo.NativeFieldInfoPtr_c);
+				return *(float*)@field;
 			}
 			set
 			{

@@ -118,7 +118,7 @@ public class SpecialMagicElement : Il2CppSystem.Object
 		// one-element argument array.
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = (void**)(&zero);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(magicInfo);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(magicInfo);
 		// Passes the given MagicInfo to the native Show. Whether null is accepted is decided on
 		// the native side.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_MagicInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
@@ -143,7 +143,7 @@ public class SpecialMagicElement : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = (void**)(&zero);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseEventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseEventData);
 		// Forwards the pointer-enter event data unchanged to the native private handler.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Private_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -156,7 +156,7 @@ public class SpecialMagicElement : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = (void**)(&zero);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseEventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseEventData);
 		// Forwards the pointer-exit event data unchanged to the native private handler.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Private_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -168,7 +168,7 @@ public class SpecialMagicElement : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = (void**)(&zero);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(baseEventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseEventData);
 		// Forwards the click event data unchanged to the native private handler.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Private_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

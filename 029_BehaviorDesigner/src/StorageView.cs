@@ -5,6 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using SysaTec;
 
 /// <summary>
 /// Managed wrapper over the native storage screen: each member forwards to the native

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using static Il2CppInterop.Runtime.IL2CPP;
+using Il2Cpp;
 
 /// <summary>
 /// Managed wrapper over the native PlayerAttackState class; every member forwards to native code or

@@ -1,4 +1,6 @@
 using System;
+using GameSettingElement = SysaTec.Logic.GameSettingElement;
+using UINavigationList = SysaTec.UINavigationList;
 
 public partial class GameSettingView : CustomMonoBehaviour
 {

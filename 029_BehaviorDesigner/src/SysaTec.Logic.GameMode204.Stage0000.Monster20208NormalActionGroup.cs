@@ -1,7 +1,5 @@
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
-using DevelopDebug;
-using DevelopDebug.DebugShow;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -10,19 +8,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.Event;
 using SysaTec.Monster.Attack;
-using SysaTec.MonoExtension;
-using SysaTec.Task;
-using SysaTec.Tween;
-using SenseLogic;
-using SenseLogic.SenseEvent;
-using SenseThread;
-using SenseThread.Thread;
-using SenseWorld;
 using UnityEngine;
 using UnityEngine.Rendering;
-using TweenType = SysaTec.Tween.TweenType;
 
 public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 {

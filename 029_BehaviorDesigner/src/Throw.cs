@@ -4,10 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using SysaTec;
-using SysaTec.CameraSystem;
-using SysaTec.Dialog;
-using SysaTec.Event;
-using SysaTec.Mission;
 using UnityEngine;
 
 public class Throw : ItemBase

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Bullets;
-using Param = Process<SceneGraph.ActorController, string>.Param;
 
 public partial class ThrowNormal : Throw
 {

@@ -3,14 +3,12 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppDataBlobs;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Startup;
 using UnityEngine;
 using UnityEngine.Playables;
+using SysaTec.Logic;
 
 /// <summary>
 /// Static helpers only; every call passes IntPtr.Zero as the instance.

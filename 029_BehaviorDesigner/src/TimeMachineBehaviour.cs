@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using DevelopDebug;
-using DevelopDebug.Extension;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.Scripting;
 #pragma warning disable CS0659
 
 /// <summary>

@@ -1,4 +1,3 @@
-using SysaTec.MonoEx;
 using SysaTec.Tasks;
 using UnityEngine;
 

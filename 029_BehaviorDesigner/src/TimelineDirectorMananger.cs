@@ -1,5 +1,4 @@
 using Cinemachine;
-using DevelopDebug;
 using SysaTec;
 using System;
 using System.Collections.Generic;

@@ -20,6 +20,15 @@ public class TimelineObjectManager : Il2CppSystem.Object
     {
     }
 
+    /// <summary>
+    /// Registers a timeline object under its id; a second object with the same id replaces the
+    /// first.
+    /// </summary>
+    public void AddOBJ(GameObject go, int id)
+    {
+        _ObjDic[id] = go;
+    }
+
     public void AddAnimObj(Animator go)
     {
         _AnimDic.Add(go);

@@ -1,8 +1,5 @@
 using UnityEngine;
-using DevelopDebug;
-using NLinq;
 using BehaviorDesigner.Runtime;
-using SaveSpace;
 
 /// <summary>
 /// 真Unity触发器

@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using GameDef;
-using LG.GameFrame.Runtime;
 
 /// <summary>
 /// Holds a missile's state as public fields, with no logic of its own. The static readonly

@@ -1,12 +1,11 @@
 using BehaviorDesigner.Runtime;
-using DevelopDebug;
 using GameDef;
 using GameDef.EnumerableTypeRef;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using UI;
 using UnityEngine;
+using SysaTec;
 
 /// <summary>
 /// 星球塔

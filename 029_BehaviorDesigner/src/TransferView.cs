@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
-using DevelopDebug;
 using SysaTec;
 using SysaTec.Tasks;
 using UnityEngine.UI;

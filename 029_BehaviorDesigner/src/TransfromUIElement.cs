@@ -1,8 +1,3 @@
-using Al;
-using MT;
-using MT.Enum;
-using SysaTec.Logic.ClientFramework;
-using SysaTec.Logic.System.GameManager;
 using System;
 using System.Collections;
 using System.Collections.Generic;

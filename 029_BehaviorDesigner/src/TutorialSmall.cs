@@ -5,15 +5,10 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using GameDef;
-using GameSystem;
-using LeanTween.Framework;
-using Observer;
-using UI;
-using UI.Control;
-using UI.Framework;
 using UnityEngine;
 using UnityEngine.UI;
 using Task = SysaTec.Tasks.Task;
+using SysaTec.Logic;
 
 public class TutorialSmall : CustomMonoBehaviour
 {

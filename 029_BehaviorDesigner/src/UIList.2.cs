@@ -237,35 +237,6 @@ public partial class UIList : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe CountType CurrentCountType
-    {
-        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        get
-        {
-            nint arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* param = stackalloc nint[0];
-            // Each read goes through a full native invoke. Cache the value if it is read often in
-            // a frame.
-            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentCountType_Private_get_CountType_0, arg0, (void**)param, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            // The native getter hands back a boxed enum, so the value is read out of the box; if
-            // the call returns no object, this read goes through a null pointer rather than
-            // yielding a default value.
-            return *(CountType*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
-        }
-    }
-
-    [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe void ResetCountType()
-    {
-        nint arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint* param = stackalloc nint[0];
-        // No value is returned, so callers that need the new count type must read CurrentCountType
-        // again afterwards.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCountType_Public_Void_0, arg0, (void**)param, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe bool GetColorState(global::PalmPioneer.IUIInfo info)
     {
@@ -280,50 +251,15 @@ public partial class UIList : MonoBehaviour
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(returnValue);
     }
 
-    [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 248084, RefRangeEnd = 248085, XrefRangeStart = 248065, XrefRangeEnd = 248084, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void InitScrollbar()
-    {
-        nint arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint* param = stackalloc nint[0];
-        // Forwarded with no arguments. Any ordering against UpdateHandleHeight is kept by the
-        // native code and not checked here.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitScrollbar_Private_Void_0, arg0, (void**)param, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    [global::Il2CppInterop.Common.Attributes.CallerCount(3)]
-    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 248106, RefRangeEnd = 248109, XrefRangeStart = 248092, XrefRangeEnd = 248106, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void UpdateHandleHeight()
-    {
-        nint arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint* param = stackalloc nint[0];
-        // Forwarded with no arguments. Each call costs a native invoke.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHandleHeight_Private_Void_0, arg0, (void**)param, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 248109, XrefRangeEnd = 248115, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void UpdateHandlePostion(UIListElement element)
-    {
-        nint arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        // A null element goes through as a zero pointer. Any null handling is left to the native
-        // method.
-        nint* param = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(element) };
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHandlePostion_Private_Void_UIListElement_0, arg0, (void**)param, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 248115, XrefRangeEnd = 248120, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void UpdateHandlePostionByTurn()
+    public unsafe void ResetCountType()
     {
         nint arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* param = stackalloc nint[0];
-        // Takes no element, unlike UpdateHandlePostion, so the position comes from state the
-        // native side holds.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHandlePostionByTurn_Private_Void_0, arg0, (void**)param, out var exc);
+        // No value is returned, so callers that need the new count type must read CurrentCountType
+        // again afterwards.
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCountType_Public_Void_0, arg0, (void**)param, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
 }

@@ -3,6 +3,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using PalmPioneer;
 using System;
+using GameDef;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -86,8 +87,8 @@ public partial class UIList : MonoBehaviour
 		// register them again.
 		foreach (UIListElement element in this.CurrentElementList)
 		{
-			element.RegOnSelect(new Action<UIListElement>(this.OnElementSelect), null);
-			element.RegOnClick(new Action<UIListElement>(this.OnElementClick), null);
+			element.add_onSelect(new Action<UIListElement>(this.OnElementSelect));
+			element.add_onClick(new Action<UIListElement>(this.OnElementClick));
 		}
 		// UpdateElementInfo is skipped for an empty element list.
 		if (this.CurrentElementList.Count > 0)
@@ -109,10 +110,68 @@ public partial class UIList : MonoBehaviour
 		this.UpdateListInfo(copiedList, selectInfo);
 	}
 
+	/// <summary>
+	/// Shows the given entries, one element each, and selects the element of selectInfo (the first
+	/// element when selectInfo is not in the list).
+	/// </summary>
+	private void UpdateListInfo(List<IUIInfo> infoList, IUIInfo selectInfo)
+	{
+		this.InfoList = infoList;
+		while (this._ElementList.Count < infoList.Count)
+		{
+			this._ElementList.Add(new UIListElement());
+		}
+		while (this._ElementList.Count > infoList.Count)
+		{
+			this._ElementList.Remove(this._ElementList[this._ElementList.Count - 1]);
+		}
+		this.TopIndex = 0;
+		this.UpdateElementInfo();
+		// The scrollbar depends on how many elements there are, so it is set up again for them.
+		if (this.Scrollbar != null)
+		{
+			this.InitScrollbar();
+		}
+		if (this._ElementList.Count > 0)
+		{
+			this.SelectButton(Math.Max(infoList.IndexOf(selectInfo), 0));
+		}
+	}
+
+	/// <summary>
+	/// Gives each element the entry at its place in the list.
+	/// </summary>
+	private void UpdateElementInfo()
+	{
+		for (int i = 0; i < this._ElementList.Count; i++)
+		{
+			this._ElementList[i]._Info = (this.InfoList != null && i < this.InfoList.Count) ? this.InfoList[i] : null;
+		}
+	}
+
 	private void SelectButton(int index)
 	{
 		UIListElement element = this.CurrentElementList[index];
 		this.UpdateTurnState(element);
+	}
+
+	/// <summary>
+	/// Makes the element current, turns the list so that it is among the ElementCount shown, and
+	/// moves the scrollbar handle to it.
+	/// </summary>
+	private void UpdateTurnState(UIListElement element)
+	{
+		int index = this.CurrentElementList.IndexOf(element);
+		if (index < this.TopIndex)
+		{
+			this.TopIndex = index;
+		}
+		else if (index >= this.TopIndex + this.ElementCount)
+		{
+			this.TopIndex = index - this.ElementCount + 1;
+		}
+		this.CurrentElement = element;
+		this.UpdateHandlePostion(element);
 	}
 
 	private CountType CurrentCountType
@@ -131,22 +190,6 @@ public partial class UIList : MonoBehaviour
 			}
 			return result;
 		}
-	}
-
-	private bool GetColorState(IUIInfo info)
-	{
-		bool result;
-		// In UsingItem mode an entry needs at least one unit. Otherwise zero counts, and only
-		// negative counts, fail.
-		if (this.CurrentCountType == CountType.UsingItem)
-		{
-			result = (info.Count > 0);
-		}
-		else
-		{
-			result = (info.Count >= 0);
-		}
-		return result;
 	}
 
 	private void InitScrollbar()
@@ -421,69 +464,6 @@ public partial class UIList : MonoBehaviour
 		this.ShowInfoUI.gameObject.SetActive(false);
 	}
 
-	private void UpdataInfoUI(IUIInfo info)
-	{
-		// The first matching type wins. Skill, active skill and passive skill all share one panel,
-		// and an info of any other type shows nothing.
-		if (info is Item_Info_Weapon)
-		{
-			// Only the weapon panel also receives the weapon slot transform.
-			PalmPioneer.UIListInfoShow(info as Item_Info_Weapon, this.InfoWeapon, this.GetWeaponSlot);
-		}
-		else if (info is Item_Info_Armor)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Armor, this.InfoArmor);
-		}
-		else if (info is Item_Info_Headwear)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Headwear, this.InfoHeadwear);
-		}
-		else if (info is Item_Info_Skill || info is Item_Info_ActiveSkill || info is Item_Info_PassiveSkill)
-		{
-			PalmPioneer.UIListInfoShow(info, this.InfoSkill);
-		}
-		else if (info is Item_Info_Accessories)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Accessories, this.InfoAccessories);
-		}
-		else if (info is Item_Info_Item)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Item, this.InfoItem);
-		}
-		else if (info is Item_Info_Magic)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Magic, this.InfoMagic);
-		}
-		else if (info is Item_Info_Seal)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Seal, this.InfoSeal);
-		}
-		else if (info is Item_Info_Item_ProSeal)
-		{
-			PalmPioneer.UIListInfoShow(info as Item_Info_Item_ProSeal, this.InfoProSeal);
-		}
-	}
-
-	/// <summary>
-	/// Subscribes to static events. Each RegEvent needs a matching UnRegEvent, or the handlers fire
-	/// twice and keep this object referenced.
-	/// </summary>
-	private void RegEvent()
-	{
-		UI.OnButtonListUpChangeEvent += this.OnScrollUp;
-		UI.OnButtonListDownChangeEvent += this.OnScrollDown;
-		UI.OnButtonListLeftStickUpChangeEvent += this.OnLeftStickUp;
-		UI.OnButtonListLeftStickDownChangeEvent += this.OnLeftStickDown;
-	}
-
-	private void UnRegEvent()
-	{
-		UI.OnButtonListUpChangeEvent -= this.OnScrollUp;
-		UI.OnButtonListDownChangeEvent -= this.OnScrollDown;
-		UI.OnButtonListLeftStickUpChangeEvent -= this.OnLeftStickUp;
-		UI.OnButtonListLeftStickDownChangeEvent -= this.OnLeftStickDown;
-	}
-
 	public int ElementCount = 5;
 
 	public bool UseCustomPrefab;
@@ -514,11 +494,11 @@ public partial class UIList : MonoBehaviour
 
 	public bool TurnIndex;
 
-	private UIListNavigation _Navigation;
+	private Navigation _Navigation;
 
-	private List_I_Navigation_State _I_Up_NavigationState = new List_I_Navigation_State();
+	private bool _I_Up_NavigationState;
 
-	private List_I_Navigation_State _I_Down_NavigationState = new List_I_Navigation_State();
+	private bool _I_Down_NavigationState;
 
 	public float _HoldTime = 1.5f;
 
@@ -534,7 +514,7 @@ public partial class UIList : MonoBehaviour
 
 	private int _PressDownTime = 300;
 
-	private TaskController PressTask = new TaskController();
+	private SysaTec.Tasks.Task PressTask;
 
 	public event Action<IUIInfo> onSelect;
 

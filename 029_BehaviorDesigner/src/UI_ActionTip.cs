@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
+using SysaTec.Logic;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 /// <summary>

@@ -337,7 +337,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[SpecialName]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247149, XrefRangeEnd = 247154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public virtual void add_onUp(Action<IUIList_Element> value)
+	public virtual void add_onUp(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -354,7 +354,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[SpecialName]
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247154, XrefRangeEnd = 247159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual void remove_onUp(Action<IUIList_Element> value)
+	public virtual void remove_onUp(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -370,7 +370,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[SpecialName]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247159, XrefRangeEnd = 247164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public virtual void add_onDown(Action<IUIList_Element> value)
+	public virtual void add_onDown(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -383,7 +383,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247164, XrefRangeEnd = 247169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	[SpecialName]
-	public virtual void remove_onDown(Action<IUIList_Element> value)
+	public virtual void remove_onDown(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -399,7 +399,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247169, XrefRangeEnd = 247174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[SpecialName]
-	public virtual void add_onSelect(Action<IUIList_Element> value)
+	public virtual void add_onSelect(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -412,7 +412,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247174, XrefRangeEnd = 247179, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[SpecialName]
 	[CallerCount(0)]
-	public virtual void remove_onSelect(Action<IUIList_Element> value)
+	public virtual void remove_onSelect(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -428,7 +428,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247179, XrefRangeEnd = 247184, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[SpecialName]
 	[CallerCount(0)]
-	public virtual void add_onClick(Action<IUIList_Element> value)
+	public virtual void add_onClick(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -441,7 +441,7 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	[SpecialName]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247184, XrefRangeEnd = 247189, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public virtual void remove_onClick(Action<IUIList_Element> value)
+	public virtual void remove_onClick(Il2CppSystem.Action<IUIList_Element> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
@@ -788,13 +788,13 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	/// This is the raw delegate field behind the onUp event. Assigning it replaces every subscriber
 	/// at once, whereas add_onUp appends one.
 	/// </summary>
-	public Action<IUIList_Element> onUp
+	public Il2CppSystem.Action<IUIList_Element> onUp
 	{
 		get
 		{
 			nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUp));
 			nint il2CppObject = *(nint*)value;
-			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Action<IUIList_Element>>(il2CppObject) : null;
+			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<IUIList_Element>>(il2CppObject) : null;
 		}
 		set
 		{
@@ -806,13 +806,13 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	/// <summary>
 	/// Assigning this field replaces all down subscribers. A null value clears them.
 	/// </summary>
-	public Action<IUIList_Element> onDown
+	public Il2CppSystem.Action<IUIList_Element> onDown
 	{
 		get
 		{
 			nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDown));
 			nint il2CppObject = *(nint*)value;
-			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Action<IUIList_Element>>(il2CppObject) : null;
+			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<IUIList_Element>>(il2CppObject) : null;
 		}
 		set
 		{
@@ -824,13 +824,13 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	/// <summary>
 	/// Assigning this field replaces all select subscribers.
 	/// </summary>
-	public Action<IUIList_Element> onSelect
+	public Il2CppSystem.Action<IUIList_Element> onSelect
 	{
 		get
 		{
 			nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onSelect));
 			nint il2CppObject = *(nint*)value;
-			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Action<IUIList_Element>>(il2CppObject) : null;
+			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<IUIList_Element>>(il2CppObject) : null;
 		}
 		set
 		{
@@ -842,13 +842,13 @@ public unsafe class UI_Archive : CustomMonoBehaviour
 	/// <summary>
 	/// Assigning this field replaces all click subscribers.
 	/// </summary>
-	public Action<IUIList_Element> onClick
+	public Il2CppSystem.Action<IUIList_Element> onClick
 	{
 		get
 		{
 			nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
 			nint il2CppObject = *(nint*)value;
-			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Action<IUIList_Element>>(il2CppObject) : null;
+			return (il2CppObject != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Action<IUIList_Element>>(il2CppObject) : null;
 		}
 		set
 		{

@@ -1,7 +1,7 @@
-using SoundEx;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using GameDef;
 
 /// <summary>
 /// Debug overlay that fills Text fields assigned in the inspector; every field used here must be

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using Event;
-using MonoEx;
 using SysaTec;
 using SysaTec.Tasks;
 using UnityEngine;

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using SysaTec.Logic;
 
 /// <summary>
 /// Managed wrapper over a native UI_BossHPList instance. Every property reads or writes the native

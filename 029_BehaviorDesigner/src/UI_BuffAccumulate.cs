@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using Logic;
-using MonoEx;
 
 public partial class UI_BuffAccumulate: CustomMonoBehaviour {
 /// <summary>

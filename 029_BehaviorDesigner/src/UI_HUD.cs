@@ -1,12 +1,8 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using SysaTec.GameEvent;
-using SysaTec.UILogic;
-using SysaTec.Task;
-using SysaTec.Character;
-using BT.Runtime;
-using SysaTec.Music;
+using SysaTec;
+using Il2CppSysaTec.Logic;
 
 /// <summary>
 /// 主界面显示UI逻辑

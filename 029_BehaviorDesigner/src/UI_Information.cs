@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime.Runtime;
 using SysaTec.Tasks;
 using UnityEngine;
 using Il2CppSystem.Collections;
+using SysaTec;
+using Il2CppSysaTec;
 
 public class UI_Information : UIBehaviour
 {

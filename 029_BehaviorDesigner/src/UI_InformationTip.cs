@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec.Logic;
 
 /// <summary>
 /// Wrapper over the native UI_InformationTip component. Every member forwards to the native object

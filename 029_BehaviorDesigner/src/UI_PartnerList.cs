@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using SysaTec.Logic;
 public class UI_PartnerList : MonoBehaviour {
 	public UI_PartnerList(IntPtr pointer) : base(pointer) {}
 	public unsafe HideUIElement PartnerHpUIRoot {

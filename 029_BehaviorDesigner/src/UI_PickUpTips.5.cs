@@ -2,16 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Cinemachine;
-using DevelopDebug;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
-using SysaTec.Event;
 using SysaTec.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
+using SysaTec.Logic;
 
 public unsafe partial class UI_PickUpTips : CustomMonoBehaviour
 {

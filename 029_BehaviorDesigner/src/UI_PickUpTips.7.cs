@@ -6,6 +6,16 @@ public partial class UI_PickUpTips : CustomMonoBehaviour
 {
     public sealed partial class _TriggerResetLevelTutorialEvent_d__112 : Il2CppSystem.Object
     {
+    	private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+    	private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+    	private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+    	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 231368, XrefRangeEnd = 231373, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
@@ -306,7 +316,6 @@ public partial class UI_PickUpTips : CustomMonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
     }
 
-    [Il2CppInterop.Common.Attributes.ObfuscatedName("UI_PickUpTips/<TriggerSMagic_2UnLockItemTutorialEvent>d__75")]
     public sealed partial class _TriggerSMagic_2UnLockItemTutorialEvent_d__75 : Il2CppSystem.Object
     {
         [Il2CppInterop.Common.Attributes.CallerCount(14643)]

@@ -1,12 +1,4 @@
-using Code.Controller.Trigger.TutorialTrigger;
-using Code.Event;
-using Code.UI.Controller;
-using Code.UI.Core;
-using Code.UI.Item;
-using Code.UI.Main;
-using Code.UI.Utils;
 using DG.Tweening;
-using HighlightingSystem.Utils;
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;

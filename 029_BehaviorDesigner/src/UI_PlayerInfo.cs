@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using SysaTec.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec.Logic;
 
 /// <summary>
 /// Binding for the native player HUD component. Almost all logic runs natively; managed code

@@ -314,6 +314,22 @@ public partial class UI_SlotBasics : UI_BaseSlot {
 
 	[ObfuscatedName("UI_SlotBasics/<TransfromMagic1HighlightBg>d__112")]
 	public sealed partial class _TransfromMagic1HighlightBg_d__112 : Il2CppSystem.Object {
+		static _TransfromMagic1HighlightBg_d__112()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<UI_SlotBasics>.NativeClassPtr, "<TransfromMagic1HighlightBg>d__112");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, false, "MoveNext", "Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<_TransfromMagic1HighlightBg_d__112>.NativeClassPtr, false, ".ctor", "Void");
+		}
+
+
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 		private static readonly IntPtr NativeFieldInfoPtr___2__current;
 		private static readonly IntPtr NativeFieldInfoPtr___4__this;

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using SysaTec.Logic;
 
 public class UI_SlotGroup : CustomMonoBehaviour
 {

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using SysaTec.Tasks;
+using HideUIElement = SysaTec.Logic.HideUIElement;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;

@@ -1,7 +1,4 @@
 using System;
-using DevelopDebug;
-using LeanTween.Framework;
-using SysaTec.Monitor;
 using SysaTec.Tasks;
 using Unity.Mathematics;
 using UnityEngine;

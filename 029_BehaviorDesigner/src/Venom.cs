@@ -1,12 +1,6 @@
 using System;
 using BehaviorDesigner.Runtime;
-using DevelopDebug;
-using DivineTag;
-using DropItem;
-using RPGWeapon;
 using SysaTec.Logic;
-using SysaTec.MonoEx;
-using SysaTec.MonoEx.Attribute;
 using Unity.Mathematics;
 using UnityEngine;
 

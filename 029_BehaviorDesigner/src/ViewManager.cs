@@ -1,12 +1,12 @@
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
-using AK.Wwise.Unity.MonoEx;
 using UnityEngine.InputSystem.UI;
 using SysaTec.Tasks;
  
 using System;
 using System.Collections.Generic;
+using SysaTec;
  
 
 	/// <summary>

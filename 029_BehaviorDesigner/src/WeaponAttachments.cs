@@ -1,11 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using SysaTec.Logic.Monster;
-using SysaTec.UI;
-using SysaTec.Manager;
 using SysaTec.Logic;
-using Monster_Shader_v2;
 
 
 /// <summary>

@@ -7,10 +7,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using SysaTec.Common;
 using MagicaCloth2;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
@@ -21,7 +19,6 @@ using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Bullets;
 using GameDef;
-using Experiments;
 
 public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {

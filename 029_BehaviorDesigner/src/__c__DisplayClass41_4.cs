@@ -13,6 +13,11 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass41_4 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_a;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass41_0_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__29_Internal_Void_Param_0;
+
 		/// <summary>
 		/// Reads and writes the native float directly at its field offset, so no managed copy of
 		/// the value is kept between calls.

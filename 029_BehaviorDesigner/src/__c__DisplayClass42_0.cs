@@ -9,6 +9,11 @@ public partial class Monster120702NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass42_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_headcore;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Attack_Ready_b__4_Internal_Void_Param_0;
+
 		/// <summary>
 		/// Allocates a native instance first, then runs the native constructor on it; the wrapper
 		/// is usable only after both steps succeed.

@@ -26,8 +26,8 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         /// <summary>
-        /// Handles for the owner, own position, distance, action type and facing fields; no static
-        /// constructor is shown here that sets them.
+        /// Handles for the owner, own position, distance, action type and facing fields, set by the
+        /// static constructor below.
         /// </summary>
         private static readonly IntPtr NativeFieldInfoPtr___4__this;
 
@@ -40,5 +40,24 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
         private static readonly IntPtr NativeFieldInfoPtr_face;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static __c__DisplayClass68_0()
+        {
+            // Found through the outer class pointer; fields and the constructor by their native names.
+            Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass68_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr);
+            IntPtr classPtr = Il2CppClassPointerStore<__c__DisplayClass68_0>.NativeClassPtr;
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+            NativeFieldInfoPtr_ownPos = IL2CPP.GetIl2CppField(classPtr, "ownPos");
+            NativeFieldInfoPtr_dis = IL2CPP.GetIl2CppField(classPtr, "dis");
+            NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(classPtr, "type");
+            NativeFieldInfoPtr_face = IL2CPP.GetIl2CppField(classPtr, "face");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Void");
+        }
+
+        public __c__DisplayClass68_0(IntPtr pointer)
+            : base(pointer)
+        {
+        }
     }
 }

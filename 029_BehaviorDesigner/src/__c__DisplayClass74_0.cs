@@ -8,6 +8,33 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass74_0 : Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr_pos;
+        private static readonly nint NativeFieldInfoPtr_dir;
+        private static readonly nint NativeFieldInfoPtr_aSpeed;
+        private static readonly nint NativeFieldInfoPtr___9__3;
+        private static readonly nint NativeFieldInfoPtr___9__4;
+        private static readonly nint NativeFieldInfoPtr___9__1;
+
+        static __c__DisplayClass74_0()
+        {
+            // The nested class is found through the outer class pointer, then its fields by name.
+            Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass74_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr);
+            nint classPtr = Il2CppClassPointerStore<__c__DisplayClass74_0>.NativeClassPtr;
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+            NativeFieldInfoPtr_pos = IL2CPP.GetIl2CppField(classPtr, "pos");
+            NativeFieldInfoPtr_dir = IL2CPP.GetIl2CppField(classPtr, "dir");
+            NativeFieldInfoPtr_aSpeed = IL2CPP.GetIl2CppField(classPtr, "aSpeed");
+            NativeFieldInfoPtr___9__3 = IL2CPP.GetIl2CppField(classPtr, "<>9__3");
+            NativeFieldInfoPtr___9__4 = IL2CPP.GetIl2CppField(classPtr, "<>9__4");
+            NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(classPtr, "<>9__1");
+        }
+
+        public __c__DisplayClass74_0(nint pointer) : base(pointer)
+        {
+        }
+
         public unsafe Monster1209NormalActionGroup __4__this
         {
             get
@@ -82,16 +109,16 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
         /// <summary>
         /// Cached delegate slot; a null result means no delegate has been stored in it yet.
         /// </summary>
-        public unsafe Func<float, Vector3, Vector3, Quaternion, float> __9__3
+        public unsafe Il2CppSystem.Func<float, Vector3, Vector3, Quaternion, float> __9__3
         {
             get
             {
                 nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3));
                 nint num2 = *(nint*)num;
-                Func<float, Vector3, Vector3, Quaternion, float> result;
+                Il2CppSystem.Func<float, Vector3, Vector3, Quaternion, float> result;
                 if (num2 != 0)
                 {
-                    result = Il2CppObjectPool.Get<Func<float, Vector3, Vector3, Quaternion, float>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<float, Vector3, Vector3, Quaternion, float>>(num2);
                 }
                 else
                 {
@@ -106,16 +133,16 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             }
         }
 
-        public unsafe Func<float, Vector3, Quaternion, float> __9__4
+        public unsafe Il2CppSystem.Func<float, Vector3, Quaternion, float> __9__4
         {
             get
             {
                 nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__4));
                 nint num2 = *(nint*)num;
-                Func<float, Vector3, Quaternion, float> result;
+                Il2CppSystem.Func<float, Vector3, Quaternion, float> result;
                 if (num2 != 0)
                 {
-                    result = Il2CppObjectPool.Get<Func<float, Vector3, Quaternion, float>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<float, Vector3, Quaternion, float>>(num2);
                 }
                 else
                 {
@@ -134,16 +161,16 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
         /// Same pattern as the other reference fields: zero pointer reads as null, writes go
         /// through the barrier.
         /// </summary>
-        public unsafe Action<Param> __9__1
+        public unsafe Il2CppSystem.Action<Param> __9__1
         {
             get
             {
                 nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__1));
                 nint num2 = *(nint*)num;
-                Action<Param> result;
+                Il2CppSystem.Action<Param> result;
                 if (num2 != 0)
                 {
-                    result = Il2CppObjectPool.Get<Action<Param>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Action<Param>>(num2);
                 }
                 else
                 {

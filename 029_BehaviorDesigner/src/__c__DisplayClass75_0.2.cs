@@ -212,16 +212,16 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
         /// <summary>
         /// Delegate cached in the native object; a zero pointer reads back as null.
         /// </summary>
-        public unsafe Action<GameObject, Il2CppSystem.Object> __9__5
+        public unsafe Il2CppSystem.Action<GameObject, Il2CppSystem.Object> __9__5
         {
             get
             {
                 nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__5));
                 nint num2 = *(nint*)num;
-                Action<GameObject, Il2CppSystem.Object> result;
+                Il2CppSystem.Action<GameObject, Il2CppSystem.Object> result;
                 if (num2 != 0)
                 {
-                    result = Il2CppObjectPool.Get<Action<GameObject, Il2CppSystem.Object>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject, Il2CppSystem.Object>>(num2);
                 }
                 else
                 {
@@ -236,16 +236,16 @@ public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
             }
         }
 
-        public unsafe Action<Param> __9__3
+        public unsafe Il2CppSystem.Action<Param> __9__3
         {
             get
             {
                 nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__3));
                 nint num2 = *(nint*)num;
-                Action<Param> result;
+                Il2CppSystem.Action<Param> result;
                 if (num2 != 0)
                 {
-                    result = Il2CppObjectPool.Get<Action<Param>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Action<Param>>(num2);
                 }
                 else
                 {

@@ -10,6 +10,11 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass91_1 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Bullet;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass91_0_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__CreateFlyBullet_b__5_Internal_Void_GameObject_Object_0;
+
         /// <summary>
         /// Resolves the native class once, before any field or method handle is used; every
         /// accessor below depends on these pointers being set here.
@@ -69,6 +74,24 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass91_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+    }
+
+    /// <summary>
+    /// The outer closure of CreateFlyBullet that __c__DisplayClass91_1 links to; its callers only
+    /// hold it, so it binds its class and nothing more.
+    /// </summary>
+    public sealed class __c__DisplayClass91_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass91_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass91_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster121002NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass91_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass91_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass91_0(IntPtr pointer)
+            : base(pointer)
+        {
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -49,7 +48,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
             *(IntPtr*)((byte*)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Null arguments are passed as zero pointers; the native callback decides how to
             // handle them.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFlyBulletSingle_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFlyBulletSingle_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

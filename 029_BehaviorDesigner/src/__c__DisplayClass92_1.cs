@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -44,7 +43,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(par1);
             // Invokes the native callback on this closure with the Param pointer, which may be
             // zero if par1 is null.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFlyBulletSingle_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFlyBulletSingle_b__1_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -58,7 +57,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(par1);
             // Uses the third token-resolved handle; swapping the handles would run the other
             // callback.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFlyBulletSingle_b__2_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFlyBulletSingle_b__2_Internal_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -1,7 +1,6 @@
 using System;
 using Bullets;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -34,6 +33,29 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 
         private static readonly IntPtr NativeMethodInfoPtr__ShootMissileMKII_b__4_Internal_Void_GameObject_BulletFactory_0;
 
+        static __c__DisplayClass93_0()
+        {
+            // Found through the outer class pointer; fields and methods by their native names.
+            Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster121002NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass93_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr);
+            IntPtr classPtr = Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr;
+            NativeFieldInfoPtr_bullet = IL2CPP.GetIl2CppField(classPtr, "bullet");
+            NativeFieldInfoPtr_endPos = IL2CPP.GetIl2CppField(classPtr, "endPos");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+            NativeFieldInfoPtr_dir2 = IL2CPP.GetIl2CppField(classPtr, "dir2");
+            NativeFieldInfoPtr_targetRandomDistance = IL2CPP.GetIl2CppField(classPtr, "targetRandomDistance");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Void");
+            NativeMethodInfoPtr__ShootMissileMKII_b__1_Internal_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<ShootMissileMKII>b__1", "Vector3", "Single");
+            NativeMethodInfoPtr__ShootMissileMKII_b__2_Internal_Quaternion_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<ShootMissileMKII>b__2", "Quaternion", "Single");
+            NativeMethodInfoPtr__ShootMissileMKII_b__3_Internal_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<ShootMissileMKII>b__3", "Void", "GameObject", "BulletFactory");
+            NativeMethodInfoPtr__ShootMissileMKII_b__4_Internal_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<ShootMissileMKII>b__4", "Void", "GameObject", "BulletFactory");
+        }
+
+        public __c__DisplayClass93_0(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Allocates the native object, then the body runs its native constructor.
         /// </summary>
@@ -60,7 +82,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
             *(IntPtr*)((byte*)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(fa);
             // The native method reads the captured fields (bullet, endPos, dir2,
             // targetRandomDistance), so they should be set before this call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShootMissileMKII_b__3_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShootMissileMKII_b__3_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -75,7 +97,7 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
             *(IntPtr*)((byte*)ptr + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(fa);
             // Same argument layout as b__3 but a distinct native callback; the handles must not be
             // swapped.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShootMissileMKII_b__4_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ShootMissileMKII_b__4_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

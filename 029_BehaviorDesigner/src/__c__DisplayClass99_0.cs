@@ -9,6 +9,23 @@ public partial class Monster1204NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass99_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_xAngel;
+		private static readonly nint NativeFieldInfoPtr_yAngel;
+		private static readonly nint NativeFieldInfoPtr_zAngel;
+		private static readonly nint NativeFieldInfoPtr_group;
+		private static readonly nint NativeFieldInfoPtr___9__6;
+		private static readonly nint NativeFieldInfoPtr___9__7;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__0_Internal_Single_Single_Vector3_Quaternion_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__1_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__6_Internal_Void_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__2_Internal_Void_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__3_Internal_Single_Single_Vector3_Quaternion_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__4_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__7_Internal_Void_GameObject_BulletFactory_0;
+		private static readonly nint NativeMethodInfoPtr__SlashAttack_b__5_Internal_Void_GameObject_BulletFactory_0;
+
 		static __c__DisplayClass99_0()
 		{
 			// The nested type can only be found through the outer class pointer, so the outer

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Playables;
+using SysaTec.Logic;
 
 namespace GameplayInterface.Actions;
 

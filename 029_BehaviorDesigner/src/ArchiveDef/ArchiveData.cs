@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ComponentDef;
-using EventDef;
+using Il2CppInterop.Runtime;
 using MagicaCloth2;
-using Map.Interactive;
-using PoolDef;
 using ProtoBuf;
 using ProtoUtility;
-using Sense.Utility.HotReloadDebug;
-using TactNpcStation;
 using UnityEngine;
 
 namespace ArchiveDef;
@@ -18,8 +13,27 @@ namespace ArchiveDef;
 /// so a value set through either one is saved as given.
 /// </summary>
 [Serializable]
-public class ArchiveData
+public class ArchiveData : Il2CppSystem.Object
 {
+	/// <summary>
+	/// The save lives in the host like the proxies it holds (BackPack, Storage, ...): the callers
+	/// pass it to native methods and get it back from the object pool, while its values stay in the
+	/// managed fields below.
+	/// </summary>
+	static ArchiveData()
+	{
+		Il2CppClassPointerStore<ArchiveData>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "ArchiveDef", "ArchiveData");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArchiveData>.NativeClassPtr);
+	}
+
+	public ArchiveData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ArchiveData>.NativeClassPtr))
+	{
+	}
+
+	public ArchiveData(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public int Version
 	{
 		get

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Runtime.Serialization;
 using ProtoBuf;
 using SysaTec;
 using UnityEngine;

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.Runtime;
 using ProtoBuf;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 
 namespace ArchiveDef
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DevelopDebug;
 using SysaTec;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Script.Com;
-using TaskManager;
+using Il2CppInterop.Runtime;
 using UnityEngine;
-using ZL.AI.Action;
-using ZL.Event;
-using ZL.ObjectPool;
 
 namespace Bullets
 {
@@ -13,8 +9,22 @@ namespace Bullets
   /// Holds one bullet's settings and state as plain fields so other code can set each phase and
   /// drive it; the class runs no per-frame logic itself.
   /// </summary>
-  public class BulletFactory
+  public class BulletFactory : Il2CppSystem.Object
   {
+    static BulletFactory()
+    {
+      Il2CppClassPointerStore<BulletFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "Bullets", "BulletFactory");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BulletFactory>.NativeClassPtr);
+    }
+
+    /// <summary>
+    /// Wraps a native bullet; the settings below are kept on this wrapper, which the object pool
+    /// hands out once for each native pointer.
+    /// </summary>
+    public BulletFactory(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// The phase a bullet is in; LifeCycle starts at OnStart and only this class can change it.
     /// </summary>

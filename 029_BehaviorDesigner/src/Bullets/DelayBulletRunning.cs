@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
-using Badlings.Managers;
 using Il2CppSystem.Collections.Generic;
 
 namespace Bullets;

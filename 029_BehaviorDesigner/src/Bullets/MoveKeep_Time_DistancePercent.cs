@@ -16,7 +16,6 @@ using Exception = System.Exception;
 using IntPtr = System.IntPtr;
 using Math = System.Math;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 using Type = System.Type;
 
 namespace Bullets;

@@ -27,23 +27,23 @@ namespace Bullets
         /// <summary>
         /// 根据移动的时间，来控制方位的速度变化，并且对 detime 进行推算，从而影响坐标的变化
         /// </summary>
-        public Il2CppReferenceArray<Func<float, float>> speedFuncs { get; private set; } 
+        public Il2CppReferenceArray<Il2CppSystem.Func<float, float>> speedFuncs { get; private set; } 
 
         /// <summary>
         /// 在坐标区间出发的函数控制委托
         /// </summary>
-        public Il2CppReferenceArray<Action<Vector3, Transform>> pointCallback { get; private set; }
+        public Il2CppReferenceArray<Il2CppSystem.Action<Vector3, Transform>> pointCallback { get; private set; }
 
         /// <summary>
         /// 停止委托,返回True为立刻停止
         /// </summary>
-        public Func<GameObject, Vector3, Transform, float, bool> stopFunc { get; private set; }
+        public Il2CppSystem.Func<GameObject, Vector3, Transform, float, bool> stopFunc { get; private set; }
 
         /// <summary>
         /// Private so every instance goes through Creat, which supplies the defaults: no speed
         /// formulas, callbacks or stop test, and a 0.05 damage period.
         /// </summary>
-        private MoveKeep_Time_Velocity(Il2CppStructArray<Vector3> points, float damagefrequence, Il2CppReferenceArray<Func<float, float>> speedFuncs, Il2CppReferenceArray<Action<Vector3, Transform>> pointCallback, Func<GameObject, Vector3, Transform, float, bool> stopFunc, float totaltimespans)
+        private MoveKeep_Time_Velocity(Il2CppStructArray<Vector3> points, float damagefrequence, Il2CppReferenceArray<Il2CppSystem.Func<float, float>> speedFuncs, Il2CppReferenceArray<Il2CppSystem.Action<Vector3, Transform>> pointCallback, Il2CppSystem.Func<GameObject, Vector3, Transform, float, bool> stopFunc, float totaltimespans)
         {
             this.points = points;
             // frequence holds the total flight time, not a rate; callers reading frequence get
@@ -69,7 +69,7 @@ namespace Bullets
         /// <param name="stopFunc">停止委托，返回True 为立刻停止</param>
         /// <param name="damagefrequence">伤害委托计算周期</param>
         /// <returns>新创建的 MoveKeep_Time_Velocity 数据对象</returns>
-        public static MoveKeep_Time_Velocity Creat(Il2CppStructArray<Vector3> points, float totaltimespans, Il2CppReferenceArray<Func<float, float>> speedFuncs = null, Il2CppReferenceArray<Action<Vector3, Transform>> pointCallback = null, Func<GameObject, Vector3, Transform, float, bool> stopFunc = null, float damagefrequence = 0.05f)
+        public static MoveKeep_Time_Velocity Creat(Il2CppStructArray<Vector3> points, float totaltimespans, Il2CppReferenceArray<Il2CppSystem.Func<float, float>> speedFuncs = null, Il2CppReferenceArray<Il2CppSystem.Action<Vector3, Transform>> pointCallback = null, Il2CppSystem.Func<GameObject, Vector3, Transform, float, bool> stopFunc = null, float damagefrequence = 0.05f)
         {
             // The constructor takes damagefrequence second and totaltimespans last, unlike Creat;
             // the named order here must match that signature, or the total time and damage period

@@ -5,9 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Badlings.Managers;
 using Il2CppSystem.Collections.Generic;
-using NetworkLib;
 using UnityEngine;
 using UnityEngine.AI;
 

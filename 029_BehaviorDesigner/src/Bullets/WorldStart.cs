@@ -13,7 +13,7 @@ namespace Bullets;
 /// pointer held by the base, so a wrapper built on a zero pointer fails on first use rather than at
 /// construction.
 /// </summary>
-public sealed class WorldStart : ValueType
+public sealed class WorldStart : Il2CppSystem.ValueType
 {
 	private static readonly nint NativeFieldInfoPtr__p_k__BackingField;
 	private static readonly nint NativeFieldInfoPtr__r_k__BackingField;
@@ -65,7 +65,7 @@ public sealed class WorldStart : ValueType
 		}
 	}
 
-	public unsafe Func<float, float> sF
+	public unsafe Il2CppSystem.Func<float, float> sF
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 163015, RefRangeEnd = 163017, XrefRangeStart = 163015, XrefRangeEnd = 163017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -79,7 +79,7 @@ public sealed class WorldStart : ValueType
 			// being wrapped, so callers must check before invoking.
 			if (intPtr != 0)
 			{
-				return Il2CppObjectPool.Get<Func<float, float>>(val);
+				return Il2CppObjectPool.Get<Il2CppSystem.Func<float, float>>(val);
 			}
 			return null;
 		}
@@ -97,7 +97,7 @@ public sealed class WorldStart : ValueType
 		}
 	}
 
-	public unsafe Func<GameObject, Vector3, bool> eF
+	public unsafe Il2CppSystem.Func<GameObject, Vector3, bool> eF
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 131966, RefRangeEnd = 131968, XrefRangeStart = 131966, XrefRangeEnd = 131968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -111,7 +111,7 @@ public sealed class WorldStart : ValueType
 			// that before invoking with an object and a point.
 			if (intPtr != 0)
 			{
-				return Il2CppObjectPool.Get<Func<GameObject, Vector3, bool>>(val);
+				return Il2CppObjectPool.Get<Il2CppSystem.Func<GameObject, Vector3, bool>>(val);
 			}
 			return null;
 		}
@@ -216,7 +216,7 @@ public sealed class WorldStart : ValueType
 		}
 	}
 
-	public unsafe Func<float, float> _sF_k__BackingField
+	public unsafe Il2CppSystem.Func<float, float> _sF_k__BackingField
 	{
 		get
 		{
@@ -226,7 +226,7 @@ public sealed class WorldStart : ValueType
 			nint val = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sF_k__BackingField));
 			if (val != 0L)
 			{
-				return Il2CppObjectPool.Get<Func<float, float>>(val);
+				return Il2CppObjectPool.Get<Il2CppSystem.Func<float, float>>(val);
 			}
 			return null;
 		}
@@ -240,14 +240,14 @@ public sealed class WorldStart : ValueType
 		}
 	}
 
-	public unsafe Func<GameObject, Vector3, bool> _eF_k__BackingField
+	public unsafe Il2CppSystem.Func<GameObject, Vector3, bool> _eF_k__BackingField
 	{
 		get
 		{
 			nint val = *(nint*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__eF_k__BackingField));
 			if (val != 0L)
 			{
-				return Il2CppObjectPool.Get<Func<GameObject, Vector3, bool>>(val);
+				return Il2CppObjectPool.Get<Il2CppSystem.Func<GameObject, Vector3, bool>>(val);
 			}
 			return null;
 		}

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CommandTerminal.Gui;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using UnityEngine;

@@ -17,12 +17,12 @@ namespace GameDef
 		public Il2CppSystem.Collections.Generic.List<SceneVolumeDefine> SceneVolume;
 		public Il2CppSystem.Collections.Generic.List<NewGameDefine> NewGame;
 		/// <summary>
-		/// Audio is reachable two ways, by numeric ID and by SysaTec.AudioType, so both tables are
+		/// Audio is reachable two ways, by numeric ID and by AudioType, so both tables are
 		/// meant to hold the same AudioDefine entries; updating only one leaves the lookups
 		/// disagreeing.
 		/// </summary>
 		public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, AudioDefine> _AudioByID;
-		public Il2CppSystem.Collections.Generic.Dictionary<SysaTec.AudioType, AudioDefine> _AudioByType;
+		public Il2CppSystem.Collections.Generic.Dictionary<AudioType, AudioDefine> _AudioByType;
 		/// <summary>
 		/// The three hostile tables are keyed by the owner's FactionType, so each faction has at
 		/// most one entry per table.

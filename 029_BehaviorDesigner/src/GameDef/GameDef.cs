@@ -76,7 +76,7 @@ public class BulletDefine : Il2CppSystem.Object {
 	public unsafe string Name {
 		get {
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+			nint offset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
 			// The field holds a pointer to a native string. Each read builds a new managed copy,
 			// so edits to the returned string do not reach the object.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(nint)unchecked((long)value + (long)offset));

@@ -1,6 +1,5 @@
 using System;
 using BehaviorDesigner.Runtime;
-using GameLogic;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -10,8 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace GameLogic
-{
     public partial class Monster121201NormalActionGroup : MonsterActionGroupParent
     {
         /// <summary>
@@ -505,4 +502,3 @@ namespace GameLogic
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

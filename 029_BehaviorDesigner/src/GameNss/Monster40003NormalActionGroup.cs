@@ -3,8 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace GameNss;
-
 public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>
@@ -71,4 +69,8 @@ public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NecroSkillAction20_b__78_0_Private_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
+	private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction17_b__75_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), false, "<NecroSkillAction17>b__75_0", "Void", "GameObject", "Object");
+	private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction18_b__76_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), false, "<NecroSkillAction18>b__76_0", "Void", "GameObject", "Object");
+	private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction19_b__77_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), false, "<NecroSkillAction19>b__77_0", "Void", "GameObject", "Object");
+	private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction20_b__78_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), false, "<NecroSkillAction20>b__78_0", "Void", "GameObject", "Object");
 }

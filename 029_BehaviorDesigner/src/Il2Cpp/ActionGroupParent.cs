@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2Cpp
-{
     public unsafe partial class ActionGroupParent<TOwner> : global::Il2CppSystem.Object
         where TOwner : class
     {
@@ -331,7 +329,7 @@ namespace Il2Cpp
                     (int)IL2CPP.il2cpp_field_get_offset(ActionGroupParent<TOwner>.NativeFieldInfoPtr__CameraDistenceChange));
                 // The nested type is named in full because CameraDistenceChange is both the
                 // property name and the nested class name inside this generic class.
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2Cpp.ActionGroupParent<TOwner>.CameraDistenceChange>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ActionGroupParent<TOwner>.CameraDistenceChange>(intPtr);
             }
             set
             {
@@ -484,4 +482,3 @@ namespace Il2Cpp
             }
         }
     }
-}

@@ -10,12 +10,35 @@ using System;
 using UnityEngine;
 using Il2Cpp;
 
-namespace Il2Cpp;
 
 public partial class Monster1213NormalActionGroup : MonsterActionGroupParent
 {
+	public sealed class __c__DisplayClass78_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass78_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass78_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1213NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass78_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass78_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass78_0(System.IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public sealed partial class __c__DisplayClass78_1 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__4;
+		private static readonly System.IntPtr NativeFieldInfoPtr___9__5;
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass78_0_0;
+		private static readonly System.IntPtr NativeFieldInfoPtr_pos;
+		private static readonly System.IntPtr NativeFieldInfoPtr_time1;
+		private static readonly System.IntPtr NativeFieldInfoPtr_time2;
+		private static readonly System.IntPtr NativeFieldInfoPtr_time3;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_GameObject_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		public unsafe UnityEngine.Vector3 pos
 		{
 			get

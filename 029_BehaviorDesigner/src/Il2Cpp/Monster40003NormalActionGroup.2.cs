@@ -4,10 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSysaTec;
-using Il2CppSysaTec.Framework;
 using System;
-
-namespace Il2Cpp;
 
 public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 {
@@ -305,6 +302,10 @@ public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster40003NormalActionGroup/<>c__DisplayClass73_0")]
 	public sealed partial class __c__DisplayClass73_0 : Il2CppSystem.Object
 	{
+		public __c__DisplayClass73_0(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeFieldInfoPtr_length;
 
 		private static readonly nint NativeFieldInfoPtr_go;

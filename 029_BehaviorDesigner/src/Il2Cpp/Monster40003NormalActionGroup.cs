@@ -2,9 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using PhantomBrigade;
-
-namespace Il2Cpp;
 
 public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 {

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using SysaTec;
@@ -9,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 
-namespace Il2Cpp
-{
 	public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 	{
 		public sealed partial class __c__DisplayClass25_0 : Il2CppSystem.Object
@@ -194,4 +191,3 @@ namespace Il2Cpp
 			}
 		}
 	}
-}

@@ -1,10 +1,7 @@
 using System;
-using LOM;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
-namespace Il2CppDumper_Opt
-{
     public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
     {
         // Il2CppInterop 增强方法:
@@ -290,4 +287,3 @@ namespace Il2CppDumper_Opt
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

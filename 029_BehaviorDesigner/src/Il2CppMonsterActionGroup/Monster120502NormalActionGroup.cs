@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 
-namespace Il2CppMonsterActionGroup;
-
 public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass58_0 : Il2CppSystem.Object
@@ -260,6 +258,10 @@ public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__CreateR7BoomEffect_b__3_Internal_Void_GameObject_BulletFactory_0;
         private static readonly IntPtr NativeMethodInfoPtr__CreateR7BoomEffect_b__4_Internal_Void_GameObject_BulletFactory_0;
+
+        public __c__DisplayClass58_2(IntPtr pointer) : base(pointer)
+        {
+        }
 
         [CallerCount(2702)]
         [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

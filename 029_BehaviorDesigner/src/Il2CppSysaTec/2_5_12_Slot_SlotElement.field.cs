@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSysaTec;
-using Il2CppSysaTec.Text;
 using Il2CppSystem;
 using UnityEngine;
 using UnityEngine.EventSystems;

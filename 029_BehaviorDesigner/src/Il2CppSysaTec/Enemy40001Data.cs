@@ -3,8 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace Il2CppSysaTec;
-
 public partial class Enemy40001Data : ScriptableObject
 {
 	/// <summary>

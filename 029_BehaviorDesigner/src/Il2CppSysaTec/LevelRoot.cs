@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 // ReSharper disable InconsistentNaming
 
-namespace Il2CppSysaTec;
-
 public partial class LevelRoot : CustomMonoBehaviour
 {
     [ObfuscatedName("LevelRoot/<Load_AdditiveMonsterAsync_AssetBundle>d__38")]
@@ -339,6 +337,42 @@ public partial class LevelRoot : CustomMonoBehaviour
                     (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+    }
+
+    /// <summary>
+    /// The closure of Load_AdditiveMonsterAsync_AssetBundle that its coroutine holds; callers only
+    /// hold it, so it binds its class and nothing more.
+    /// </summary>
+    [ObfuscatedName("LevelRoot/<>c__DisplayClass38_0")]
+    public sealed class __c__DisplayClass38_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass38_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LevelRoot>.NativeClassPtr, "<>c__DisplayClass38_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass38_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass38_0(nint pointer) : base(pointer)
+        {
+        }
+    }
+
+    /// <summary>
+    /// The inner closure of Load_MonsterAsync_AssetBundle that its coroutine holds; callers only
+    /// hold it, so it binds its class and nothing more.
+    /// </summary>
+    [ObfuscatedName("LevelRoot/<>c__DisplayClass35_1")]
+    public sealed class __c__DisplayClass35_1 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass35_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass35_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LevelRoot>.NativeClassPtr, "<>c__DisplayClass35_1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass35_1>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass35_1(nint pointer) : base(pointer)
+        {
         }
     }
 }

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AI;
-namespace Il2CppSysaTec;
 
 public partial class Monster : CustomMonoBehaviour
 {

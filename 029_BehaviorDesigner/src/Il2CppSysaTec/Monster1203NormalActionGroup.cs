@@ -10,18 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSysaTec;
 using Il2CppSysaTec.Logic;
-using Il2CppSysaTec.Event;
-using Il2CppSysaTec.UI;
-using Il2CppSysaTec.Actor;
-using Il2CppSysaTec.Tasks;
-using Il2CppSysaTec.Task;
-using Il2CppSysaTec.Battle;
-using Il2CppSysaTec.Config;
-using Il2CppSysaTec.Language;
-using Il2CppSysaTec.Multiplayer;
-using Il2CppSysaTec.Widget;
-
-namespace Il2CppSysaTec;
 
 public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
 {

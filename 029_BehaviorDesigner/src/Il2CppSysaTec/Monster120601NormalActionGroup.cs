@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2CppSysaTec;
-
 public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {
     [ObfuscatedName("Monster120601NormalActionGroup/<>c__DisplayClass69_0")]

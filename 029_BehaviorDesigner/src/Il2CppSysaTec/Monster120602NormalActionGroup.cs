@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppSysaTec;
-
 public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {
     /// <summary>

@@ -4,10 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-namespace Il2CppSysaTec;
 
 public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 {
@@ -137,6 +135,20 @@ public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Using_k__BackingField)) = value;
 			}
 		}
+		private static readonly IntPtr NativeFieldInfoPtr__Anim;
+		private static readonly IntPtr NativeFieldInfoPtr__Effect;
+		private static readonly IntPtr NativeFieldInfoPtr__ShowTimer;
+		private static readonly IntPtr NativeFieldInfoPtr__Timer;
+		private static readonly IntPtr NativeFieldInfoPtr__Using_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Charge_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Transform_Public_get_Transform_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Using_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Release_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Using_Private_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
 	}
 
 	public class BulletCheck : Il2CppSystem.Object
@@ -298,6 +310,10 @@ public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 	[ObfuscatedName("Monster1210NormalActionGroup/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()

@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppSysaTec
-{
     public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     {
         /// <summary>
@@ -342,4 +340,3 @@ namespace Il2CppSysaTec
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
-}

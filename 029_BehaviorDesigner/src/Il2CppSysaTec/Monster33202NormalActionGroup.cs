@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppSysaTec.Event;
-namespace Il2CppSysaTec;
 
 public partial class Monster33202NormalActionGroup : MonsterActionGroupParent
 {
@@ -226,4 +224,27 @@ public partial class Monster33202NormalActionGroup : MonsterActionGroupParent
         // silently dropped and execution would carry on as if the method had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+    private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__50_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<Attack_Attack>b__50_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__50_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<Attack_Attack>b__50_1", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, ".ctor", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_1", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_10_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_10", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_11_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_11", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_12_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_12", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_13_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_13", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_14_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_14", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_15_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_15", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_16_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_16", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_2", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_3", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_4_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_4", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_5_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_5", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_6_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_6", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_7_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_7", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_8_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_8", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__47_9_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "<SetAttackParams>b__47_9", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr_OnMonsterUnActive_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "OnMonsterUnActive", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "StandUpFromDownTime", "Single");
+    private static readonly IntPtr NativeMethodInfoPtr_ThrowGas_Private_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup"), false, "ThrowGas", "Void");
 }

@@ -5,8 +5,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
-namespace Il2CppSysaTec;
-
 public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>

@@ -8,8 +8,6 @@ using Il2CppSysaTec;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 
-namespace Il2CppSysaTec
-{
     public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
     {
         [CallerCount(0)]
@@ -84,7 +82,7 @@ namespace Il2CppSysaTec
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109499, XrefRangeEnd = 109545, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Attack_Ready(Il2CppSysaTec.Param param = null) {
+        public override unsafe void Attack_Ready(Param param = null) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
             var ret = default(IntPtr);
             // One stack slot holds the native pointer to param; it lives only for this call, so
@@ -99,7 +97,7 @@ namespace Il2CppSysaTec
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109545, XrefRangeEnd = 109548, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Attack_Go(Il2CppSysaTec.Param param = null) {
+        public override unsafe void Attack_Go(Param param = null) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
             var ret = default(IntPtr);
             void** args = stackalloc void*[1];
@@ -111,7 +109,7 @@ namespace Il2CppSysaTec
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109548, XrefRangeEnd = 109579, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Attack_Attack(Il2CppSysaTec.Param param = null) {
+        public override unsafe void Attack_Attack(Param param = null) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
             var ret = default(IntPtr);
             void** args = stackalloc void*[1];
@@ -123,7 +121,7 @@ namespace Il2CppSysaTec
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109579, XrefRangeEnd = 109591, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Attack_HitStop(Il2CppSysaTec.Param param = null) {
+        public override unsafe void Attack_HitStop(Param param = null) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
             var ret = default(IntPtr);
             void** args = stackalloc void*[1];
@@ -135,7 +133,7 @@ namespace Il2CppSysaTec
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Attack_Return(Il2CppSysaTec.Param param = null) {
+        public override unsafe void Attack_Return(Param param = null) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
             var ret = default(IntPtr);
             void** args = stackalloc void*[1];
@@ -274,7 +272,7 @@ namespace Il2CppSysaTec
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109924, XrefRangeEnd = 109938, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void _SetAttackParams_b__38_0(Il2CppSysaTec.Param par) {
+        public unsafe void _SetAttackParams_b__38_0(Param par) {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
             var ret = default(IntPtr);
             void** args = stackalloc void*[1];
@@ -285,4 +283,3 @@ namespace Il2CppSysaTec
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
     }
-}

@@ -4,28 +4,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Character;
-using Service;
-using Game;
 using Il2CppInterop.Runtime;
-using LinearCast;
-using FlatBuffers;
-using Fb;
-using GameSystem;
-using RPGLinq;
-using ActionData;
-using Common;
-using Common.Module;
-using Module;
-using Elements;
-using GlobalLogic.Module;
-using GlobalLogic;
-using GameFigureModel;
-using BaseLogicModel;
-using Service.Level;
-using Bag;
-using LinellyAIRomCommon;
-using Battle;
 
 namespace LevelEdit
 {

@@ -1,9 +1,6 @@
 using Cinemachine;
-using GameCore;
 using Logic;
 using MagicaCloth2;
-using UI;
-using UI.Photo;
 using UnityEngine;
 using static UnityEngine.UI.Image;
 

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 
 namespace LevelEdit
 {
@@ -6,8 +7,17 @@ namespace LevelEdit
     /// 钥匙Item
     /// </summary>
     [Serializable]
-    public class KeyItem
+    public class KeyItem : Il2CppSystem.Object
     {
+        static KeyItem()
+        {
+            Il2CppClassPointerStore<KeyItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "LevelEdit", "KeyItem");
+        }
+
+        public KeyItem(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public int ItemID;
         public int ItemCount;
 
@@ -15,12 +25,12 @@ namespace LevelEdit
         /// Parameterless constructor lets Unity serialization create instances; both fields then
         /// start at zero.
         /// </summary>
-        public KeyItem()
+        public KeyItem() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyItem>.NativeClassPtr))
         {
             
         }
 
-        public KeyItem(int id, int count) 
+        public KeyItem(int id, int count) : this()
         { 
             ItemID = id;
             ItemCount = count;

@@ -1,12 +1,10 @@
 using System;
-using CurveGeneration;
+using static CurveGeneration;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-
-namespace Logic;
 
 public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 {

@@ -1,4 +1,3 @@
-namespace M120701  {
     public abstract partial class AGDefine : Il2CppSystem.Object
     {
         public abstract partial class M120701Define : Il2CppSystem.Object
@@ -24,4 +23,3 @@ namespace M120701  {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace M120701  {
     public abstract partial class AGDefine : Il2CppSystem.Object
     {
     public abstract partial class M120702Define : Il2CppSystem.Object
@@ -94,4 +93,3 @@ namespace M120701  {
         private static readonly nint NativeFieldInfoPtr_R5speed6;
     }
     }
-}

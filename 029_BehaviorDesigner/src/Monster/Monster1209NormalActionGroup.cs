@@ -1,19 +1,146 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Game;
-using Effect;
-using Common;
-using Skill;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Monster
-{
     public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Relive_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_Wall;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Asteria;
+        private static readonly System.IntPtr NativeFieldInfoPtr__AsteriaFollowSwitch;
+        private static readonly System.IntPtr NativeFieldInfoPtr__BossData;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Cage;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CenterPoint;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ControlSqures;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CrystalShieldGetHit;
+        private static readonly System.IntPtr NativeFieldInfoPtr__CurrentTimeC;
+        private static readonly System.IntPtr NativeFieldInfoPtr__EXLight;
+        private static readonly System.IntPtr NativeFieldInfoPtr__EXSkill3RotatePlayer;
+        private static readonly System.IntPtr NativeFieldInfoPtr__EXSphere;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ExtraBirdPrivate;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FakeTrans;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FarCanFixDistance;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FixedMoveDir;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FixedMoveSpeed;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FixedMoveTime2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__FixedTargetDis2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Height;
+        private static readonly System.IntPtr NativeFieldInfoPtr__MaxMoveDis2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__MoveSwitch;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Phase2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__Raise;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RayBall;
+        private static readonly System.IntPtr NativeFieldInfoPtr__RayCenter;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ReverseMoveTotargetSwitch;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SetExcute;
+        private static readonly System.IntPtr NativeFieldInfoPtr__ShieldPos;
+        private static readonly System.IntPtr NativeFieldInfoPtr__SquareBigPos;
+        private static readonly System.IntPtr NativeFieldInfoPtr__WeakFlag;
+        private static readonly System.IntPtr NativeFieldInfoPtr_m_CanExcute;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Air_Public_Virtual_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreatBullets_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_FixedMove_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GethitBreakCallback_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnInCombat_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_PlayerExcuteAction_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_R14_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_R20_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_R23_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_R26_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_R27_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RevrseFixedMoveToTargert_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_0_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_1_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_2_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_3_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_4_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_5_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Weak_b__59_0_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Weak_b__59_1_Private_Void_Param_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__Weak_b__59_2_Private_Void_Param_0;
+        static Monster1209NormalActionGroup()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster1209NormalActionGroup");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr);
+        	NativeFieldInfoPtr_Wall = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "Wall");
+        	NativeFieldInfoPtr__Asteria = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_Asteria");
+        	NativeFieldInfoPtr__AsteriaFollowSwitch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_AsteriaFollowSwitch");
+        	NativeFieldInfoPtr__BossData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_BossData");
+        	NativeFieldInfoPtr__Cage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_Cage");
+        	NativeFieldInfoPtr__CenterPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_CenterPoint");
+        	NativeFieldInfoPtr__ControlSqures = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_ControlSqures");
+        	NativeFieldInfoPtr__CrystalShieldGetHit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_CrystalShieldGetHit");
+        	NativeFieldInfoPtr__CurrentTimeC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_CurrentTimeC");
+        	NativeFieldInfoPtr__EXLight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_EXLight");
+        	NativeFieldInfoPtr__EXSkill3RotatePlayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_EXSkill3RotatePlayer");
+        	NativeFieldInfoPtr__EXSphere = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_EXSphere");
+        	NativeFieldInfoPtr__ExtraBirdPrivate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_ExtraBirdPrivate");
+        	NativeFieldInfoPtr__FakeTrans = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_FakeTrans");
+        	NativeFieldInfoPtr__FarCanFixDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_FarCanFixDistance");
+        	NativeFieldInfoPtr__FixedMoveDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_FixedMoveDir");
+        	NativeFieldInfoPtr__FixedMoveSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed");
+        	NativeFieldInfoPtr__FixedMoveTime2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_FixedMoveTime2");
+        	NativeFieldInfoPtr__FixedTargetDis2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_FixedTargetDis2");
+        	NativeFieldInfoPtr__Height = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_Height");
+        	NativeFieldInfoPtr__MaxMoveDis2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_MaxMoveDis2");
+        	NativeFieldInfoPtr__MoveSwitch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_MoveSwitch");
+        	NativeFieldInfoPtr__Phase2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_Phase2");
+        	NativeFieldInfoPtr__Raise = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_Raise");
+        	NativeFieldInfoPtr__RayBall = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_RayBall");
+        	NativeFieldInfoPtr__RayCenter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_RayCenter");
+        	NativeFieldInfoPtr__ReverseMoveTotargetSwitch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_ReverseMoveTotargetSwitch");
+        	NativeFieldInfoPtr__SetExcute = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_SetExcute");
+        	NativeFieldInfoPtr__ShieldPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_ShieldPos");
+        	NativeFieldInfoPtr__SquareBigPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_SquareBigPos");
+        	NativeFieldInfoPtr__WeakFlag = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "_WeakFlag");
+        	NativeFieldInfoPtr_m_CanExcute = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "m_CanExcute");
+        	NativeMethodInfoPtr_Attack_Air_Public_Virtual_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Attack_Air", "Void", "Param");
+        	NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Attack_Go", "Void", "Param");
+        	NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Attack_Ready", "Void", "Param");
+        	NativeMethodInfoPtr_CreatBullets_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "CreatBullets", "Void");
+        	NativeMethodInfoPtr_FixedMove_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "FixedMove", "Void");
+        	NativeMethodInfoPtr_GethitBreakCallback_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "GethitBreakCallback", "Void");
+        	NativeMethodInfoPtr_OnInCombat_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "OnInCombat", "Void");
+        	NativeMethodInfoPtr_PlayerExcuteAction_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "PlayerExcuteAction", "Void");
+        	NativeMethodInfoPtr_R14_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "R14", "Void");
+        	NativeMethodInfoPtr_R20_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "R20", "Void");
+        	NativeMethodInfoPtr_R23_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "R23", "Void");
+        	NativeMethodInfoPtr_R26_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "R26", "Void");
+        	NativeMethodInfoPtr_R27_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "R27", "Void");
+        	NativeMethodInfoPtr_RevrseFixedMoveToTargert_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "RevrseFixedMoveToTargert", "Void");
+        	NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "StandUpFormLieTime", "Single");
+        	NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "StandUpFromDownTime", "Single");
+        	NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "WeakReturn", "Void");
+        	NativeMethodInfoPtr__Attack_Attack_b__54_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Attack_Attack_b__54_0", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__54_1_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Attack_Attack_b__54_1", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__54_2_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Attack_Attack_b__54_2", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__54_3_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Attack_Attack_b__54_3", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__54_4_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Attack_Attack_b__54_4", "Void", "Param");
+        	NativeMethodInfoPtr__Attack_Attack_b__54_5_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Attack_Attack_b__54_5", "Void", "Param");
+        	NativeMethodInfoPtr__Weak_b__59_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Weak_b__59_0", "Void", "Param");
+        	NativeMethodInfoPtr__Weak_b__59_1_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Weak_b__59_1", "Void", "Param");
+        	NativeMethodInfoPtr__Weak_b__59_2_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "_Weak_b__59_2", "Void", "Param");
+        	NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Attack_Attack", "Void", "Param");
+        	NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Attack_HitStop", "Void", "Param");
+        	NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "ForceCancel", "Void");
+        	NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "Void");
+        	NativeMethodInfoPtr_Relive_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Relive", "Void");
+        	NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Weak", "Void");
+        }
         public unsafe Boss1209Data _BossData
         {
             get
@@ -636,4 +763,3 @@ namespace Monster
         {
         }
     }
-}

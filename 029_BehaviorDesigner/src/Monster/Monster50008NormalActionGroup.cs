@@ -6,18 +6,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Monster;
-using Monster.AI;
-using Monster.AI.Action;
-using Monster.AI.Group;
-using Monster.Logic;
-using Monster.Pool;
-using Monster.Skill;
 using SysaTec;
-using SysaTec.Monster_ns;
 using UnityEngine;
-namespace Monster
-{
 	public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
 	{
 		[CallerCount(0)]
@@ -294,4 +284,3 @@ namespace Monster
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
-}

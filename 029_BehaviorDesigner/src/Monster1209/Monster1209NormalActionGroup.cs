@@ -1,22 +1,35 @@
 using System;
-using Monster1209.General;
-using SysaTec.AI.Actions;
-using SysaTec.CombatSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using SysaTec.MonoEx;
 using UnityEngine;
-using WireBuider.LineEditor;
-using SysaTec.Core;
 
-namespace Monster1209;
 
 public partial class Monster1209NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass77_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__3;
+        private static readonly System.IntPtr NativeFieldInfoPtr___9__4;
+        private static readonly System.IntPtr NativeFieldInfoPtr_mirrorTransDir;
+        private static readonly System.IntPtr NativeFieldInfoPtr_point;
+        private static readonly System.IntPtr NativeFieldInfoPtr_point2;
+        private static readonly System.IntPtr NativeFieldInfoPtr_transDir;
+        static __c__DisplayClass77_0()
+        {
+        	Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass77_0");
+        	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr);
+        	NativeFieldInfoPtr___9__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "__9__3");
+        	NativeFieldInfoPtr___9__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "__9__4");
+        	NativeFieldInfoPtr_mirrorTransDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "mirrorTransDir");
+        	NativeFieldInfoPtr_point = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "point");
+        	NativeFieldInfoPtr_point2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "point2");
+        	NativeFieldInfoPtr_transDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass77_0>.NativeClassPtr, "transDir");
+        }
+        public __c__DisplayClass77_0(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// This holds captured direction and point vectors for the mirrored movement. Each one is
         /// stored by value inside the native object.

@@ -366,6 +366,16 @@ namespace MonsterGroupManager{
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
         
+        public unsafe void AddNewCombo(int ID, Il2CppReferenceArray<ComboSkillInfo> comboSkillInfos)
+        {
+            IntPtr exc;
+            IntPtr* param = stackalloc IntPtr[2];
+            param[0] = (IntPtr)(&ID);
+            param[1] = Il2CppObjectBaseToPtr(comboSkillInfos);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNewCombo_Public_Void_Int32_Il2CppReferenceArray_1_ComboSkillInfo_0, Il2CppObjectBaseToPtrNotNull(this), (void**) param, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public void AddNewCombo(int ID, params ComboSkillInfo[] comboSkillInfos)
         {
             // The managed params array is copied into a new native reference array before the

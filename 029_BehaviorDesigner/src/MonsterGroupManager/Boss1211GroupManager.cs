@@ -1,14 +1,11 @@
 using System;
 using BehaviorDesigner.Runtime;
-using DlgList;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using SysaTec;
 using SysaTec.Tasks;
-using SysaTec.Tasks.Monster;
-using SysaTec.Tasks.Monster.Skill;
 using UnityEngine;
 
 namespace MonsterGroupManager;

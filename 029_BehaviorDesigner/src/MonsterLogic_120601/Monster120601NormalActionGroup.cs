@@ -3,10 +3,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MonsterScriptServices;
 using UnityEngine;
 
-namespace MonsterLogic_120601;
 
 public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {

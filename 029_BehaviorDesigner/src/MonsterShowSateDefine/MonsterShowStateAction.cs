@@ -18,8 +18,8 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		{
 			// The field offset is looked up from the field handle on every access. The static
 			// constructor fills that handle once, so it must have run before any access.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
-			IntPtr value = *(IntPtr*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
+			IntPtr value = *(IntPtr*)@field;
 			// A zero pointer becomes null. Any other value is handed to the object pool, which
 			// supplies the managed wrapper for that native object.
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Monster>(value);
@@ -38,8 +38,8 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerShowState);
-			IntPtr value = *(IntPtr*)field;
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerShowState);
+			IntPtr value = *(IntPtr*)@field;
 			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MonsterShowState>(value);
 		}
 		set
@@ -156,6 +156,25 @@ public class MonsterShowStateAction : Il2CppSystem.Object
 		// passed as a zero pointer.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnter_Public_Virtual_New_Void_Monster_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
+	}
+
+	/// <summary>
+	/// Hands the show state, position, rotation, show type, height, actor and parameter to the
+	/// native action, resolved on the object's own class like OnEnter.
+	/// </summary>
+	public virtual unsafe void SetInformation(MonsterShowState showInformation, UnityEngine.Vector3 showPos, UnityEngine.Quaternion showRot, MonsterShowState.ShowType showType, float height, IActor param, Param par = null)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[7];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(showInformation);
+		args[1] = (IntPtr)(&showPos);
+		args[2] = (IntPtr)(&showRot);
+		args[3] = (IntPtr)(&showType);
+		args[4] = (IntPtr)(&height);
+		args[5] = IL2CPP.Il2CppObjectBaseToPtr(param);
+		args[6] = IL2CPP.Il2CppObjectBaseToPtr(par);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetInformation_Public_Virtual_New_Void_MonsterShowState_Vector3_Quaternion_ShowType_Single_IActor_Param_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private unsafe static readonly nint NativeMethodInfoPtr_OnLateUpdate_Public_Virtual_New_Void_0;

@@ -1,7 +1,4 @@
 using SysaTec.Tasks;
-using Event;
-using Event.Action;
-using SysaTec.MonoEx;
 using UnityEngine;
 using UnityEngine.Timeline;
 using UnityEngine.Playables;
@@ -29,9 +26,9 @@ namespace MonsterShowSateDefine
             base.OnExit();
         }
 
-        public override void SetInformation(MonsterShowState showInformation, Vector3 showPos, Quaternion showRot, ShowType showType, float height, IActor param)
+        public override void SetInformation(MonsterShowState showInformation, Vector3 showPos, Quaternion showRot, MonsterShowState.ShowType showType, float height, IActor param, Param par = null)
         {
-            base.SetInformation(showInformation, showPos, showRot, showType, height, param);
+            base.SetInformation(showInformation, showPos, showRot, showType, height, param, par);
         }
     }
 

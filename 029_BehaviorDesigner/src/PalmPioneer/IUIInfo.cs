@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using PalmPioneer.GameDef;
+using GameDef;
 using UnityEngine;
 
 namespace PalmPioneer;

@@ -13,7 +13,7 @@ using global::Il2CppInterop.Runtime.Runtime;
 /// Managed proxy over a native TrapElectricMain object; every member reads native memory or invokes
 /// the native method, so behaviour lives in the native runtime, not here.
 /// </summary>
-public unsafe class TrapElectricMain : global::PalmPioneer.CustomMonoBehaviour {
+public unsafe class TrapElectricMain : CustomMonoBehaviour {
     public Il2CppSystem.Collections.Generic.List<global::PalmPioneer.TrapElectricFootstep> FootstepList {
         get {
             // Throws if this proxy no longer wraps a native object, so the field offset is never

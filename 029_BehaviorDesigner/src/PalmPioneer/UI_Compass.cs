@@ -1,14 +1,8 @@
 using System.Collections.Generic;
-using PalmPioneer.Graph;
-using PalmPioneer.UI;
-using PalmPioneerAPI;
-using PalmPioneerAPI.ECS;
 using Unity.Collections;
 using UnityEngine;
 using UnityEngine.UI;
-using Il2CppGenericTask;
 using SysaTec;
-using PalmPioneerAPI.Graph;
 namespace PalmPioneer
 {
     public class UI_Compass : CustomMonoBehaviour

@@ -16,7 +16,7 @@ namespace PalmPioneer;
 /// reads or writes the native object's memory at an offset found at runtime, and every method
 /// forwards to the native routine.
 /// </summary>
-public class WatchtowerBehaviour1 : CustomMonoBehaviour
+public class WatchtowerBehaviour1 : CustomMonoBehaviour, IWatchtowerBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AttackEffect;
 

@@ -1,10 +1,4 @@
-using Build.Game;
-using Game;
 using MagicaCloth2;
-using PalmPioneer.Build.ConfigData;
-using PalmPioneer.Game;
-using PalmPioneer.Game.Data;
-using PalmPioneer.Lua;
 using PalmPioneer.Utility;
 using SysaTec.Tasks;
 using System;

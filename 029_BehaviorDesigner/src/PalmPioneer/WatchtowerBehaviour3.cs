@@ -12,7 +12,7 @@ namespace PalmPioneer
     /// native instance directly, so nothing here holds state of its own. A change made through
     /// these properties takes effect in the running game at once.
     /// </summary>
-    public class WatchtowerBehaviour3 : MonoBehaviour
+    public class WatchtowerBehaviour3 : MonoBehaviour, IWatchtowerBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_MonsterDefineID;
         private static readonly IntPtr NativeFieldInfoPtr_SpawnPoints;

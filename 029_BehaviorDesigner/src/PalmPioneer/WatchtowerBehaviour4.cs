@@ -6,7 +6,7 @@ using UnityEngine;
 using SysaTec.Tasks;
 
 namespace PalmPioneer;
-public class WatchtowerBehaviour4 : MonoBehaviour
+public class WatchtowerBehaviour4 : MonoBehaviour, IWatchtowerBehaviour
 {
     // Fields
     private static readonly nint NativeFieldInfoPtr_SpawnMonsterID;
@@ -187,16 +187,16 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up on every access and added to the object pointer; the
             // value is read directly from native memory.
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnMonsterID));
-            return *(int*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnMonsterID));
+            return *(int*)(void*)@field;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes the value straight into native memory without validation, so any integer is
             // accepted.
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnMonsterID));
-            *(int*)(void*)field = value;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnMonsterID));
+            *(int*)(void*)@field = value;
         }
     }
 
@@ -205,8 +205,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_LaserEffect));
-            nint num = *(nint*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_LaserEffect));
+            nint num = *(nint*)(void*)@field;
             return (num != 0) ? Il2CppObjectPool.Get<Transform>(num) : null;
         }
         set
@@ -225,17 +225,17 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnInterval));
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnInterval));
             // Read straight from native memory; this is the spacing between spawns used by the
             // spawning loop.
-            return *(float*)(void*)field;
+            return *(float*)(void*)@field;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // No range check is made, so zero or negative intervals are stored as given.
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnInterval));
-            *(float*)(void*)field = value;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnInterval));
+            *(float*)(void*)@field = value;
         }
     }
 
@@ -244,17 +244,17 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnCountMax));
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnCountMax));
             // The cap on spawned monsters is read directly; the native side compares the tracked
             // monsters against it.
-            return *(int*)(void*)field;
+            return *(int*)(void*)@field;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stored without validation; a zero or negative cap is written as is.
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnCountMax));
-            *(int*)(void*)field = value;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnCountMax));
+            *(int*)(void*)@field = value;
         }
     }
 
@@ -263,8 +263,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnPointList));
-            nint num = *(nint*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnPointList));
+            nint num = *(nint*)(void*)@field;
             // Returns null when the native list is unset, so callers must handle a tower with no
             // spawn points configured.
             return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(num) : null;
@@ -284,8 +284,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnedMonsterList));
-            nint num = *(nint*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_SpawnedMonsterList));
+            nint num = *(nint*)(void*)@field;
             // The returned wrapper shares the native list, so adding or removing entries changes
             // the tower's own tracking.
             return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Monster>>(num) : null;
@@ -305,8 +305,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__SpawnTask));
-            nint num = *(nint*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__SpawnTask));
+            nint num = *(nint*)(void*)@field;
             // Null when no spawning task is stored.
             return (num != 0) ? Il2CppObjectPool.Get<Task>(num) : null;
         }
@@ -325,9 +325,9 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__IsTurnOn));
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__IsTurnOn));
             // Reads the single native byte as a bool.
-            return *(bool*)(void*)field;
+            return *(bool*)(void*)@field;
         }
         set
         {
@@ -335,8 +335,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             // The native field is a single byte, so true is written as 1 and false as 0 rather
             // than storing a managed bool, which keeps the stored value to exactly 0 or 1 for the
             // native reader.
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__IsTurnOn));
-            *(sbyte*)(void*)field = value ? (sbyte)1 : (sbyte)0;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__IsTurnOn));
+            *(sbyte*)(void*)@field = value ? (sbyte)1 : (sbyte)0;
         }
     }
 
@@ -345,8 +345,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_ClosestSpawnPoint));
-            nint num = *(nint*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr_ClosestSpawnPoint));
+            nint num = *(nint*)(void*)@field;
             // Null when no closest spawn point is stored.
             return (num != 0) ? Il2CppObjectPool.Get<Transform>(num) : null;
         }
@@ -363,8 +363,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__EyeBall));
-            nint num = *(nint*)(void*)field;
+            nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4.NativeFieldInfoPtr__EyeBall));
+            nint num = *(nint*)(void*)@field;
             // Backing field for the EyeBall property; this reads the field directly without
             // running the native getter.
             return (num != 0) ? Il2CppObjectPool.Get<Transform>(num) : null;
@@ -498,14 +498,14 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___1__state));
-                return *(int*)(void*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___1__state));
+                return *(int*)(void*)@field;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___1__state));
-                *(int*)(void*)field = value;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___1__state));
+                *(int*)(void*)@field = value;
             }
         }
 
@@ -514,8 +514,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___2__current));
-                nint num = *(nint*)(void*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___2__current));
+                nint num = *(nint*)(void*)@field;
                 // The value most recently yielded by the iterator, or null before the first step.
                 return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(num) : null;
             }
@@ -532,8 +532,8 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___4__this));
-                nint num = *(nint*)(void*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr___4__this));
+                nint num = *(nint*)(void*)@field;
                 return (num != 0) ? Il2CppObjectPool.Get<WatchtowerBehaviour4>(num) : null;
             }
             set
@@ -549,14 +549,14 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__interval_5__2));
-                return *(float*)(void*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__interval_5__2));
+                return *(float*)(void*)@field;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__interval_5__2));
-                *(float*)(void*)field = value;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__interval_5__2));
+                *(float*)(void*)@field = value;
             }
         }
 
@@ -565,14 +565,14 @@ public class WatchtowerBehaviour4 : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__i_5__3));
-                return *(int*)(void*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__i_5__3));
+                return *(int*)(void*)@field;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__i_5__3));
-                *(int*)(void*)field = value;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WatchtowerBehaviour4._Spawning_d__17.NativeFieldInfoPtr__i_5__3));
+                *(int*)(void*)@field = value;
             }
         }
     }

@@ -278,7 +278,7 @@ namespace PalmPioneer
 		public IWatchtowerBehaviour _WatchtowerBehaviour
 		{
 			get { return GetFieldObject<IWatchtowerBehaviour>(WatchtowerBehaviourBackingField); }
-			set { SetFieldObject(WatchtowerBehaviourBackingField, value); }
+			set { SetFieldObject(WatchtowerBehaviourBackingField, (Il2CppObjectBase)value); }
 		}
 
 		public LayerMask mask
@@ -297,7 +297,7 @@ namespace PalmPioneer
 			return IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WatchtowerEye>.NativeClassPtr, token);
 		}
 
-		private static T FromPointer<T>(IntPtr pointer) where T : Il2CppObjectBase
+		private static T FromPointer<T>(IntPtr pointer) where T : class
 		{
 			// Il2CppObjectPool hands back a managed wrapper for the native pointer; zero maps to
 			// null so callers can test for "not set".
@@ -348,7 +348,7 @@ namespace PalmPioneer
 			*(T*)FieldAddress(field).ToPointer() = value;
 		}
 
-		private unsafe T GetFieldObject<T>(IntPtr field) where T : Il2CppObjectBase
+		private unsafe T GetFieldObject<T>(IntPtr field) where T : class
 		{
 			// The field holds a native object pointer. A zero pointer comes back as null instead
 			// of an empty wrapper.

@@ -1,15 +1,12 @@
 using System;
 using SysaTec;
-using SysaTec.Event;
 using Cinemachine;
 using UnityEngine.SceneManagement;
-using DevelopDebug;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using UnityEngine;
 namespace PlayerInteractionStateDefine
 {

@@ -115,7 +115,7 @@ namespace PlayerInteractionStateDefine
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void OnMoveAndTurnEndCallback(PlayerInteractionSateAction.Param par)
+        public unsafe void OnMoveAndTurnEndCallback(Param par)
         {
             IntPtr exc;
             // One slot holds the single argument; stackalloc keeps it on the stack for the

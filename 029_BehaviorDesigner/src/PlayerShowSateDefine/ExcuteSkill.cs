@@ -6,21 +6,13 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ActorDefine;
+using static ActorDefine;
 using BehaviorDesigner.Runtime;
-using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using FasterDefine;
 using System.Collections.Concurrent;
 using System.Reflection;
-using DevelopDebug;
-using EntityDefine;
-using GameDefines;
-using GameModule;
-using SysaTec.Event;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityUtility;
 
 namespace PlayerShowSateDefine
 {

@@ -1,7 +1,5 @@
 using System;
 using Cinemachine;
-using Engine;
-using Engine.Dat;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -16,7 +14,6 @@ using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;
 using UShader = UnityEngine.Shader;
 using PlayerShowSateDefine;

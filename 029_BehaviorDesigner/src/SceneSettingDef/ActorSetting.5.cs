@@ -5,7 +5,6 @@ using ProtoUtility;
 
 namespace SceneSettingDef;
 
-[Serializable]
 public partial class ActorSetting
 {
     /// <summary>

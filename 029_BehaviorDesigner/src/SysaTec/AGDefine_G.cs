@@ -1,5 +1,3 @@
-namespace SysaTec
-{
     public abstract partial class AGDefine
     {
         /// <summary>
@@ -300,4 +298,3 @@ namespace SysaTec
             public static int Count3 = 40;
         }
     }
-}

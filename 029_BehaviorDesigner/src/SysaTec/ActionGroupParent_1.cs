@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class ActionGroupParent<TOwner> : Il2CppSystem.Object where TOwner : class
 {
 	/// <summary>
@@ -60,12 +58,12 @@ public partial class ActionGroupParent<TOwner> : Il2CppSystem.Object where TOwne
 	/// Same null and write-barrier rules as _WeaponTrailGroups apply to this list of DelayInfo
 	/// values.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo> _DelayList
+	public unsafe Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo<Param>> _DelayList
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionGroupParent<TOwner>.NativeFieldInfoPtr__DelayList));
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo<Param>>>(intPtr) : null;
 		}
 		set
 		{
@@ -78,12 +76,12 @@ public partial class ActionGroupParent<TOwner> : Il2CppSystem.Object where TOwne
 	/// Shares its element type with _DelayList, yet it is a separate native field with its own
 	/// offset; the two lists are distinct and setting one leaves the other unchanged.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo> _NormalDelayList
+	public unsafe Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo<Param>> _NormalDelayList
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionGroupParent<TOwner>.NativeFieldInfoPtr__NormalDelayList));
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo>>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionGroupParent<TOwner>.DelayInfo<Param>>>(intPtr) : null;
 		}
 		set
 		{
@@ -390,18 +388,5 @@ public partial class ActionGroupParent<TOwner> : Il2CppSystem.Object where TOwne
 		private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Single_CameraDistenceChange_TOwner_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_CameraDistenceChange_TOwner_0;
-	}
-
-	public sealed partial class DelayInfo : Il2CppSystem.ValueType
-	{
-		private static readonly IntPtr NativeFieldInfoPtr_action;
-
-		private static readonly IntPtr NativeFieldInfoPtr_endTime;
-
-		private static readonly IntPtr NativeFieldInfoPtr_timer;
-
-		private static readonly IntPtr NativeFieldInfoPtr_param;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Action_1_Param_Single_Param_0;
 	}
 }

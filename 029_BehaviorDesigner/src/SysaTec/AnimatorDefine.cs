@@ -4,9 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-namespace SysaTec;
 
-// Namespace: SysaTec
 public unsafe partial class AnimatorDefine : Il2CppSystem.Object
 {
 	/// <summary>

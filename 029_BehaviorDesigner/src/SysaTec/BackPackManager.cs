@@ -1,5 +1,3 @@
-namespace SysaTec
-{
   public partial class BackPackManager
   {
     /// <summary>
@@ -29,4 +27,3 @@ namespace SysaTec
       Weapon2Skill
     }
   }
-}

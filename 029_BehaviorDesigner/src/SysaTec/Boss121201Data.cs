@@ -1,7 +1,5 @@
 using Il2CppInterop.Runtime;
 
-namespace SysaTec
-{
 	public partial class Boss121201Data : UnityEngine.ScriptableObject
 	{
 		/// <summary>
@@ -465,4 +463,3 @@ namespace SysaTec
 			}
 		}
 	}
-}

@@ -5,8 +5,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem;
-using Il2CppDebugTools;
 using Il2CppSystem.Collections;
+using SysaTec.Logic;
 
 namespace SysaTec
 {

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem;
-using Il2CppDebugTools;
 using Il2CppSystem.Collections;
 
 namespace SysaTec

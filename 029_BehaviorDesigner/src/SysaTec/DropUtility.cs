@@ -40,7 +40,7 @@ namespace SysaTec
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
-            public unsafe Il2CppSystem.Collections.Generic.List<SysaTec.DropKickItemManager.DropKickInfo> dropKickInfoList
+            public unsafe Il2CppSystem.Collections.Generic.List<DropKickItemManager.DropKickInfo> dropKickInfoList
             {
                 get
                 {
@@ -48,7 +48,7 @@ namespace SysaTec
                     // Reads the field straight from the object's memory at the offset the runtime
                     // reports. A zero pointer comes back as null rather than as a wrapper.
                     ptr = *(System.IntPtr*)((byte*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dropKickInfoList));
-                    return (ptr == System.IntPtr.Zero) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SysaTec.DropKickItemManager.DropKickInfo>>(ptr));
+                    return (ptr == System.IntPtr.Zero) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DropKickItemManager.DropKickInfo>>(ptr));
                 }
                 set
                 {

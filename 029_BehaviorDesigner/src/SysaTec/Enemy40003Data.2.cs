@@ -1,7 +1,5 @@
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Enemy40003Data : ScriptableObject
 {
     /// <summary>

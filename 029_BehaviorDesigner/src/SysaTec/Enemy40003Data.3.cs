@@ -1,10 +1,7 @@
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-
-namespace SysaTec;
 
 public partial class Enemy40003Data : UnityEngine.ScriptableObject
 {

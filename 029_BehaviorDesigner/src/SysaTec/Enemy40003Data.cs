@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Enemy40003Data : ScriptableObject
 {
 	/// <summary>

@@ -92,7 +92,8 @@ public class ExternalBehaviorTreePool : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// treeName is converted to a native string on each call. The returned handle tracks the
 		// asynchronous load started natively.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExternalBehavior_Public_AsyncOperationHandle_1_ExternalBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(treeName) }, out exc);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(treeName) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExternalBehavior_Public_AsyncOperationHandle_1_ExternalBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The handle is built from the returned pointer without a zero check, unlike the getters
 		// that return reference types.
@@ -106,7 +107,8 @@ public class ExternalBehaviorTreePool : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Unlike AddExternalBehavior, this returns a tree only if it is already loaded. It does
 		// not wait for a load to finish.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTree_Public_ExternalBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(treeName) }, out intPtr);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(treeName) };
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTree_Public_ExternalBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A zero result comes back as null, for example when no tree with that name is in the
@@ -120,11 +122,12 @@ public class ExternalBehaviorTreePool : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// A null callBack is passed as a zero pointer, which is also the default.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameObject_Private_AsyncOperationHandle_1_ExternalBehavior_String_Action_1_ExternalBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.ManagedStringToIl2Cpp(address),
 			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callBack)
-		}, out exc);
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameObject_Private_AsyncOperationHandle_1_ExternalBehavior_String_Action_1_ExternalBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new AsyncOperationHandle<ExternalBehavior>(intPtr);
 	}
@@ -226,7 +229,8 @@ public class ExternalBehaviorTreePool : Il2CppSystem.Object
 		public unsafe void _AddExternalBehavior_b__0(ExternalBehavior e)
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddExternalBehavior_b__0_Internal_Void_ExternalBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e) }, out exc);
+			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddExternalBehavior_b__0_Internal_Void_ExternalBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -293,7 +297,8 @@ public class ExternalBehaviorTreePool : Il2CppSystem.Object
 			// The handle is a value type, so the native method needs a pointer to its unboxed data
 			// rather than the boxed object. Il2CppObjectBaseToPtrNotNull throws if the handle has
 			// no native object behind it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGameObject_b__0_Internal_Void_AsyncOperationHandle_1_ExternalBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)handle)) }, out exc);
+			IntPtr* args = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)handle)) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGameObject_b__0_Internal_Void_AsyncOperationHandle_1_ExternalBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

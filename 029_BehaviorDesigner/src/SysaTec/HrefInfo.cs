@@ -4,11 +4,11 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.U2D;
 using Il2CppSystem.Text;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 #nullable disable
 namespace SysaTec;
 

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine.InputSystem;
 
-namespace SysaTec
-{
     public partial class InputManager : Il2CppSystem.Object
     {
         /// <summary>
@@ -420,4 +418,3 @@ namespace SysaTec
             }
         }
     }
-}

@@ -1,6 +1,4 @@
 using System;
-using DevelopDebug;
-using DevelopDebug.UIWidget;
 
 namespace SysaTec;
 

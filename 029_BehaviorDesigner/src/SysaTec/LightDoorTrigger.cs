@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 namespace SysaTec
 {

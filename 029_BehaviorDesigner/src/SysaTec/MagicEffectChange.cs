@@ -10,7 +10,6 @@ using Il2CppSystem.Collections;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
-using UnityEngine.Rendering.HighDefinition.Attributes;
 using Action = System.Action;
 using Renderer = UnityEngine.Renderer;
 

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-namespace SysaTec;
-
 public unsafe partial class Monster : CustomMonoBehaviour
 {
     /// <summary>

@@ -1,9 +1,5 @@
-namespace SysaTec
-{
     public unsafe partial class Monster1213NormalActionGroup : MonsterActionGroupParent
     {
-        [System.Serializable]
-        [Il2CppInterop.Common.Attributes.ObfuscatedName("Monster1213NormalActionGroup/<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
             /// <summary>
@@ -234,4 +230,3 @@ namespace SysaTec
             private static readonly nint NativeMethodInfoPtr__SummonMonster_b__0_Internal_Void_GameObject_Object_0;
         }
     }
-}

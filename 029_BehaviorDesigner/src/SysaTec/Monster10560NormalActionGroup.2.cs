@@ -1,15 +1,11 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-
-namespace SysaTec;
 
 public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 {
@@ -104,7 +100,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void _Attack_Attack_b__6(AttackInput.Param par)
+		public unsafe void _Attack_Attack_b__6(Param par)
 		{
 			// Throws early if this wrapper has no native object, before the argument buffer is
 			// built.
@@ -190,7 +186,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29531, XrefRangeEnd = 29554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void _Attack_Attack_b__7(AttackInput.Param par)
+		public unsafe void _Attack_Attack_b__7(Param par)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
@@ -347,7 +343,7 @@ public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void _Attack_Attack_b__9(AttackInput.Param par)
+		public unsafe void _Attack_Attack_b__9(Param par)
 		{
 			// Throws on a missing native object before anything is passed to the runtime.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

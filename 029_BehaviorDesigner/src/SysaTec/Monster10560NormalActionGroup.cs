@@ -6,8 +6,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-namespace SysaTec;
-
 public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>

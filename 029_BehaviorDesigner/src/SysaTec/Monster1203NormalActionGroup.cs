@@ -4,8 +4,6 @@ using System;
 
 #pragma warning disable CS0109
 
-namespace SysaTec
-{
 	public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
 	{
 		/// <summary>
@@ -238,4 +236,3 @@ namespace SysaTec
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
-}

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster1204NormalActionGroup : MonsterActionGroupParent
 {
 	[CallerCount(1)]
@@ -47,19 +45,6 @@ public partial class Monster1204NormalActionGroup : MonsterActionGroupParent
 		// The native name is used exactly as registered, spelling included. Renaming either the
 		// wrapper or the stored method pointer breaks the binding.
 		IL2CPP.il2cpp_runtime_invoke(Monster1204NormalActionGroup.NativeMethodInfoPtr_RevrseFixedMoveToTargert_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
-		Il2CppException.RaiseExceptionIfNecessary(ex);
-	}
-
-	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33373, XrefRangeEnd = 33381, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Monster1204NormalActionGroup()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster1204NormalActionGroup>.NativeClassPtr))
-	{
-		// This runs after the base wrapper is bound to the new native pointer, so the native
-		// pointer for this object is already in place.
-		IL2CPP.il2cpp_runtime_invoke(Monster1204NormalActionGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
-		// If the native constructor throws, the exception surfaces here, after the native object
-		// has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

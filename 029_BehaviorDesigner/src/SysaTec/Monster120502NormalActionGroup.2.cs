@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
 {
 	[CallerCount(0)]

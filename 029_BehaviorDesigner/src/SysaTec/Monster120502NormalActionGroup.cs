@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
 {
     /// <summary>

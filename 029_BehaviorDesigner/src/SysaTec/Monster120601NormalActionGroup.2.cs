@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace SysaTec;
-
 public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster120601NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>

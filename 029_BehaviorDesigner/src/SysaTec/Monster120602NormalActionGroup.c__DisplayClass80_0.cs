@@ -3,8 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace SysaTec
-{
 	public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 	{
 		public sealed partial class __c__DisplayClass80_0 : Il2CppSystem.Object
@@ -408,6 +406,27 @@ namespace SysaTec
 				// after the invoke has finished.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__18_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__18", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__19_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__19", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__21", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__22", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__23_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__23", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__24_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__24", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__25_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__25", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__28_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__28", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__29_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__29", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__32_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__32", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__34_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__34", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__35_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__35", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__38_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__38", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__39_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__39", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__54_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__54", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__55_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__55", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__56_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__56", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__57_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__57", "Void", "GameObject", "Object");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__59_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__59", "Void", "GameObject", "Object");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__61_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__61", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__62_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__62", "Void", "Param");
+			private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__63_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120602NormalActionGroup.__c__DisplayClass80_0>.NativeClassPtr, false, "<Attack_Attack>b__63", "Void", "Param");
 		}
 	}
-}

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.AI;
 
-namespace SysaTec;
-
 public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using SysaTec;
 
-namespace SysaTec
-{
     // Metadata: Monster120701NormalActionGroup/EnergyBall
     public unsafe partial class Monster120701NormalActionGroup
     {
@@ -251,4 +249,3 @@ namespace SysaTec
             }
         }
     }
-}

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using SysaTec;
 
-namespace SysaTec
-{
     // Metadata: Monster120701NormalActionGroup/EnergyBall/<>c__DisplayClass22_0
     public unsafe partial class Monster120701NormalActionGroup
     {
@@ -27,6 +25,10 @@ namespace SysaTec
                 private static readonly nint NativeFieldInfoPtr_dis;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr__CreatBoom_b__0_Internal_Void_GameObject_Object_0;
+
+                public __c__DisplayClass22_0(nint pointer) : base(pointer)
+                {
+                }
 
                 [CallerCount(2702)]
                 [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -64,4 +66,3 @@ namespace SysaTec
             }
         }
     }
-}

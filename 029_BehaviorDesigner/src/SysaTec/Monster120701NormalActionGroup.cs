@@ -8,64 +8,10 @@ using SysaTec;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-namespace SysaTec;
 public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class EnergyBall : Il2CppSystem.ValueType
 	{
-		/// <summary>
-		/// Each static pointer identifies one native field or method of the ball. A pointer that is
-		/// still zero makes every access that uses it fail.
-		/// </summary>
-		private static readonly nint NativeFieldInfoPtr__FollowSpeed;
-
-		private static readonly nint NativeFieldInfoPtr__DirAndSpeed;
-
-		private static readonly nint NativeFieldInfoPtr__Effect;
-
-		private static readonly nint NativeFieldInfoPtr__CheckDisSqr;
-
-		private static readonly nint NativeFieldInfoPtr__BoomDis;
-
-		private static readonly nint NativeFieldInfoPtr__DelayTime;
-
-		private static readonly nint NativeFieldInfoPtr__UpDirAndSpeed;
-
-		private static readonly nint NativeFieldInfoPtr__State;
-
-		private static readonly nint NativeFieldInfoPtr__AllTime;
-
-		private static readonly nint NativeFieldInfoPtr__Timer;
-
-		private static readonly nint NativeFieldInfoPtr__UpTimer;
-
-		private static readonly nint NativeFieldInfoPtr__Target;
-
-		private static readonly nint NativeFieldInfoPtr__Owner;
-
-		private static readonly nint NativeFieldInfoPtr__IsEnd;
-
-		private static readonly nint NativeFieldInfoPtr__WaitTime;
-
-		private static readonly nint NativeFieldInfoPtr__AccelerateTime;
-
-		private static readonly nint NativeFieldInfoPtr__GroundWave;
-
-		private static readonly nint NativeMethodInfoPtr_Init_Public_Void_Monster_Vector3_Vector3_Transform_Transform_Single_Single_Single_Single_Single_Single_Single_0;
-
-		private static readonly nint NativeMethodInfoPtr_SetFollow_Public_Void_Single_0;
-
-		private static readonly nint NativeMethodInfoPtr_Update_Public_Void_0;
-
-		private static readonly nint NativeMethodInfoPtr_UpdateRotate_Public_Void_0;
-
-		private static readonly nint NativeMethodInfoPtr_CheckPlayer_Private_Boolean_0;
-
-		private static readonly nint NativeMethodInfoPtr_CreatBoom_Private_Void_0;
-
-		private static readonly nint NativeMethodInfoPtr_DestroyThis_Public_Void_0;
-
-		private static readonly nint NativeMethodInfoPtr_IsEnd_Public_Boolean_0;
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeEnd = 43194, RefRangeStart = 43193, XrefRangeEnd = 43193, XrefRangeStart = 43186, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-namespace SysaTec;
 public partial class Monster120702NormalActionGroup : MonsterActionGroupParent
 {
     /// <summary>

@@ -4,8 +4,6 @@ using SysaTec;
 
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using static SysaTec.BehaviorHolder;
-using si = global::SysaTec.Information;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
@@ -15,8 +13,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Action = System.Action;
 
-namespace SysaTec
-{
     public partial class Monster120802NormalActionGroup : MonsterActionGroupParent
     {
         /// <summary>
@@ -271,4 +267,3 @@ namespace SysaTec
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
-}

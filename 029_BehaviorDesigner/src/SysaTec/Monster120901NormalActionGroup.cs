@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 
-namespace SysaTec
-{
     public partial class Monster120901NormalActionGroup : MonsterActionGroupParent
     {
     /// <summary>
@@ -289,4 +287,3 @@ namespace SysaTec
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     }
-}

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass68_0 : Il2CppSystem.Object
@@ -332,6 +330,10 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__59_Internal_Void_Param_0;
+
+		public __c__DisplayClass68_4(nint pointer) : base(pointer)
+		{
+		}
 
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

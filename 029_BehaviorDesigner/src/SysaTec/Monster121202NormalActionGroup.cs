@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using UnityEngine;
-
-namespace SysaTec;
 
 public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
 {

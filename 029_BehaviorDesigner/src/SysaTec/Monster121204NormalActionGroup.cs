@@ -1,9 +1,6 @@
 using Il2CppInterop.Runtime;
-using LogicEvent;
 using SysaTec;
 using System;
-
-namespace SysaTec;
 
 public partial class Monster121204NormalActionGroup : MonsterActionGroupParent
 {

@@ -1,4 +1,3 @@
-namespace SysaTec;
 
 public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 {

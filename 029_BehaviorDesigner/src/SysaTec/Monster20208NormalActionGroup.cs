@@ -3,12 +3,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-
-namespace SysaTec;
 
 public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 {
@@ -18,7 +15,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     /// paired with their wrappers.
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public unsafe void _SetAttackParams_b__45_1(SysaTec.Param par) {
+    public unsafe void _SetAttackParams_b__45_1(Param par) {
         // This throws at once when the wrapper's own object has no native counterpart, before any
         // argument is marshalled, because the native call needs a live instance.
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -40,7 +37,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75208, XrefRangeEnd = 75216, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _SetAttackParams_b__45_2(SysaTec.Param par) {
+    public unsafe void _SetAttackParams_b__45_2(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -49,7 +46,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public unsafe void _SetAttackParams_b__45_3(SysaTec.Param par) {
+    public unsafe void _SetAttackParams_b__45_3(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -59,7 +56,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75216, XrefRangeEnd = 75224, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _SetAttackParams_b__45_4(SysaTec.Param par) {
+    public unsafe void _SetAttackParams_b__45_4(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -68,7 +65,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-    public unsafe void _SetAttackParams_b__45_5(SysaTec.Param par) {
+    public unsafe void _SetAttackParams_b__45_5(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -83,7 +80,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75224, XrefRangeEnd = 75227, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _Attack_Attack_b__46_0(SysaTec.Param par) {
+    public unsafe void _Attack_Attack_b__46_0(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -97,7 +94,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75227, XrefRangeEnd = 75263, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _OnLateUpdate_b__49_0(SysaTec.Monster Monster, SysaTec.Player Player) {
+    public unsafe void _OnLateUpdate_b__49_0(Monster Monster, Player Player) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         // The argument order must match the native signature, with the monster first and the
@@ -114,7 +111,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _Attack_Attack_b__46_1(SysaTec.Param par) {
+    public unsafe void _Attack_Attack_b__46_1(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -124,7 +121,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _Attack_Attack_b__46_2(SysaTec.Param par) {
+    public unsafe void _Attack_Attack_b__46_2(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -134,7 +131,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _Attack_Attack_b__46_3(SysaTec.Param par) {
+    public unsafe void _Attack_Attack_b__46_3(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -144,7 +141,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _Attack_Attack_b__46_4(SysaTec.Param par) {
+    public unsafe void _Attack_Attack_b__46_4(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };
@@ -154,7 +151,7 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void _Attack_Attack_b__46_5(SysaTec.Param par) {
+    public unsafe void _Attack_Attack_b__46_5(Param par) {
         var il2cpp_method_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr arg;
         IntPtr* args = stackalloc IntPtr[1]{ IL2CPP.Il2CppObjectBaseToPtr(par) };

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Bullets;
 
-namespace SysaTec {
     public partial class Monster3020150NormalActionGroup : MonsterActionGroupParent {
         /// <summary>
         /// Class-level: every member hands the call to the native runtime through
@@ -287,4 +286,3 @@ namespace SysaTec {
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
-}

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 
-namespace SysaTec;
-
 public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass62_0 : Il2CppSystem.Object

@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 #pragma warning disable CS0169
 
-namespace SysaTec
-{
     public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
     {
         /// <summary>
@@ -171,7 +169,7 @@ namespace SysaTec
         {
             [CallerCount(2702)]
             [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public __c__DisplayClass27_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass27_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass27_0>.NativeClassPtr))
             {
                 // The native object is first allocated without running its constructor, and the
                 // constructor is then invoked through the runtime. Skipping the invoke would leave
@@ -378,4 +376,3 @@ namespace SysaTec
             private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__27_Internal_Void_Param_0;
         }
     }
-}

@@ -1,11 +1,8 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Runtime;
 using System;
 using UnityEngine;
 
-namespace SysaTec
-{
     /// <summary>
     /// 40003怪物的基础动作组
     /// </summary>
@@ -255,5 +252,25 @@ namespace SysaTec
         public Monster40003NormalActionGroup(IntPtr pointer) : base(pointer)
         {
         }
+        private static readonly IntPtr NativeFieldInfoPtr__BossData = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_BossData");
+        private static readonly IntPtr NativeFieldInfoPtr__CurrentTime = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_CurrentTime");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedMoveDir = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedMoveDir");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedMoveForward = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedMoveForward");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedMoveSpeed = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedMoveSpeed");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedMoveSpeed2 = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedMoveSpeed2");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedMoveTime = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedMoveTime");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedSideMoveSpeed = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedSideMoveSpeed");
+        private static readonly IntPtr NativeFieldInfoPtr__FixedTargetDis = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_FixedTargetDis");
+        private static readonly IntPtr NativeFieldInfoPtr__LoopCount = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_LoopCount");
+        private static readonly IntPtr NativeFieldInfoPtr__Looping = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_Looping");
+        private static readonly IntPtr NativeFieldInfoPtr__MaxMoveDis = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_MaxMoveDis");
+        private static readonly IntPtr NativeFieldInfoPtr__MoveSwitch = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_MoveSwitch");
+        private static readonly IntPtr NativeFieldInfoPtr__MoveSwitch2 = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_MoveSwitch2");
+        private static readonly IntPtr NativeFieldInfoPtr__MoveToTargetSwitch = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_MoveToTargetSwitch");
+        private static readonly IntPtr NativeFieldInfoPtr__NecroSkillSwitch = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_NecroSkillSwitch");
+        private static readonly IntPtr NativeFieldInfoPtr__NecroTest = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_NecroTest");
+        private static readonly IntPtr NativeFieldInfoPtr__R10 = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_R10");
+        private static readonly IntPtr NativeFieldInfoPtr__SideMoveSwitch = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_SideMoveSwitch");
+        private static readonly IntPtr NativeFieldInfoPtr__TestCombo = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "_TestCombo");
+        private static readonly IntPtr NativeFieldInfoPtr_MyPlayerActionCurveData = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40003NormalActionGroup"), "MyPlayerActionCurveData");
     }
-}

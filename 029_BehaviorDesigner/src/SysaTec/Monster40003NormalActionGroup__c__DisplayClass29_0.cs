@@ -2,11 +2,8 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace SysaTec
-{
 	public partial class Monster40003NormalActionGroup
 	{
-		[ObfuscatedName("Monster40003NormalActionGroup/<>c__DisplayClass29_0")]
 		public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
 		{
 			/// <summary>
@@ -162,4 +159,3 @@ namespace SysaTec
 			}
 		}
 	}
-}

@@ -3,10 +3,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using Monster;
 using Il2CppInterop.Common.Attributes;
 
-namespace SysaTec;
 public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
 {
     /// <summary>
@@ -250,4 +248,18 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
     IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__NecroSkillAction38_b__91_0_Private_Void_GameObject_Object_0, ptr, (void**) __args, out __exc);
     Il2CppException.RaiseExceptionIfNecessary(__exc);
 }
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction10_b__78_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction10>b__78_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction11_b__79_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction11>b__79_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction12_b__80_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction12>b__80_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction13_b__81_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction13>b__81_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction14_b__82_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction14>b__82_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction15_b__83_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction15>b__83_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction16_b__84_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction16>b__84_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction17_b__85_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction17>b__85_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction18_b__86_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction18>b__86_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction19_b__87_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction19>b__87_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction20_b__88_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction20>b__88_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction36_b__89_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction36>b__89_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction37_b__90_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction37>b__90_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction38_b__91_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup"), false, "<NecroSkillAction38>b__91_0", "Void", "GameObject", "Object");
 }

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 
-namespace SysaTec;
-
 public partial class Monster70304NormalActionGroup : MonsterActionGroupParent
 {
 	[CallerCount(0)]
@@ -106,6 +104,10 @@ public partial class Monster70304NormalActionGroup : MonsterActionGroupParent
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRotateFix_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public Monster70304NormalActionGroup(IntPtr pointer) : base(pointer)
+	{
 	}
 
 	[CallerCount(0)]

@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster70305NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass43_0 : Il2CppSystem.Object
@@ -65,6 +63,10 @@ public partial class Monster70305NormalActionGroup : MonsterActionGroupParent
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, 100671633);
             NativeMethodInfoPtr__NecroSkill_b__0_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, 100671634);
         }
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeFieldInfoPtr_delay;
+        private static readonly IntPtr NativeMethodInfoPtr__NecroSkill_b__0_Internal_Void_GameObject_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 
     /// <summary>

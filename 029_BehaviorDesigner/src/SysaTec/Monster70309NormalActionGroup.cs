@@ -6,8 +6,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 
-namespace SysaTec;
-
 public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>
@@ -305,6 +303,10 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 		private static readonly IntPtr NativeMethodInfoPtr__ConstantFire_b__2_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ConstantFire_b__3_Internal_Void_GameObject_Object_0;
+
+		public __c__DisplayClass63_3(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(2702)]

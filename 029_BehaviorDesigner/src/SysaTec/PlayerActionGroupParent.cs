@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
-namespace SysaTec;
 
 public partial class PlayerActionGroupParent : ActionGroupParent<Player>
 {
@@ -290,4 +289,28 @@ public partial class PlayerActionGroupParent : ActionGroupParent<Player>
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RollParam_b__71_3_Private_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+    private static readonly IntPtr NativeMethodInfoPtr__ChargeNormalAction_b__33_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<ChargeNormalAction>b__33_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__ChargeNormalAction_b__34_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<ChargeNormalAction>b__34_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__ChargeNormalAction_b__34_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<ChargeNormalAction>b__34_1", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__Enter_b__56_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<Enter>b__56_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__RollParam_b__71_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<RollParam>b__71_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__RollParam_b__71_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<RollParam>b__71_1", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__RollParam_b__71_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<RollParam>b__71_2", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__RollParam_b__71_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<RollParam>b__71_3", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__ShowWeaponEffect_b__52_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "<ShowWeaponEffect>b__52_0", "Void", "GameObject", "Object");
+    private static readonly IntPtr NativeMethodInfoPtr_CanUseNecroSkill_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "CanUseNecroSkill", "Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_FallAttack_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "FallAttack", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction14_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction14", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction15_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction15", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction16_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction16", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction17_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction17", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction18_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction18", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction19_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction19", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction20_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction20", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction21_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction21", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction22_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction22", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction23_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction23", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction24_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction24", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_NecroSkillAction25_Protected_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "NecroSkillAction25", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_OnDodgeSuccess_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerActionGroupParent"), false, "OnDodgeSuccess", "Void");
 }

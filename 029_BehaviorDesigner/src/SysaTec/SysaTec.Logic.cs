@@ -1,19 +1,12 @@
 using Cinemachine;
-using DataManager;
-using DevelopDebug;
 using GameDef;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MagicaCloth2;
-using Performance;
-using RedBuildingAgentSystem;
 using SysaTec;
-using SysaTec.AddressableLoad;
 using SysaTec.Tasks;
-using SS.Framework.DataManager;
-using SS.Framework.Logic;
 using System;
 using System.Buffers;
 using System.Collections;
@@ -28,22 +21,19 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.ResourceManagement.ResourceProviders;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using XLua;
 
 #nullable disable
 
-namespace SysaTec
-{
     public partial class LevelLoadManager : Il2CppSystem.Object
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169339, XrefRangeEnd = 169344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe LevelLoadManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SysaTec.LevelLoadManager>.NativeClassPtr))
+        public unsafe LevelLoadManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelLoadManager>.NativeClassPtr))
         {
             IntPtr exception;
             // Any native exception from the constructor is rethrown on the next line, so a
             // half-built instance is never returned to the caller.
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -58,7 +48,7 @@ namespace SysaTec
                 // is gone fails here and not inside the runtime.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_get_TitleBranchOpenTask_Public_get_Task_0, this.Pointer, null, out exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_get_TitleBranchOpenTask_Public_get_Task_0, this.Pointer, null, out exception);
                 // A native exception is reported through the out pointer and not thrown directly.
                 // It has to be turned into a managed exception before the return value is used,
                 // because that value is meaningless when the call threw.
@@ -90,7 +80,7 @@ namespace SysaTec
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception;
-                IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_set_TitleBranchOpenTask_Private_set_Void_Task_0, this.Pointer, (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_set_TitleBranchOpenTask_Private_set_Void_Task_0, this.Pointer, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -100,7 +90,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_OpenTitleBranch_Public_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_OpenTitleBranch_Public_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -110,7 +100,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_TitleBranchOpenFunc_Private_IEnumerator_0, this.Pointer, null, out exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_TitleBranchOpenFunc_Private_IEnumerator_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             bool flag = intPtr == (IntPtr)0;
             Il2CppSystem.Collections.IEnumerator enumerator;
@@ -131,7 +121,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_CloseTitleBranch_Public_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_CloseTitleBranch_Public_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -143,7 +133,7 @@ namespace SysaTec
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_get_TitleBranchCloseTask_Public_get_Task_0, this.Pointer, null, out exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_get_TitleBranchCloseTask_Public_get_Task_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 bool flag = intPtr == (IntPtr)0;
                 Task task;
@@ -165,7 +155,7 @@ namespace SysaTec
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception;
-                IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_set_TitleBranchCloseTask_Private_set_Void_Task_0, this.Pointer, (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_set_TitleBranchCloseTask_Private_set_Void_Task_0, this.Pointer, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -180,7 +170,7 @@ namespace SysaTec
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_get_TitleBranchCloseOver_Public_get_Boolean_0, this.Pointer, null, out exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_get_TitleBranchCloseOver_Public_get_Boolean_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result comes back boxed, so it is unboxed and read as a bool. There is no
                 // zero check before unboxing, so this relies on the native getter always returning
@@ -194,7 +184,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_TitleBranchCloseFunc_Private_IEnumerator_0, this.Pointer, null, out exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_TitleBranchCloseFunc_Private_IEnumerator_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             bool flag = intPtr == (IntPtr)0;
             Il2CppSystem.Collections.IEnumerator enumerator;
@@ -215,7 +205,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_TitleBranchPlayAnim_Public_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_TitleBranchPlayAnim_Public_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +215,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_OnLoadNewScene_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_OnLoadNewScene_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -235,7 +225,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_StartGame_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_StartGame_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -245,7 +235,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_OnStartGame_Public_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_OnStartGame_Public_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -255,7 +245,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_UnLoadBranchWorld_Private_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_UnLoadBranchWorld_Private_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -265,7 +255,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_LoadBranchWorld_Private_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_LoadBranchWorld_Private_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
@@ -274,7 +264,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_DoRest_Private_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_DoRest_Private_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -284,7 +274,7 @@ namespace SysaTec
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_Rest_Private_Void_0, this.Pointer, null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_Rest_Private_Void_0, this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -301,7 +291,7 @@ namespace SysaTec
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_get_CurLevelRoot_Public_get_LevelRoot_0, this.Pointer, null, out exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_get_CurLevelRoot_Public_get_LevelRoot_0, this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 bool flag = intPtr == (IntPtr)0;
                 LevelRoot levelRoot;
@@ -324,7 +314,7 @@ namespace SysaTec
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception;
-                IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_set_CurLevelRoot_Private_set_Void_LevelRoot_0, this.Pointer, (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_set_CurLevelRoot_Private_set_Void_LevelRoot_0, this.Pointer, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -341,7 +331,7 @@ namespace SysaTec
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(levelInfo);
             IntPtr exception;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SysaTec.LevelLoadManager.NativeMethodInfoPtr_LoadSceneHandleByDefine_Private_Static_AsyncOperationHandle_1_SceneInstance_LevelDefine_0, IntPtr.Zero, (void**)ptr, out exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelLoadManager.NativeMethodInfoPtr_LoadSceneHandleByDefine_Private_Static_AsyncOperationHandle_1_SceneInstance_LevelDefine_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned IntPtr is handed straight to the AsyncOperationHandle constructor, so
             // the handle wraps whatever the native call returned; no null check is made here,
@@ -464,4 +454,3 @@ namespace SysaTec
         
         private static readonly IntPtr NativeMethodInfoPtr__Close_b__48_0_Private_Void_AsyncOperation_0;
     }
-}

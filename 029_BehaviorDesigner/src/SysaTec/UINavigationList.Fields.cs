@@ -60,21 +60,21 @@ namespace SysaTec
         /// A fixed native array, unlike UseElementList, which is a growable native List of the same
         /// element type.
         /// </summary>
-        public Il2CppReferenceArray<SysaTec.NavigationElement> NavigationElementList
+        public Il2CppReferenceArray<NavigationElement> NavigationElementList
         {
             get
             {
                 IntPtr fieldValue = *(IntPtr*)(((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavigationElementList));
-                return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<SysaTec.NavigationElement>>(fieldValue);
+                return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NavigationElement>>(fieldValue);
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, ((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NavigationElementList), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
-        public Il2CppSystem.Collections.Generic.List<SysaTec.NavigationElement> UseElementList
+        public Il2CppSystem.Collections.Generic.List<NavigationElement> UseElementList
         {
             get
             {
                 IntPtr fieldValue = *(IntPtr*)(((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseElementList));
-                return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SysaTec.NavigationElement>>(fieldValue);
+                return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<NavigationElement>>(fieldValue);
             }
             set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, ((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseElementList), IL2CPP.Il2CppObjectBaseToPtr(value));
         }

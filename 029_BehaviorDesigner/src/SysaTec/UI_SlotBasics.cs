@@ -2,28 +2,16 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppSystem;
-using Cinemachine.UI;
-using Com.IXDEVAN.Framework;
-using Com.IXDEVAN.Pve;
-using Events;
 using GameDef;
-using GameStruct;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
-
-namespace SysaTec;
 
 public partial class UI_SlotBasics : UI_BaseSlot
 {

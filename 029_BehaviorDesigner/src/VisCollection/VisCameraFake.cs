@@ -10,19 +10,9 @@ using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.UI;
-using CriWareSupporter;
-using UMM;
-using YPool;
 using SysaTec;
-using AdvCore;
 using BehaviorDesigner.Runtime.Tasks;
 using CriWare;
-using CriWare.Assets;
-using Adv.Timeline;
-using ShotSystem;
-using SysaTec.Ingame;
-using Rewired;
-using NinjaEyes;
 
 namespace VisCollection;
 

@@ -1,5 +1,4 @@
 using System;
-using DataRecords;
 using UnityEngine;
 using SysaTec;
 
@@ -12,8 +11,7 @@ namespace tabtoy
             
             switch (lvl)
             {
-                // Core, Debug and Info all go to the plain log.
-                case LogLevel.Core:
+                // Debug and Info both go to the plain log.
                 case LogLevel.Debug:
                 {
                     Debug.Log(msg);
@@ -24,7 +22,7 @@ namespace tabtoy
                     Debug.Log(msg);
                 }
                     return;
-                case LogLevel.Warn:
+                case LogLevel.Warnning:
                 {
                     Debug.LogWarning(msg);
                 }
@@ -34,13 +32,7 @@ namespace tabtoy
                     Debug.LogError(msg);
                 }
                     return;
-                // Fatal is logged exactly like Error, and this target does not halt anything.
-                case LogLevel.Fatal:
-                {
-                    Debug.LogError(msg);
-                    return;
-                }
-                // A level outside the six handled cases throws instead of being silently dropped.
+                // A level outside the four handled cases throws instead of being silently dropped.
                 default:
                 {
                     throw new ArgumentOutOfRangeException(nameof(lvl), lvl, null);

@@ -1,5 +1,4 @@
 using System;
-using DataRecords;
 using UnityEngine;
 using SysaTec;
 using Object = Il2CppSystem.Object;

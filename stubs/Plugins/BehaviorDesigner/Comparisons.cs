@@ -1,4 +1,4 @@
-// Stand-in for the behaviour-tree plug-in's IntComparison and FloatComparison conditionals:
+// Stand-in for the behaviour-tree plug-in's IntComparison, FloatComparison and BoolComparison conditionals:
 // compare two shared values and succeed when the comparison holds.
 using System;
 using Il2CppInterop.Runtime;
@@ -69,5 +69,26 @@ namespace BehaviorDesigner.Runtime.Tasks.Unity.Math
 
         public override TaskStatus OnUpdate() =>
             IntComparison.Compare(operation, float1.Value.CompareTo(float2.Value)) ? TaskStatus.Success : TaskStatus.Failure;
+    }
+
+    public class BoolComparison : Conditional
+    {
+        static BoolComparison()
+        {
+            Il2CppClassPointerStore<BoolComparison>.NativeClassPtr = IL2CPP.GetIl2CppClass("BehaviorDesigner.Runtime.dll", "BehaviorDesigner.Runtime.Tasks.Unity.Math", "BoolComparison");
+        }
+
+        public BoolComparison(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public BoolComparison() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoolComparison>.NativeClassPtr))
+        {
+        }
+
+        public SharedBool bool1 = false;
+        public SharedBool bool2 = false;
+
+        public override TaskStatus OnUpdate() => bool1.Value == bool2.Value ? TaskStatus.Success : TaskStatus.Failure;
     }
 }

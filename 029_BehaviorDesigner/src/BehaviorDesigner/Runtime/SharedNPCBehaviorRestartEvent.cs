@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using NPCEventDefine;
+using static NPCEventDefine;
 
 namespace BehaviorDesigner.Runtime;
 

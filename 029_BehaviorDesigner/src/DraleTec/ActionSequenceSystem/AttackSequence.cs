@@ -4,12 +4,11 @@ using GameDef;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
 using Il2CppInterop.Common.Attributes;
-using ActorDefine;
+using static ActorDefine;
 using Il2CppSystem.Collections.Generic;
 using IntPtr = System.IntPtr;
 

@@ -9,10 +9,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace GameDef.EnumerableTypeRef;
 
 /// <summary>
-/// Generic base for typed enum references; T must be a game enum wrapper whose native class pointer
-/// is already registered.
+/// Generic base for typed enum references; T is a game enum, whose native class is the one its
+/// class pointer store names.
 /// </summary>
-public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
+public class EnumTypeRef<T> : Il2CppSystem.Object where T : System.Enum
 {
     private static readonly IntPtr NativeFieldInfoPtr_EnumTypeName;
     private static readonly IntPtr NativeMethodInfoPtr_GetEnumType_Public_Virtual_New_T_0;
@@ -167,8 +167,8 @@ public class EnumTypeRef<T> : Il2CppSystem.Object where T : Il2CppSystem.Enum
         {
             // The field address is the object pointer plus the native field offset; the object
             // must not be null.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumTypeName);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumTypeName);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr.ToPointer());
         }
         set
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using CriWare.Assets;
 using GameDef;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -9,12 +8,28 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace GameScripts.AudioManager;
-
 public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 {
 	public sealed partial class __c__DisplayClass91_0 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_forward;
+
+		private static readonly nint NativeFieldInfoPtr_audioDef;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr_type;
+
+		private static readonly nint NativeFieldInfoPtr_parent;
+
+		private static readonly nint NativeFieldInfoPtr_callBack;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__PlaySound_b__0_Internal_Void_GameObject_Object_0;
+
+		private static readonly nint NativeMethodInfoPtr__PlaySound_b__1_Internal_Void_GameObject_Object_0;
+
 		/// <summary>
 		/// Reading this boxes a copy of the native Nullable&lt;Vector3&gt; field, so changing the
 		/// returned value never writes back into the captured state.

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using CriWare.Assets;
 using GameDef;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -9,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-
-namespace GameScripts.AudioManager;
 
 public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 {

@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace GameScripts.AudioManager;
-
 public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
 {
 	[ObfuscatedName("AudioManager/<>c__DisplayClass93_0")]

@@ -28,7 +28,6 @@ namespace HoloToolkit.Unity
         /// </summary>
         public virtual void Awake()
         {
-            base.Awake();
             Singleton<T>.instance = base.GetComponent<T>();
         }
 

@@ -4,8 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2CppDumper.SysaTec
-{
 	public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
 	{
 		[CallerCount(0)]
@@ -113,7 +111,7 @@ namespace Il2CppDumper.SysaTec
 			// Argument array for il2cpp_runtime_invoke: one slot per native parameter. Only slot 0
 			// is filled here; the remaining slots are unused stack space.
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(param);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exception;
 			// The target is looked up on the object's own vtable each call, so a more derived
 			// native override of Attack_Ready runs, not necessarily this class's body.
@@ -127,7 +125,7 @@ namespace Il2CppDumper.SysaTec
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(param);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exception;
 			// Attack_Go shares the single-argument layout of Attack_Ready; param may be null.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Monster1203NormalActionGroup.NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0), base.Pointer, ptr, out exception);
@@ -140,7 +138,7 @@ namespace Il2CppDumper.SysaTec
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(param);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exception;
 			// Attack_Air dispatches the same way, with param in slot 0.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Monster1203NormalActionGroup.NativeMethodInfoPtr_Attack_Air_Public_Virtual_Void_Param_0), base.Pointer, ptr, out exception);
@@ -153,7 +151,7 @@ namespace Il2CppDumper.SysaTec
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(param);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exception;
 			// Attack_Attack dispatches the same way, with param in slot 0.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Monster1203NormalActionGroup.NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0), base.Pointer, ptr, out exception);
@@ -166,7 +164,7 @@ namespace Il2CppDumper.SysaTec
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(param);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exception;
 			// Attack_HitStop dispatches the same way, with param in slot 0.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Monster1203NormalActionGroup.NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0), base.Pointer, ptr, out exception);
@@ -179,7 +177,7 @@ namespace Il2CppDumper.SysaTec
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[8];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(param);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exception;
 			// Attack_Return dispatches the same way, with param in slot 0.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Monster1203NormalActionGroup.NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0), base.Pointer, ptr, out exception);
@@ -277,4 +275,3 @@ namespace Il2CppDumper.SysaTec
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
-}

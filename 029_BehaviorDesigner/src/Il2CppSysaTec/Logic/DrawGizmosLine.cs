@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using SysaTec.MonoEx;
 #nullable disable
 namespace Il2CppSysaTec.Logic;
 

@@ -3,11 +3,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
 using Il2CppSysaTec;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.CompilerServices;
-using NowHint;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using PalmPioneer;
-using SysaTec.MonoEx.CollectionEx;
 using SysaTec.Tasks;
 using Task = SysaTec.Tasks.Task;
 

@@ -2,11 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Logic.Attack;
-using Logic.EnemyAI;
-using Logic.Event;
 #nullable disable
-namespace Logic.Action;
 
 public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
 {
@@ -333,4 +329,30 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SetAttackParams_b__45_17_Private_Void_Param_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, ".ctor", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_0", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_1", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_10_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_10", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_11_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_11", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_12_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_12", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_13_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_13", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_14_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_14", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_15_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_15", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_16_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_16", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_17_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_17", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_2", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_3", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_4_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_4", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_5_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_5", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_6_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_6", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_7_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_7", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_8_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_8", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr__SetAttackParams_b__45_9_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "<SetAttackParams>b__45_9", "Void", "Param");
+    private static readonly IntPtr NativeMethodInfoPtr_Arrival_Private_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "Arrival", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_ClearArrivalState_Private_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "ClearArrivalState", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_FixedMove_Private_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "FixedMove", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "StandUpFormLieTime", "Single");
+    private static readonly IntPtr NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "StandUpFromDownTime", "Single");
+    private static readonly IntPtr NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "WeakReturn", "Void");
+    private static readonly IntPtr NativeMethodInfoPtr_WhirlWindAttack_Private_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup"), false, "WhirlWindAttack", "Void");
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Game.Logic;
-using Game.Utility;
 using GameDef;
 
 namespace Logic.SealAbility

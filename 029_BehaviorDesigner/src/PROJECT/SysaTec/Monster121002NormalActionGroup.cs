@@ -1,11 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Param = SysaTec.Event.Param;
 
-namespace PROJECT.SysaTec
-{
-public partial class Monster121002NormalActionGroup : Il2CppSense.Logic.MonsterAI.Skill.MonsterActionGroupParent
+public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass85_0 : Il2CppSystem.Object
     {
@@ -344,5 +341,4 @@ public partial class Monster121002NormalActionGroup : Il2CppSense.Logic.MonsterA
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
-}
 }

@@ -2,9 +2,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
+using Object = Il2CppSystem.Object;
+using Type = Il2CppSystem.Type;
 
 namespace ProtoBuf.Serializers
 {

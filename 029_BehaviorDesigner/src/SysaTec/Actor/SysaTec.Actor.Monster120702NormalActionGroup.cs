@@ -10,8 +10,6 @@ using System.Data.Common;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 
-namespace SysaTec.Actor
-{
     public partial class Monster120702NormalActionGroup : MonsterActionGroupParent
     {
         // Nested type: <>c__DisplayClass81_0
@@ -23,25 +21,25 @@ namespace SysaTec.Actor
                 // The parent's class pointer must already be resolved, because the nested type is
                 // looked up by name inside it. Touching this wrapper before the parent wrapper's
                 // static constructor has run would leave this pointer unset.
-                Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass81_0");
+                Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass81_0");
                 // Runs the native class initializer before any field offset or method is used, so
                 // native static state exists before the first call through this wrapper.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr);
                 // Field handles are looked up by name once and cached. Every property below reads
                 // its offset from these handles, so a rename on the native side breaks all
                 // accessors of that field.
-                NativeFieldInfoPtr_pos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "pos");
-                NativeFieldInfoPtr_point = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "point");
-                NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "<>4__this");
-                NativeFieldInfoPtr___9__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "<>9__2");
-                NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "<>9__1");
+                NativeFieldInfoPtr_pos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "pos");
+                NativeFieldInfoPtr_point = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "point");
+                NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___9__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "<>9__2");
+                NativeFieldInfoPtr___9__1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, "<>9__1");
                 // Methods are resolved by metadata token rather than by name. A token that no
                 // longer matches gives a handle for the wrong method or none at all, and the calls
                 // below would fail.
-                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666186);
-                NativeMethodInfoPtr__R10EnergyBallCreat_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666187);
-                NativeMethodInfoPtr__R10EnergyBallCreat_b__1_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666188);
-                NativeMethodInfoPtr__R10EnergyBallCreat_b__2_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666189);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666186);
+                NativeMethodInfoPtr__R10EnergyBallCreat_b__0_Internal_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666187);
+                NativeMethodInfoPtr__R10EnergyBallCreat_b__1_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666188);
+                NativeMethodInfoPtr__R10EnergyBallCreat_b__2_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass81_0>.NativeClassPtr, 100666189);
             }
             /// <summary>
             /// Wraps an existing native object without running its constructor. The pooled getters
@@ -96,7 +94,7 @@ namespace SysaTec.Actor
                     *(UnityEngine.Vector3*)fieldPtr = value;
                 }
             }
-            public unsafe SysaTec.Actor.Monster120702NormalActionGroup __4__this
+            public unsafe Monster120702NormalActionGroup __4__this
             {
                 // Field
                 get
@@ -108,7 +106,7 @@ namespace SysaTec.Actor
                     IntPtr objectPointer = *(IntPtr*)fieldPtr;
                     // The object pool returns a managed wrapper for the native pointer, so reads
                     // of the same object can give back the same wrapper.
-                    return objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SysaTec.Actor.Monster120702NormalActionGroup>(objectPointer);
+                    return objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Monster120702NormalActionGroup>(objectPointer);
                 }
                 // Field
                 set
@@ -167,6 +165,15 @@ namespace SysaTec.Actor
                     Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPtr);
                 }
             }
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__2;
+            private static readonly IntPtr NativeFieldInfoPtr_point;
+            private static readonly IntPtr NativeFieldInfoPtr_pos;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__R10EnergyBallCreat_b__0_Internal_Void_Param_0;
+            private static readonly IntPtr NativeMethodInfoPtr__R10EnergyBallCreat_b__1_Internal_Void_GameObject_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr__R10EnergyBallCreat_b__2_Internal_Void_GameObject_Object_0;
         }
 
 
@@ -185,7 +192,7 @@ namespace SysaTec.Actor
             // Constructors
             [CallerCount(2702)]
             [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe __c__DisplayClass82_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass82_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr))
             {
                 // Receives a native exception pointer, or zero when the call completes normally.
                 IntPtr exception;
@@ -230,15 +237,15 @@ namespace SysaTec.Actor
             static __c__DisplayClass82_0()
             {
                 // Depends on the parent wrapper's class pointer, as in the other nested types.
-                Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass82_0");
+                Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass82_0");
                 // Initializes the native class before its fields and methods are resolved below.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr);
                 // The index field is an int read and written directly at its offset.
-                NativeFieldInfoPtr_index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, "index");
-                NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, "index");
+                NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, "<>4__this");
                 // Constructor and callback are bound by metadata token, not by name.
-                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, 100666190);
-                NativeMethodInfoPtr__R20CreatCube_b__0_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, 100666191);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, 100666190);
+                NativeMethodInfoPtr__R20CreatCube_b__0_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass82_0>.NativeClassPtr, 100666191);
             }
             /// <summary>
             /// Wraps an existing native object without running its native constructor.
@@ -267,7 +274,7 @@ namespace SysaTec.Actor
                     *(int*)fieldPtr = value;
                 }
             }
-            public unsafe SysaTec.Actor.Monster120702NormalActionGroup __4__this
+            public unsafe Monster120702NormalActionGroup __4__this
             {
                 // Field
                 get
@@ -277,7 +284,7 @@ namespace SysaTec.Actor
                     IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr fieldPtr = (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr objectPointer = *(IntPtr*)fieldPtr;
-                    return objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SysaTec.Actor.Monster120702NormalActionGroup>(objectPointer);
+                    return objectPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Monster120702NormalActionGroup>(objectPointer);
                 }
                 // Field
                 set
@@ -322,7 +329,7 @@ namespace SysaTec.Actor
             // Constructors
             [CallerCount(2702)]
             [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe __c__DisplayClass86_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SysaTec.Actor.Monster120702NormalActionGroup.__c__DisplayClass86_0>.NativeClassPtr))
+            public unsafe __c__DisplayClass86_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup.__c__DisplayClass86_0>.NativeClassPtr))
             {
                 // A non-zero value after the call means the native constructor threw.
                 IntPtr exception;
@@ -417,4 +424,3 @@ namespace SysaTec.Actor
         }
 
     }
-}

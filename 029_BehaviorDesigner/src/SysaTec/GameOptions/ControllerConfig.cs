@@ -164,15 +164,15 @@ public class ControllerConfig : GameOption
 			// The field is read straight from native memory at the offset the runtime reports,
 			// with no managed copy and no runtime call. A write through the setter is seen at once
 			// by native code reading the same object.
-			int* field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_controller_vibration));
-			return *field;
+			int* @field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_controller_vibration));
+			return *@field;
 		}
 		set
 		{
 			// Writes go to the same native slot, so a new default takes effect for later Reset
 			// calls on this instance only, never for other instances.
-			int* field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_controller_vibration));
-			*field = value;
+			int* @field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_controller_vibration));
+			*@field = value;
 		}
 	}
 
@@ -180,13 +180,13 @@ public class ControllerConfig : GameOption
 	{
 		get
 		{
-			int* field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_gamePadInputType));
-			return *field;
+			int* @field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_gamePadInputType));
+			return *@field;
 		}
 		set
 		{
-			int* field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_gamePadInputType));
-			*field = value;
+			int* @field = (int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerConfig.NativeFieldInfoPtr__Default_gamePadInputType));
+			*@field = value;
 		}
 	}
 

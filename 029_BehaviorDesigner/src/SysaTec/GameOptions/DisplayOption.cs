@@ -44,10 +44,10 @@ public class DisplayOption : GameOption
 			// The nested type is looked up through the outer class pointer, so the outer static
 			// constructor must have resolved DisplayOption first; GetIl2CppNestedType matches the
 			// nested name "Preferences".
-			Il2CppClassPointerStore<GameOptions.DisplayOption.Preferences>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DisplayOption>.NativeClassPtr, "Preferences");
+			Il2CppClassPointerStore<DisplayOption.Preferences>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DisplayOption>.NativeClassPtr, "Preferences");
 			// Native class init has to run before any static field is read, or the static string
 			// fields may still be unset.
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameOptions.DisplayOption.Preferences>.NativeClassPtr);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DisplayOption.Preferences>.NativeClassPtr);
 			NativeFieldInfoPtr_prefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplayOption.Preferences>.NativeClassPtr, "prefix");
 			NativeFieldInfoPtr_blood_effect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplayOption.Preferences>.NativeClassPtr, "blood_effect");
 			NativeFieldInfoPtr_subtitles_view = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplayOption.Preferences>.NativeClassPtr, "subtitles_view");

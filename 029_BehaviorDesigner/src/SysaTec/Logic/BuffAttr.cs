@@ -1,12 +1,10 @@
 using System;
-using DevelopDebug;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using SysaTec.Event;
 using SysaTec.Tasks;
 using UnityEngine;
 namespace SysaTec.Logic;

@@ -355,6 +355,129 @@ public partial class Debugger : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
 
+    /// <summary>
+    /// Colour variant of Log: the colour is passed by value as the first native argument, then
+    /// the message array, which is never null.
+    /// </summary>
+    public unsafe static void Log(UnityEngine.Color color, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> log)
+    {
+        if (log == null)
+        {
+            log = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+        }
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[2]
+        {
+            (IntPtr)(&color),
+            IL2CPP.Il2CppObjectBaseToPtr(log)
+        };
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_Color_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+    }
+
+    /// <summary>
+    /// Colour variant of LogFormat: colour by value, then the format string, then the argument
+    /// array, which is never null.
+    /// </summary>
+    public unsafe static void LogFormat(UnityEngine.Color color, string log, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
+    {
+        if (args == null)
+        {
+            args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+        }
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[3]
+        {
+            (IntPtr)(&color),
+            IL2CPP.ManagedStringToIl2Cpp(log),
+            IL2CPP.Il2CppObjectBaseToPtr(args)
+        };
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogFormat_Public_Static_Void_Color_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+    }
+
+    /// <summary>
+    /// Colour variant of LogWarning: the colour is passed by value as the first native argument, then
+    /// the message array, which is never null.
+    /// </summary>
+    public unsafe static void LogWarning(UnityEngine.Color color, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> log)
+    {
+        if (log == null)
+        {
+            log = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+        }
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[2]
+        {
+            (IntPtr)(&color),
+            IL2CPP.Il2CppObjectBaseToPtr(log)
+        };
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_Color_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+    }
+
+    /// <summary>
+    /// Colour variant of LogWarningFormat: colour by value, then the format string, then the argument
+    /// array, which is never null.
+    /// </summary>
+    public unsafe static void LogWarningFormat(UnityEngine.Color color, string log, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
+    {
+        if (args == null)
+        {
+            args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+        }
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[3]
+        {
+            (IntPtr)(&color),
+            IL2CPP.ManagedStringToIl2Cpp(log),
+            IL2CPP.Il2CppObjectBaseToPtr(args)
+        };
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarningFormat_Public_Static_Void_Color_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+    }
+
+    /// <summary>
+    /// Colour variant of LogError: the colour is passed by value as the first native argument, then
+    /// the message array, which is never null.
+    /// </summary>
+    public unsafe static void LogError(UnityEngine.Color color, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> log)
+    {
+        if (log == null)
+        {
+            log = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+        }
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[2]
+        {
+            (IntPtr)(&color),
+            IL2CPP.Il2CppObjectBaseToPtr(log)
+        };
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_Color_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+    }
+
+    /// <summary>
+    /// Colour variant of LogErrorFormat: colour by value, then the format string, then the argument
+    /// array, which is never null.
+    /// </summary>
+    public unsafe static void LogErrorFormat(UnityEngine.Color color, string log, [Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
+    {
+        if (args == null)
+        {
+            args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
+        }
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[3]
+        {
+            (IntPtr)(&color),
+            IL2CPP.ManagedStringToIl2Cpp(log),
+            IL2CPP.Il2CppObjectBaseToPtr(args)
+        };
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogErrorFormat_Public_Static_Void_Color_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+    }
+
     [CallerCount(2702)]
     [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Debugger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Debugger>.NativeClassPtr))

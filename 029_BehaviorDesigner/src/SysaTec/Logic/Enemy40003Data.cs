@@ -1,7 +1,5 @@
 using UnityEngine;
 
-namespace SysaTec.Logic
-{
     public partial class Enemy40003Data : ScriptableObject
     {
         //========== Field_Group Start ==========
@@ -63,4 +61,3 @@ namespace SysaTec.Logic
         public float AttackDelayTime22 { set; get; }  //发动技能22所需时间
         //========== Field_Group End ==========
     }
-}

@@ -72,8 +72,8 @@ public partial class FractureChunk
       {
         // The offset is queried on every access rather than cached. A null wrapper fails in
         // Il2CppObjectBaseToPtrNotNull before any memory is touched.
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___1__state));
-        return *(int*) field;
+        nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___1__state));
+        return *(int*) @field;
       }
       set => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___1__state)) = value;
     }
@@ -82,8 +82,8 @@ public partial class FractureChunk
     {
       get
       {
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___2__current));
-        nint value = *(nint*) field;
+        nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___2__current));
+        nint value = *(nint*) @field;
         // A zero native pointer maps to null, so the pool is never asked to wrap an empty
         // reference.
         return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
@@ -100,8 +100,8 @@ public partial class FractureChunk
     {
       get
       {
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___4__this));
-        nint value = *(nint*) field;
+        nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr___4__this));
+        nint value = *(nint*) @field;
         return value == 0 ? null : Il2CppObjectPool.Get<FractureChunk>(value);
       }
       set
@@ -120,8 +120,8 @@ public partial class FractureChunk
     {
       get
       {
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr__timer_5__2));
-        return *(float*) field;
+        nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr__timer_5__2));
+        return *(float*) @field;
       }
       set => *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr__timer_5__2)) = value;
     }
@@ -134,8 +134,8 @@ public partial class FractureChunk
     {
       get
       {
-        nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr__lastPos_5__3));
-        return *(Vector3*) field;
+        nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr__lastPos_5__3));
+        return *(Vector3*) @field;
       }
       set => *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk._ToDead_d__9.NativeFieldInfoPtr__lastPos_5__3)) = value;
     }

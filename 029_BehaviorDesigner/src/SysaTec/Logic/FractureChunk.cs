@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using SysaTec.MonoEx;
 using SysaTec.Tasks;
 using UnityEngine;
 
@@ -44,8 +43,8 @@ public partial class FractureChunk : CustomMonoBehaviour
   {
     get
     {
-      nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_MyRigidbody));
-      nint value = *(nint*) field;
+      nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_MyRigidbody));
+      nint value = *(nint*) @field;
       // A zero pointer comes back as null. A destroyed Unity object may still have a nonzero
       // pointer.
       return value == 0 ? null : Il2CppObjectPool.Get<Rigidbody>(value);
@@ -63,8 +62,8 @@ public partial class FractureChunk : CustomMonoBehaviour
   {
     get
     {
-      nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_MyCollider));
-      nint value = *(nint*) field;
+      nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_MyCollider));
+      nint value = *(nint*) @field;
       return value == 0 ? null : Il2CppObjectPool.Get<Collider>(value);
     }
     set
@@ -81,8 +80,8 @@ public partial class FractureChunk : CustomMonoBehaviour
   {
     get
     {
-      nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_DeadTimer));
-      return *(float*) field;
+      nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_DeadTimer));
+      return *(float*) @field;
     }
     set => *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_DeadTimer)) = value;
   }
@@ -95,8 +94,8 @@ public partial class FractureChunk : CustomMonoBehaviour
   {
     get
     {
-      nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_StartPosition));
-      return *(Vector3*) field;
+      nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_StartPosition));
+      return *(Vector3*) @field;
     }
     set => *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_StartPosition)) = value;
   }
@@ -105,8 +104,8 @@ public partial class FractureChunk : CustomMonoBehaviour
   {
     get
     {
-      nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_StartRotation));
-      return *(Quaternion*) field;
+      nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_StartRotation));
+      return *(Quaternion*) @field;
     }
     set => *(Quaternion*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_StartRotation)) = value;
   }
@@ -118,8 +117,8 @@ public partial class FractureChunk : CustomMonoBehaviour
   {
     get
     {
-      nint field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_DeadTask));
-      nint value = *(nint*) field;
+      nint @field = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FractureChunk.NativeFieldInfoPtr_DeadTask));
+      nint value = *(nint*) @field;
       return value == 0 ? null : Il2CppObjectPool.Get<SysaTec.Tasks.Task>(value);
     }
     set

@@ -7,7 +7,6 @@ using static SysaTec.Logic.GameInputSetting;
 using Action = System.Action;
 using Object = System.Object;
 using UnityEngine.Events;
-using SysaTec.Event;
 
 namespace SysaTec.Logic {
     /// <summary>

@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
@@ -608,12 +607,12 @@ public class GameSettingElement : NavigationElement
 		}
 	}
 
-	public unsafe Action<int> onIntValueChange
+	public unsafe Il2CppSystem.Action<int> onIntValueChange
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onIntValueChange));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action<int>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(intPtr);
 		}
 		set
 		{
@@ -622,12 +621,12 @@ public class GameSettingElement : NavigationElement
 		}
 	}
 
-	public unsafe Action<float> onFloatValueChange
+	public unsafe Il2CppSystem.Action<float> onFloatValueChange
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onFloatValueChange));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action<float>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(intPtr);
 		}
 		set
 		{
@@ -636,12 +635,12 @@ public class GameSettingElement : NavigationElement
 		}
 	}
 
-	public unsafe Action<bool> onBoolValueChange
+	public unsafe Il2CppSystem.Action<bool> onBoolValueChange
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onBoolValueChange));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action<bool>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(intPtr);
 		}
 		set
 		{
@@ -650,12 +649,12 @@ public class GameSettingElement : NavigationElement
 		}
 	}
 
-	public unsafe Action ClickEvent
+	public unsafe Il2CppSystem.Action ClickEvent
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClickEvent));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
 		}
 		set
 		{
@@ -667,12 +666,12 @@ public class GameSettingElement : NavigationElement
 	/// <summary>
 	/// Carries an int, unlike ClickEvent, so a list-button row can report its choice as a number.
 	/// </summary>
-	public unsafe Action<int> EnumClickEvent
+	public unsafe Il2CppSystem.Action<int> EnumClickEvent
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumClickEvent));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action<int>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(intPtr);
 		}
 		set
 		{
@@ -684,12 +683,12 @@ public class GameSettingElement : NavigationElement
 	/// <summary>
 	/// Receives the row itself, so one listener can serve many rows and tell them apart.
 	/// </summary>
-	public unsafe Action<GameSettingElement> SelectedEvent
+	public unsafe Il2CppSystem.Action<GameSettingElement> SelectedEvent
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedEvent));
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Action<GameSettingElement>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameSettingElement>>(intPtr);
 		}
 		set
 		{
@@ -731,7 +730,7 @@ public class GameSettingElement : NavigationElement
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 220520, RefRangeEnd = 220522, XrefRangeStart = 220515, XrefRangeEnd = 220520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void InitValue(Action clickAction, string value, string settingName)
+	public unsafe void InitValue(Il2CppSystem.Action clickAction, string value, string settingName)
 	{
 		// Same not-null check as the other calls; the array below holds raw pointers, so it must
 		// be built after this check.

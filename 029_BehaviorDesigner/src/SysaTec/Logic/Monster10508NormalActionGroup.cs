@@ -1,16 +1,11 @@
 using Il2CppSystem.Collections.Generic;
 using Bullets;
 using System;
-using Il2CppFlat;
 using UnityEngine;
-using UnityEngine.Serialization;
-using Il2CppDG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-
-namespace SysaTec.Logic;
 
 public partial class Monster10508NormalActionGroup : MonsterActionGroupParent
 {

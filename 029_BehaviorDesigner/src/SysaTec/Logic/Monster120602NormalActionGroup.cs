@@ -6,16 +6,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Boss120602;
-using DevelopDebug;
 using Il2CppInterop.Common;
-using Monster;
-using MonsterApi;
 using SysaTec;
-using SysaTec.Event;
-using SysaTec.MonoEx;
 using SysaTec.Tasks;
-using ShaderEditor;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -24,8 +17,6 @@ using Camera = UnityEngine.Camera;
 using Math = System.Math;
 using Random = UnityEngine.Random;
 
-namespace SysaTec.Logic
-{
 	public partial class Monster120602NormalActionGroup : MonsterActionGroupParent
 	{
 		/// <summary>
@@ -487,5 +478,33 @@ namespace SysaTec.Logic
 				*(int*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__R29Times)) = value;
 			}
 		}
+		private static readonly IntPtr NativeFieldInfoPtr__BigHandAnimTask = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_BigHandAnimTask");
+		private static readonly IntPtr NativeFieldInfoPtr__BigHandRenderers = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_BigHandRenderers");
+		private static readonly IntPtr NativeFieldInfoPtr__BigHandShow = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_BigHandShow");
+		private static readonly IntPtr NativeFieldInfoPtr__BossData = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_BossData");
+		private static readonly IntPtr NativeFieldInfoPtr__CatchCheck = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_CatchCheck");
+		private static readonly IntPtr NativeFieldInfoPtr__CurrentDis = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_CurrentDis");
+		private static readonly IntPtr NativeFieldInfoPtr__CurrentWeight = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_CurrentWeight");
+		private static readonly IntPtr NativeFieldInfoPtr__Dis_Close = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Dis_Close");
+		private static readonly IntPtr NativeFieldInfoPtr__Dis_Far = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Dis_Far");
+		private static readonly IntPtr NativeFieldInfoPtr__Dis_Mid = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Dis_Mid");
+		private static readonly IntPtr NativeFieldInfoPtr__GetHitCount = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_GetHitCount");
+		private static readonly IntPtr NativeFieldInfoPtr__M120602SpecialGetHit = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_M120602SpecialGetHit");
+		private static readonly IntPtr NativeFieldInfoPtr__MoveSwitch = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_MoveSwitch");
+		private static readonly IntPtr NativeFieldInfoPtr__R29MoveSwitch = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_R29MoveSwitch");
+		private static readonly IntPtr NativeFieldInfoPtr__R29SuckPoint = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_R29SuckPoint");
+		private static readonly IntPtr NativeFieldInfoPtr__R29Times = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_R29Times");
+		private static readonly IntPtr NativeFieldInfoPtr__Rank = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Rank");
+		private static readonly IntPtr NativeFieldInfoPtr__RankLight = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RankLight");
+		private static readonly IntPtr NativeFieldInfoPtr__RankLightAnimTask = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RankLightAnimTask");
+		private static readonly IntPtr NativeFieldInfoPtr__RankLightRenderers = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RankLightRenderers");
+		private static readonly IntPtr NativeFieldInfoPtr__RankLightRoot = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RankLightRoot");
+		private static readonly IntPtr NativeFieldInfoPtr__RankLightShow = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RankLightShow");
+		private static readonly IntPtr NativeFieldInfoPtr__RankStar = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RankStar");
+		private static readonly IntPtr NativeFieldInfoPtr__RotateSwitch = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_RotateSwitch");
+		private static readonly IntPtr NativeFieldInfoPtr__SuckSkill = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_SuckSkill");
+		private static readonly IntPtr NativeFieldInfoPtr__SuckTimer = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_SuckTimer");
+		private static readonly IntPtr NativeFieldInfoPtr__Weight_Down = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Weight_Down");
+		private static readonly IntPtr NativeFieldInfoPtr__Weight_Special = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Weight_Special");
+		private static readonly IntPtr NativeFieldInfoPtr__Weight_Up = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120602NormalActionGroup"), "_Weight_Up");
 	}
-}

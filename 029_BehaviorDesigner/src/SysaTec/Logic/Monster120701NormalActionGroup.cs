@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 #nullable disable
 
-namespace SysaTec.Logic;
-
 public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass90_2 : Il2CppSystem.Object
@@ -98,6 +96,10 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass90_1_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        private static readonly IntPtr NativeFieldInfoPtr_ballpos;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass90_1_0;
+        private static readonly IntPtr NativeMethodInfoPtr__R11Ray_b__1_Internal_Void_GameObject_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
     [ObfuscatedName("Monster120701NormalActionGroup/<>c__DisplayClass90_3")]
@@ -387,4 +389,22 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
             }
         }
 	}
+
+    /// <summary>
+    /// The R11Ray closure that __c__DisplayClass90_2 links to; its callers only hold it, so it
+    /// binds its class and nothing more.
+    /// </summary>
+    [ObfuscatedName("Monster120701NormalActionGroup/<>c__DisplayClass90_1")]
+    public sealed class __c__DisplayClass90_1 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass90_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass90_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass90_1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass90_1>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass90_1(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

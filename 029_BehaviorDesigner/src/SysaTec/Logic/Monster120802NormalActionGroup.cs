@@ -6,11 +6,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
-using SysaTec.TaskTool;
 using UnityEngine;
 
-namespace SysaTec.Logic
-{
 	public partial class Monster120802NormalActionGroup : MonsterActionGroupParent
 	{
 		/// <summary>
@@ -308,4 +305,3 @@ namespace SysaTec.Logic
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
-}

@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec.Logic;
-
 public partial class Monster1213NormalActionGroup : MonsterActionGroupParent
 {
 	[Il2CppInterop.Common.Attributes.CallerCount(3)]

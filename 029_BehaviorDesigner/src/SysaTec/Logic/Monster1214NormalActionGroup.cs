@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace SysaTec.Logic;
-
 public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 {
 	[ObfuscatedName("Monster1214NormalActionGroup/<>c__DisplayClass75_1")]
@@ -73,6 +71,10 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trans)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly IntPtr NativeFieldInfoPtr_pos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster1214NormalActionGroup.__c__DisplayClass75_1>.NativeClassPtr, "pos");
+		private static readonly IntPtr NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster1214NormalActionGroup.__c__DisplayClass75_1>.NativeClassPtr, "time");
+		private static readonly IntPtr NativeFieldInfoPtr_trans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster1214NormalActionGroup.__c__DisplayClass75_1>.NativeClassPtr, "trans");
+		private static readonly IntPtr NativeFieldInfoPtr_trueDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster1214NormalActionGroup.__c__DisplayClass75_1>.NativeClassPtr, "trueDelay");
 	}
 
 	[ObfuscatedName("Monster1214NormalActionGroup/<>c__DisplayClass77_0")]

@@ -3,18 +3,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using SysaTec.Action;
-using SysaTec.ActionEditor;
-using SysaTec.Camera;
-using SysaTec.Core;
-using SysaTec.Event;
-using SysaTec.Input;
-using SysaTec.Logic.Skill;
-using SysaTec.MonoEx;
 using UnityEngine;
 
-namespace SysaTec.Logic
-{
     public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
     {
         /// <summary>
@@ -417,4 +407,3 @@ namespace SysaTec.Logic
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }
-}

@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace SysaTec.Logic
-{
 	public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
 	{
 		/// <summary>
@@ -353,4 +351,3 @@ namespace SysaTec.Logic
 
 		public static global::System.IntPtr NativeMethodInfoPtr__Attack_Attack_b__46_9_Private_Void_GameObject_Object_0;
 	}
-}

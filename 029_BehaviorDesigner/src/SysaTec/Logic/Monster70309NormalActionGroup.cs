@@ -4,10 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using SysaTec.Object;
 using UnityEngine;
-
-namespace SysaTec.Logic;
 
 public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 {
@@ -173,4 +170,35 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 	public Monster70309NormalActionGroup(IntPtr pointer) : base(pointer)
 	{
 	}
+	private static readonly IntPtr NativeFieldInfoPtr__CurrentTimeC;
+	private static readonly IntPtr NativeFieldInfoPtr__EnemyData;
+	private static readonly IntPtr NativeFieldInfoPtr__FarCanFixDistance;
+	private static readonly IntPtr NativeFieldInfoPtr__FixedMoveTime2;
+	private static readonly IntPtr NativeFieldInfoPtr__FixedTargetDis2;
+	private static readonly IntPtr NativeFieldInfoPtr__MaxMoveDis2;
+	private static readonly IntPtr NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ChangeLockPoint_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConstantFire_Private_Void_Vector3_Vector3_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Dead_Public_Virtual_Void_DeadType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Enter_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Exit_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get__BeExcuteAnimTime_Protected_Virtual_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get__BeExcuteReturnTime_Protected_Virtual_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetHit_Public_Virtual_Single_Vector3_Vector3_Transform_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Hurt_Public_Virtual_Boolean_BaseGetHit_Vector3_Vector3_IAttackCheckInfo_Nullable_1_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitLockPoint_Private_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R10_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R11_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R4_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R5_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R6_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R7_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R8_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_R9_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RevrseStartFixedMoveToTarget_Private_Void_Single_Single_Single_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetAttackParams_Public_Virtual_Void_ActionType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
 }

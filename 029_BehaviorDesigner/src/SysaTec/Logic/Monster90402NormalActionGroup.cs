@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace SysaTec.Logic;
-
 public partial class Monster90402NormalActionGroup : MonsterActionGroupParent
 {
 	static Monster90402NormalActionGroup()

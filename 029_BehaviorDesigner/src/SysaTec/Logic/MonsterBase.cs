@@ -3,15 +3,13 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace SysaTec.Logic;
-
-public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaTec.Logic.BaseGetHit(pointer)
+public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::BaseGetHit(pointer)
 {
 	public unsafe global::UnityEngine.Transform RootTransform
 	{
 		get
 		{
-			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr_RootTransform));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr_RootTransform));
 			global::System.IntPtr objectPointer = *(global::System.IntPtr*)(void*)fieldAddress;
 			// A zero pointer in the field maps to null; otherwise the pool returns a wrapper for
 			// the native object, so a null check on the result is how callers detect an unset
@@ -21,7 +19,7 @@ public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaT
 		set
 		{
 			global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr_RootTransform));
+			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr_RootTransform));
 			// A null value becomes a zero pointer here, which clears the field; the getter then
 			// returns null for it.
 			global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -38,11 +36,11 @@ public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaT
 		{
 			// Hit point values are read straight from native memory at the field offset, with no
 			// clamping; nothing here keeps _HP between zero and MaxHp.
-			return *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr_MaxHp));
+			return *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr_MaxHp));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr_MaxHp)) = value;
+			*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr_MaxHp)) = value;
 		}
 	}
 
@@ -53,11 +51,11 @@ public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaT
 	{
 		get
 		{
-			return *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr__HP));
+			return *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr__HP));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr__HP)) = value;
+			*(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr__HP)) = value;
 		}
 	}
 
@@ -69,7 +67,7 @@ public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaT
 		get
 		{
 			global::System.IntPtr value = default(global::System.IntPtr);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr__IsShield, &value);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Boss1210ShieldGetHit.NativeFieldInfoPtr__IsShield, &value);
 			// Each read converts the native string into a new managed string, so changes to the
 			// returned string do not write back; assign the property to change the field.
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
@@ -78,42 +76,42 @@ public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaT
 		{
 			// Each assignment allocates a new native string from the managed value and stores it
 			// in the static field.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr__IsShield, (void*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Boss1210ShieldGetHit.NativeFieldInfoPtr__IsShield, (void*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
 	/// <summary>
 	/// Owner is a native reference written with the write barrier; assigning null clears it.
 	/// </summary>
-	public unsafe global::SysaTec.Logic.Monster Owner
+	public unsafe global::Monster Owner
 	{
 		get
 		{
-			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr_Owner));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr_Owner));
 			global::System.IntPtr objectPointer = *(global::System.IntPtr*)(void*)fieldAddress;
-			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SysaTec.Logic.Monster>(objectPointer) : null;
+			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Monster>(objectPointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr_Owner));
+			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr_Owner));
 			global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, dest, valuePointer);
 		}
 	}
 
-	public unsafe global::SysaTec.Logic.Boss1210Data _Boss1210DataDefine
+	public unsafe global::Boss1210Data _Boss1210DataDefine
 	{
 		get
 		{
-			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr__Boss1210DataDefine));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr__Boss1210DataDefine));
 			global::System.IntPtr objectPointer = *(global::System.IntPtr*)(void*)fieldAddress;
-			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SysaTec.Logic.Boss1210Data>(objectPointer) : null;
+			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Boss1210Data>(objectPointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1210ShieldGetHit.NativeFieldInfoPtr__Boss1210DataDefine));
+			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1210ShieldGetHit.NativeFieldInfoPtr__Boss1210DataDefine));
 			global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, dest, valuePointer);
 		}
@@ -201,44 +199,44 @@ public class Boss1210ShieldGetHit(global::System.IntPtr pointer) : global::SysaT
 	/// </summary>
 	static Boss1210ShieldGetHit()
 	{
-		Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Boss1210ShieldGetHit");
+		Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Boss1210ShieldGetHit");
 		// Running the native class initializer first makes sure its static fields, such as
 		// _IsShield, exist before they are read or written.
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr);
-		NativeFieldInfoPtr_RootTransform = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, "RootTransform");
-		NativeFieldInfoPtr_MaxHp = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, "MaxHp");
-		NativeFieldInfoPtr__HP = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, "_HP");
-		NativeFieldInfoPtr__IsShield = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, "_IsShield");
-		NativeFieldInfoPtr_Owner = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, "Owner");
-		NativeFieldInfoPtr__Boss1210DataDefine = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, "_Boss1210DataDefine");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr);
+		NativeFieldInfoPtr_RootTransform = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, "RootTransform");
+		NativeFieldInfoPtr_MaxHp = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, "MaxHp");
+		NativeFieldInfoPtr__HP = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, "_HP");
+		NativeFieldInfoPtr__IsShield = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, "_IsShield");
+		NativeFieldInfoPtr_Owner = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, "Owner");
+		NativeFieldInfoPtr__Boss1210DataDefine = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, "_Boss1210DataDefine");
 		// Methods are found by metadata token rather than by name, so each token must match this
 		// class's method in the loaded assembly; a mismatch resolves the wrong method or none.
-		NativeMethodInfoPtr_SetActive_Public_Void_Vector3_Boss1210Data_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, 100683870);
-		NativeMethodInfoPtr_Close_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, 100683871);
-		NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, 100683872);
-		NativeMethodInfoPtr_OnLateFixedUpdate_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, 100683873);
-		NativeMethodInfoPtr_GetHit_Public_Virtual_Boolean_IActor_FightType_Vector3_Vector3_Vector3_Nullable_1_FinalAttackInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, 100683874);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1210ShieldGetHit>.NativeClassPtr, 100683875);
+		NativeMethodInfoPtr_SetActive_Public_Void_Vector3_Boss1210Data_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, 100683870);
+		NativeMethodInfoPtr_Close_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, 100683871);
+		NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, 100683872);
+		NativeMethodInfoPtr_OnLateFixedUpdate_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, 100683873);
+		NativeMethodInfoPtr_GetHit_Public_Virtual_Boolean_IActor_FightType_Vector3_Vector3_Vector3_Nullable_1_FinalAttackInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, 100683874);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1210ShieldGetHit>.NativeClassPtr, 100683875);
 	}
 }
 /// <summary>
 /// Gives a boss a lock-on target point and lazily fetched collider and animator on top of the
 /// shared monster hit handling.
 /// </summary>
-public class Boss1213Gethit(global::System.IntPtr pointer) : global::SysaTec.Logic.MonsterGetHit(pointer)
+public class Boss1213Gethit(global::System.IntPtr pointer) : global::MonsterGetHit(pointer)
 {
-	public unsafe global::SysaTec.Logic.LockPoint TargetPoint
+	public unsafe global::LockPoint TargetPoint
 	{
 		get
 		{
-			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1213Gethit.NativeFieldInfoPtr_TargetPoint));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1213Gethit.NativeFieldInfoPtr_TargetPoint));
 			global::System.IntPtr objectPointer = *(global::System.IntPtr*)(void*)fieldAddress;
-			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SysaTec.Logic.LockPoint>(objectPointer) : null;
+			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::LockPoint>(objectPointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1213Gethit.NativeFieldInfoPtr_TargetPoint));
+			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1213Gethit.NativeFieldInfoPtr_TargetPoint));
 			global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, dest, valuePointer);
 		}
@@ -286,14 +284,14 @@ public class Boss1213Gethit(global::System.IntPtr pointer) : global::SysaTec.Log
 	{
 		get
 		{
-			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1213Gethit.NativeFieldInfoPtr__MyCollider));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1213Gethit.NativeFieldInfoPtr__MyCollider));
 			global::System.IntPtr objectPointer = *(global::System.IntPtr*)(void*)fieldAddress;
 			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Collider>(objectPointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1213Gethit.NativeFieldInfoPtr__MyCollider));
+			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1213Gethit.NativeFieldInfoPtr__MyCollider));
 			global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, dest, valuePointer);
 		}
@@ -307,14 +305,14 @@ public class Boss1213Gethit(global::System.IntPtr pointer) : global::SysaTec.Log
 	{
 		get
 		{
-			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1213Gethit.NativeFieldInfoPtr__MyAnimator));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1213Gethit.NativeFieldInfoPtr__MyAnimator));
 			global::System.IntPtr objectPointer = *(global::System.IntPtr*)(void*)fieldAddress;
 			return (!(objectPointer == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Animator>(objectPointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::SysaTec.Logic.Boss1213Gethit.NativeFieldInfoPtr__MyAnimator));
+			global::System.IntPtr dest = (global::System.IntPtr)((byte*)(void*)instance + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Boss1213Gethit.NativeFieldInfoPtr__MyAnimator));
 			global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, dest, valuePointer);
 		}
@@ -357,17 +355,17 @@ public class Boss1213Gethit(global::System.IntPtr pointer) : global::SysaTec.Log
 	/// </summary>
 	static Boss1213Gethit()
 	{
-		Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Boss1213Gethit");
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr);
-		NativeFieldInfoPtr_TargetPoint = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, "TargetPoint");
-		NativeFieldInfoPtr__MyCollider = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, "_MyCollider");
-		NativeFieldInfoPtr__MyAnimator = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, "_MyAnimator");
+		Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Boss1213Gethit");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr);
+		NativeFieldInfoPtr_TargetPoint = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, "TargetPoint");
+		NativeFieldInfoPtr__MyCollider = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, "_MyCollider");
+		NativeFieldInfoPtr__MyAnimator = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, "_MyAnimator");
 		// Tokens here continue in sequence from the shield class's tokens, one per method in
 		// declaration order.
-		NativeMethodInfoPtr_get_MyCollider_Private_get_Collider_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, 100683876);
-		NativeMethodInfoPtr_get_MyAnimator_Private_get_Animator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, 100683877);
-		NativeMethodInfoPtr_SetGetHitQualityActive_Public_Virtual_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, 100683878);
-		NativeMethodInfoPtr_CommomGethitExtension_Protected_Virtual_Boolean_Transform_FightType_Vector3_Vector3_FinalAttackInfo_IActor_Single_Boolean_Boolean_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, 100683879);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::SysaTec.Logic.Boss1213Gethit>.NativeClassPtr, 100683880);
+		NativeMethodInfoPtr_get_MyCollider_Private_get_Collider_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, 100683876);
+		NativeMethodInfoPtr_get_MyAnimator_Private_get_Animator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, 100683877);
+		NativeMethodInfoPtr_SetGetHitQualityActive_Public_Virtual_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, 100683878);
+		NativeMethodInfoPtr_CommomGethitExtension_Protected_Virtual_Boolean_Transform_FightType_Vector3_Vector3_FinalAttackInfo_IActor_Single_Boolean_Boolean_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, 100683879);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Boss1213Gethit>.NativeClassPtr, 100683880);
 	}
 }

@@ -39,6 +39,24 @@ public class MonsterNode : CustomMonoBehaviour
     }
 
     /// <summary>
+    /// The callback the node raises when its monster dies; a native delegate field read and
+    /// written in place, so handlers added here are the ones the native side invokes.
+    /// </summary>
+    public unsafe Il2CppSystem.Action OnDead
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MonsterNode.NativeFieldInfoPtr_OnDead)));
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(MonsterNode.NativeFieldInfoPtr_OnDead), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
     /// DeadGroup may be null when the native field was never assigned. Check for null before
     /// enumerating it.
     /// </summary>
@@ -789,6 +807,7 @@ public class MonsterNode : CustomMonoBehaviour
         // stops working.
         MonsterNode.NativeFieldInfoPtr_VisionRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterNode>.NativeClassPtr, "VisionRange");
         MonsterNode.NativeFieldInfoPtr_DeadGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterNode>.NativeClassPtr, "DeadGroup");
+        MonsterNode.NativeFieldInfoPtr_OnDead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterNode>.NativeClassPtr, "OnDead");
         MonsterNode.NativeFieldInfoPtr_BuffControls = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterNode>.NativeClassPtr, "BuffControls");
         MonsterNode.NativeFieldInfoPtr_DefineID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterNode>.NativeClassPtr, "DefineID");
         MonsterNode.NativeFieldInfoPtr_Level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterNode>.NativeClassPtr, "Level");
@@ -998,6 +1017,8 @@ public class MonsterNode : CustomMonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr_VisionRange;
 
     private static readonly IntPtr NativeFieldInfoPtr_DeadGroup;
+
+    private static readonly IntPtr NativeFieldInfoPtr_OnDead;
 
     private static readonly IntPtr NativeFieldInfoPtr_BuffControls;
 

@@ -13,7 +13,7 @@ namespace SysaTec.Logic;
 /// Managed view of a native monster state; each member forwards to the native runtime, so the
 /// behaviour lives in native code.
 /// </summary>
-public class MonsterUnactiveState : State<SysaTec.Logic.Monster, SysaTec.Logic.MonsterMachine>
+public class MonsterUnactiveState : State<Monster, MonsterMachine>
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get__ConditionToMoveState_Private_get_Boolean_0;
 

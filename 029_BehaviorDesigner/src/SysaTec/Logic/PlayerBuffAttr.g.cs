@@ -68,13 +68,13 @@ namespace SysaTec.Logic
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseMagicDamage
+        public unsafe SyncValue<System.Single> BaseMagicDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseMagicDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -83,13 +83,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> MagicDamageFix
+        public unsafe SyncValue<System.Single> MagicDamageFix
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MagicDamageFix));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -98,13 +98,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePhysicsDamage
+        public unsafe SyncValue<System.Single> BasePhysicsDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePhysicsDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -113,13 +113,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseFireDamage
+        public unsafe SyncValue<System.Single> BaseFireDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseFireDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -128,13 +128,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseElectricDamage
+        public unsafe SyncValue<System.Single> BaseElectricDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseElectricDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -143,13 +143,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePsychoDamage
+        public unsafe SyncValue<System.Single> BasePsychoDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePsychoDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -158,13 +158,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePhysicsDefence
+        public unsafe SyncValue<System.Single> BasePhysicsDefence
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePhysicsDefence));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -173,13 +173,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseFireDefence
+        public unsafe SyncValue<System.Single> BaseFireDefence
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseFireDefence));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -188,13 +188,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseElectricDefence
+        public unsafe SyncValue<System.Single> BaseElectricDefence
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseElectricDefence));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -203,13 +203,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePsychoDefence
+        public unsafe SyncValue<System.Single> BasePsychoDefence
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePsychoDefence));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -218,13 +218,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePoisonResistance
+        public unsafe SyncValue<System.Single> BasePoisonResistance
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePoisonResistance));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -233,13 +233,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePunctureResistance
+        public unsafe SyncValue<System.Single> BasePunctureResistance
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePunctureResistance));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -248,13 +248,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseInfectResistance
+        public unsafe SyncValue<System.Single> BaseInfectResistance
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseInfectResistance));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -263,13 +263,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePoisonDamage
+        public unsafe SyncValue<System.Single> BasePoisonDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePoisonDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -278,13 +278,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BasePunctureDamage
+        public unsafe SyncValue<System.Single> BasePunctureDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BasePunctureDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -293,13 +293,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseInfectDamage
+        public unsafe SyncValue<System.Single> BaseInfectDamage
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseInfectDamage));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {
@@ -308,13 +308,13 @@ namespace SysaTec.Logic
             }
         }
 
-        public unsafe SysaTec.Logic.SyncValue<System.Single> BaseAbsorbFixValue
+        public unsafe SyncValue<System.Single> BaseAbsorbFixValue
         {
             get
             {
                 IntPtr objectPointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseAbsorbFixValue));
                 var __result = *(IntPtr*) objectPointer;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SysaTec.Logic.SyncValue<System.Single>>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SyncValue<System.Single>>(__result);
             }
             set
             {

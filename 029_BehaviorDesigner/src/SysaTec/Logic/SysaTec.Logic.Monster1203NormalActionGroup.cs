@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 
-namespace SysaTec.Logic
-{
     public partial class Monster1203NormalActionGroup : MonsterActionGroupParent
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -54,7 +52,7 @@ namespace SysaTec.Logic
             void** __args = stackalloc void*[1];
             // A null param is allowed and passes a null pointer to native code; only the receiver
             // is required to be non-null.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(param);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
             // The native result is discarded because the method returns void; only the exception
             // slot matters.
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DefaultCheckExecuteDeadth_Protected_Virtual_Void_Param_0), thisPtr, __args, out exc);
@@ -91,7 +89,7 @@ namespace SysaTec.Logic
             void** __args = stackalloc void*[1];
             // A null par becomes a null pointer with no managed check, so native code decides what
             // null means.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_0_Private_Void_Param_0, thisPtr, __args, out exc);
 
             // Rethrowing here keeps native failures in the callback from passing silently.
@@ -105,7 +103,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_1_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -119,7 +117,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_2_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,7 +130,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_3_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -146,7 +144,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_4_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -160,7 +158,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(Par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(Par);
             // The suffix numbers follow no order in this file, so each wrapper must be matched to
             // its native method info by the full name, not by its position.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_27_Private_Void_Param_0, thisPtr, __args, out exc);
@@ -176,7 +174,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_5_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -190,7 +188,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(Par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(Par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_28_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -204,7 +202,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_6_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -218,7 +216,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_7_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -232,7 +230,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_8_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -246,7 +244,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_9_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -260,7 +258,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_10_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -274,7 +272,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_11_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -287,7 +285,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_12_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -300,7 +298,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_13_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -314,7 +312,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_14_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -327,7 +325,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_15_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -341,7 +339,7 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_16_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -355,10 +353,9 @@ namespace SysaTec.Logic
 
             IntPtr exc;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(Par);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(Par);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Attack_Ready_b__66_29_Private_Void_Param_0, thisPtr, __args, out exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

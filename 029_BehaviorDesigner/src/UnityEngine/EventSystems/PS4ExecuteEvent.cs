@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using AOT;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common;
@@ -9,10 +8,8 @@ using SysaTec;
 using Il2CppSystem;
 using Il2CppSystem.Threading;
 using Il2CppSystem.IO;
-using Il2CppSystem.Runtime.Serialization;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Collections.Concurrent;
 using UnityEngine.EventSystems;
 using IntPtr = System.IntPtr;
 namespace UnityEngine.EventSystems

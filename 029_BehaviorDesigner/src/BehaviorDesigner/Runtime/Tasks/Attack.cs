@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using MonsterDefine;
+using static MonsterDefine;
 using UnityEngine;
 
 namespace BehaviorDesigner.Runtime.Tasks;

@@ -82,7 +82,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 
             // 非管理対象の値を返す（構造体または列挙型）
             // ボックス化を解除し、データポインタから値を読み取ります
-            return *(global::BehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(returnPtr);
+            return *(global::BehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(returnPtr);
         }
 
         [CallerCount(4)]

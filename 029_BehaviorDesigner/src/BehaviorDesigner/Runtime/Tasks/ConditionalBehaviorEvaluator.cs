@@ -1,6 +1,5 @@
 using System;
 using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tactical;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -1,14 +1,9 @@
-using Behaviac.Runtime;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Unity.Math;
-using MotionFramework.AI;
-using MotionFramework.Battle;
 using SysaTec;
 using UnityEngine;
 using UnityEngine.AI;
-using static BehaviorDesigner.Runtime.Tasks.IBlackboardHandle;
-using MotionFramework.Entities;
 #if UNITY_EDITOR
 using UnityEditor;
 #endif

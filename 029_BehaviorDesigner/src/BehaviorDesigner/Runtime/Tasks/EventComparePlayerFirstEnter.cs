@@ -7,9 +7,8 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
-using NPCEventDefine;
+using static NPCEventDefine;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {

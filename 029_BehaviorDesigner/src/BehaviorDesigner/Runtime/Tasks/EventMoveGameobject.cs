@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using SysaTec.Tasks;

@@ -87,7 +87,7 @@ public class EventOpenAbilityView : Action
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 371689, XrefRangeEnd = 371699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void _OnStart_b__1_0(global::UIBehaviour behavior)
+	public unsafe void _OnStart_b__1_0(global::SysaTec.UIBehaviour behavior)
 	{
 		// One-slot argument array for the native invoke; it holds the behaviour's native pointer,
 		// zero if behavior is null.

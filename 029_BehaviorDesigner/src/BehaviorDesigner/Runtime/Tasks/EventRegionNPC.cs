@@ -7,8 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using MonoEx;
-using NPCEventDefine;
+using static NPCEventDefine;
 
 namespace BehaviorDesigner.Runtime.Tasks;
 

@@ -1,7 +1,6 @@
 using SysaTec;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime;
-using SysaTec.Event;
 using SysaTec.Tasks;
 
 namespace BehaviorDesigner.Runtime.Tasks

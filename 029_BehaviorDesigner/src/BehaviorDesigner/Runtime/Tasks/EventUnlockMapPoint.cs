@@ -2,8 +2,6 @@ using System;
 using SysaTec;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime;
-using SysaTec.Extension;
-using SysaTec.Event;
 using SysaTec.Tasks;
 
 namespace BehaviorDesigner.Runtime.Tasks

@@ -3,7 +3,6 @@ using System;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Cinemachine;
-using HBAO;
 using SysaTec;
 using UnityEngine;
 using UnityEngine.Assertions;

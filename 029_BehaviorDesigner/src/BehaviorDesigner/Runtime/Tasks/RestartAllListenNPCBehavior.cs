@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using NPCEventDefine;
+using static NPCEventDefine;
 using UnityEngine;
 
 namespace BehaviorDesigner.Runtime.Tasks

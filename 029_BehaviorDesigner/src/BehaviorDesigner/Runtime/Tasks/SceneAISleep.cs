@@ -11,7 +11,7 @@ namespace BehaviorDesigner.Runtime.Tasks
     /// Managed proxy over a native Behavior Designer task; every member reads or calls into the
     /// native object, so no state lives on the managed side.
     /// </summary>
-    public class SceneAISleep : global::BehaviorDesigner.Runtime.Action
+    public class SceneAISleep : global::BehaviorDesigner.Runtime.Tasks.Action
     {
         private static readonly nint NativeFieldInfoPtr_IsEndable;
 
@@ -100,20 +100,20 @@ namespace BehaviorDesigner.Runtime.Tasks
             }
         }
 
-        public unsafe global::MonsterNode MonsterNode
+        public unsafe global::SysaTec.Logic.MonsterNode MonsterNode
         {
             get
             {
                 nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterNode));
                 nint intPtr2 = *(nint*)intPtr;
-                global::MonsterNode result;
+                global::SysaTec.Logic.MonsterNode result;
                 if (intPtr2 == 0L)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::MonsterNode>(intPtr2);
+                    result = Il2CppObjectPool.Get<global::SysaTec.Logic.MonsterNode>(intPtr2);
                 }
 
                 return result;

@@ -11,7 +11,7 @@ namespace BehaviorDesigner.Runtime.Tasks
     /// Proxy for a native task that changes a level's monster spawn state; OnUpdate and both
     /// settings are forwarded to the native object.
     /// </summary>
-    public class SceneChangeMonsterSpawnState : global::BehaviorDesigner.Runtime.Action
+    public class SceneChangeMonsterSpawnState : global::BehaviorDesigner.Runtime.Tasks.Action
     {
         private static readonly nint NativeFieldInfoPtr_LevelID;
 

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using SysaTec.Logic;
 
 namespace BehaviorDesigner.Runtime.Tasks;
 

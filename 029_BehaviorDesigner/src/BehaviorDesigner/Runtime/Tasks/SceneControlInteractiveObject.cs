@@ -11,7 +11,7 @@ namespace BehaviorDesigner.Runtime.Tasks
     /// Proxy for a native task that acts on an interactive scene object; its work is in OnStart,
     /// not OnUpdate, so it runs once when the task starts.
     /// </summary>
-    public class SceneControlInteractiveObject : global::BehaviorDesigner.Runtime.Action
+    public class SceneControlInteractiveObject : global::BehaviorDesigner.Runtime.Tasks.Action
     {
         private static readonly nint NativeFieldInfoPtr_InteractiveObject;
 
@@ -101,16 +101,16 @@ namespace BehaviorDesigner.Runtime.Tasks
         /// Enum stored inline by value, so it is read and written in place with no boxing or write
         /// barrier.
         /// </summary>
-        public unsafe global::InteractiveObjectType InteractiveObjectType
+        public unsafe global::BehaviorDesigner.Runtime.Tasks.InteractiveObjectType InteractiveObjectType
         {
             get
             {
                 nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractiveObjectType));
-                return *(global::InteractiveObjectType*)(void*)intPtr;
+                return *(global::BehaviorDesigner.Runtime.Tasks.InteractiveObjectType*)(void*)intPtr;
             }
             set
             {
-                *(global::InteractiveObjectType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractiveObjectType)) = value;
+                *(global::BehaviorDesigner.Runtime.Tasks.InteractiveObjectType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InteractiveObjectType)) = value;
             }
         }
 
@@ -118,16 +118,16 @@ namespace BehaviorDesigner.Runtime.Tasks
         /// The lower-case name matches the native field name used in the lookup, so it must stay as
         /// it is.
         /// </summary>
-        public unsafe global::OperationType operationType
+        public unsafe global::BehaviorDesigner.Runtime.Tasks.OperationType operationType
         {
             get
             {
                 nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operationType));
-                return *(global::OperationType*)(void*)intPtr;
+                return *(global::BehaviorDesigner.Runtime.Tasks.OperationType*)(void*)intPtr;
             }
             set
             {
-                *(global::OperationType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operationType)) = value;
+                *(global::BehaviorDesigner.Runtime.Tasks.OperationType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_operationType)) = value;
             }
         }
 

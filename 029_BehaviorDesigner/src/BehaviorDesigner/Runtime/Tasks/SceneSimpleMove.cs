@@ -27,14 +27,14 @@ public class SceneSimpleMove : BaseMovement
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe global::MonsterNode MonsterNode
+	public unsafe global::SysaTec.Logic.MonsterNode MonsterNode
 	{
 		get
 		{
 			// The offset is resolved per access, and an empty native field is returned as null.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterNode);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::MonsterNode>(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<global::SysaTec.Logic.MonsterNode>(intPtr2) : null;
 		}
 		set
 		{

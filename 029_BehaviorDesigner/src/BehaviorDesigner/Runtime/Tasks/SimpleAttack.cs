@@ -1,9 +1,9 @@
 using System;
-using ActorDefine;
+using static ActorDefine;
 using BehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using MonsterDefine;
+using static MonsterDefine;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SysaTec;
 using UnityEngine;
+using Il2CppInterop.Common.Attributes;
 
 namespace BehaviorDesigner.Runtime.Tasks;
 

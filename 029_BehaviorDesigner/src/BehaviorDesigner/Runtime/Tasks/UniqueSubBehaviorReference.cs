@@ -65,7 +65,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         }
 
         [CallerCount(0)]
-        public unsafe string GetUniqueSubBehaviorName(MonsterDefine define)
+        public unsafe string GetUniqueSubBehaviorName(GameDef.MonsterDefine define)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One-slot argument buffer holding the native pointer of define; a null define is

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 
-namespace GamePlay.Data.Const110;
-
 public partial class Monster90431NormalActionGroup : MonsterActionGroupParent
 {
 	public unsafe override float _BeExcuteReturnTime
@@ -145,6 +143,10 @@ public partial class Monster90431NormalActionGroup : MonsterActionGroupParent
 		// line.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WhirlWindAttack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public Monster90431NormalActionGroup(IntPtr pointer) : base(pointer)
+	{
 	}
 
 	[CallerCount(0)]

@@ -35,7 +35,7 @@ namespace Logic.AI.Conditional
         /// <summary>
         /// Wraps an existing native object; no native constructor runs.
         /// </summary>
-        public unsafe HasAttackingMonster(System.IntPtr pointer) : base(pointer)
+        public unsafe HasAttackingMonster(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -43,7 +43,7 @@ namespace Logic.AI.Conditional
         [CallerCount(4)]
         public unsafe HasAttackingMonster() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HasAttackingMonster>.NativeClassPtr))
         {
-            System.IntPtr __exception_ptr;
+            IntPtr __exception_ptr;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out __exception_ptr);
             // Rethrows any exception raised in native code as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -54,7 +54,7 @@ namespace Logic.AI.Conditional
         public unsafe override void OnAwake()
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __exception_ptr;
+            IntPtr __exception_ptr;
             // The method is looked up virtually on the object's own native class, so an override
             // in a native subclass runs rather than this class's body.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out __exception_ptr);
@@ -63,18 +63,18 @@ namespace Logic.AI.Conditional
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374320, XrefRangeEnd = 374332, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public unsafe override BehaviorDesigner.Runtime.Tasks.TaskStatus OnUpdate()
+        public unsafe override BehaviorDesigner.Runtime.TaskStatus OnUpdate()
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __exception_ptr;
+            IntPtr __exception_ptr;
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out __exception_ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // The native invoke returns the enum boxed; it is unboxed and read as a TaskStatus, so
             // the native return type must stay the same enum.
-            return *(BehaviorDesigner.Runtime.Tasks.TaskStatus*)IL2CPP.il2cpp_object_unbox(__result);
+            return *(BehaviorDesigner.Runtime.TaskStatus*)IL2CPP.il2cpp_object_unbox(__result);
         }
 
-        private static readonly System.IntPtr NativeFieldInfoPtr__AttackingMonsterHashSet;
+        private static readonly IntPtr NativeFieldInfoPtr__AttackingMonsterHashSet;
 
         public unsafe BehaviorDesigner.Runtime.SharedHashSet _AttackingMonsterHashSet
         {
@@ -82,11 +82,11 @@ namespace Logic.AI.Conditional
             {
                 // The field offset is queried at each access instead of being cached, and is added
                 // to the native object's base address.
-                var objectPointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackingMonsterHashSet));
-                var value = *(System.IntPtr*)objectPointer;
+                var objectPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackingMonsterHashSet));
+                var value = *(IntPtr*)objectPointer;
                 // A zero field reads as null; otherwise the pool returns a wrapper for the same
                 // native object.
-                return value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BehaviorDesigner.Runtime.SharedHashSet>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BehaviorDesigner.Runtime.SharedHashSet>(value);
             }
 
             set
@@ -96,35 +96,35 @@ namespace Logic.AI.Conditional
                 // A field holding a managed reference must be written through the GC write
                 // barrier; a plain pointer store could let the collector miss the new reference. A
                 // null value stores zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(to, (System.IntPtr)((byte*)to + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackingMonsterHashSet)), from);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(to, (IntPtr)((byte*)to + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AttackingMonsterHashSet)), from);
             }
         }
 
-        private static readonly System.IntPtr NativeFieldInfoPtr__OwnerActor;
+        private static readonly IntPtr NativeFieldInfoPtr__OwnerActor;
 
         public unsafe BehaviorDesigner.Runtime.SharedMonster _OwnerActor
         {
             get
             {
-                var objectPointer = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerActor));
-                var value = *(System.IntPtr*)objectPointer;
+                var objectPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerActor));
+                var value = *(IntPtr*)objectPointer;
                 // A zero field reads as null; otherwise the pool returns a wrapper for the same
                 // native object.
-                return value == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BehaviorDesigner.Runtime.SharedMonster>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BehaviorDesigner.Runtime.SharedMonster>(value);
             }
 
             set
             {
                 var to = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var from = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(to, (System.IntPtr)((byte*)to + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerActor)), from);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(to, (IntPtr)((byte*)to + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OwnerActor)), from);
             }
         }
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0;
 
-        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

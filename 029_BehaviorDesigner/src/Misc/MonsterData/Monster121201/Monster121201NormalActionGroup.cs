@@ -2,19 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Lib;
-using Lib.Camera;
-using Lib.Effect;
-using Lib.Stage;
-using Misc.Utilitys;
-using GalviFen.define;
-using Sys.Task;
-using UI;
-using UI.Prepare;
 using UnityEngine;
 
-namespace Misc.MonsterData.Monster121201
-{
 	public partial class Monster121201NormalActionGroup : MonsterActionGroupParent
 	{
 		[CallerCount(0)]
@@ -373,4 +362,3 @@ namespace Misc.MonsterData.Monster121201
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
-}

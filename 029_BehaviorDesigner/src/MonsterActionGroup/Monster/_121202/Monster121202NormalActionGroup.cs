@@ -3,14 +3,128 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-namespace MonsterActionGroup.Monster._121202;
 
 /// <summary>
 /// Managed-side wrapper for one boss's action group. Every member forwards to native code through
 /// the IL2CPP runtime, so the game logic itself runs natively.
 /// </summary>
-public class Monster121202NormalActionGroup : MonsterActionGroupParent
+public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_SpecialSkill3_GetHit;
+	private static readonly System.IntPtr NativeFieldInfoPtr__BossData;
+	private static readonly System.IntPtr NativeFieldInfoPtr__CenterPos;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ChangeHPCD;
+	private static readonly System.IntPtr NativeFieldInfoPtr__DisCheck;
+	private static readonly System.IntPtr NativeFieldInfoPtr__DissolveTask;
+	private static readonly System.IntPtr NativeFieldInfoPtr__HPChangeSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__HPChangeTimer;
+	private static readonly System.IntPtr NativeFieldInfoPtr__HideNames;
+	private static readonly System.IntPtr NativeFieldInfoPtr__HideRenderers;
+	private static readonly System.IntPtr NativeFieldInfoPtr__LightingAnims;
+	private static readonly System.IntPtr NativeFieldInfoPtr__OnTheThroneTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R4BoomRadius;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R4Speed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6AngleSpeed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6BoomRadius;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6Bullet;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6Count;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6IncreaseDelayLimits;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6Pos;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6Speed;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6XLimits;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6YLimits;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R6ZLimits;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8BigRadius;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8ChargeTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8DelayTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8EndFrequence;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8Gethit;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8LittleRadius;
+	private static readonly System.IntPtr NativeFieldInfoPtr__R8StartFrequence;
+	private static readonly System.IntPtr NativeFieldInfoPtr__RayShoot;
+	private static readonly System.IntPtr NativeFieldInfoPtr__SelfDecreaseHP;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ShootPoint;
+	private static readonly System.IntPtr NativeFieldInfoPtr__ThroneTime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__Towers;
+	private static readonly System.IntPtr NativeFieldInfoPtr___Throne_k__BackingField;
+	private static readonly System.IntPtr NativeFieldInfoPtr__m_Partner;
+	private static readonly System.IntPtr NativeFieldInfoPtr_IsChangeToStage2;
+	private static readonly System.IntPtr NativeFieldInfoPtr__DecreaseAlltime;
+	private static readonly System.IntPtr NativeFieldInfoPtr__DecreaseTiemr;
+	private static readonly System.IntPtr NativeFieldInfoPtr__OtherIncreaseHP;
+	private static readonly System.IntPtr NativeFieldInfoPtr_m_LaserEndPoint;
+	static Monster121202NormalActionGroup()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster121202NormalActionGroup");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr);
+		NativeFieldInfoPtr_IsChangeToStage2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "IsChangeToStage2");
+		NativeFieldInfoPtr__DecreaseAlltime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_DecreaseAlltime");
+		NativeFieldInfoPtr__DecreaseTiemr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_DecreaseTiemr");
+		NativeFieldInfoPtr__OtherIncreaseHP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_OtherIncreaseHP");
+		NativeFieldInfoPtr_m_LaserEndPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "m_LaserEndPoint");
+		NativeMethodInfoPtr_CreatThrone_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "CreatThrone", "Void");
+		NativeMethodInfoPtr_CycloneCannon_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "CycloneCannon", "Void");
+		NativeMethodInfoPtr_DecreaseHPUpdate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "DecreaseHPUpdate", "Void");
+		NativeMethodInfoPtr_GetR8Point_Public_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "GetR8Point", "Vector3");
+		NativeMethodInfoPtr_OnLateFixedUpdate_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "OnLateFixedUpdate", "Void");
+		NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "Void");
+		NativeMethodInfoPtr_R11_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R11", "Void");
+		NativeMethodInfoPtr_R12_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R12", "Void");
+		NativeMethodInfoPtr_R17_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R17", "Void");
+		NativeMethodInfoPtr_R18_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R18", "Void");
+		NativeMethodInfoPtr_R19_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R19", "Void");
+		NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R1Down", "Void");
+		NativeMethodInfoPtr_R20_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R20", "Void");
+		NativeMethodInfoPtr_R36_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R36", "Void");
+		NativeMethodInfoPtr_R37_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R37", "Void");
+		NativeMethodInfoPtr_R38_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R38", "Void");
+		NativeMethodInfoPtr_R40_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R40", "Void");
+		NativeMethodInfoPtr_R4_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R4", "Void");
+		NativeMethodInfoPtr_R6CreatBullet_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R6CreatBullet", "Void");
+		NativeMethodInfoPtr_R7_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R7", "Void");
+		NativeMethodInfoPtr_R8Gethit_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "R8Gethit", "Void");
+		NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "Weak", "Void");
+		NativeMethodInfoPtr_get__DisCheckSqr_Private_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "get__DisCheckSqr", "Single");
+		NativeMethodInfoPtr_get__LaserEndPoint_Private_get_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, "get__LaserEndPoint", "Transform");
+		NativeFieldInfoPtr_SpecialSkill3_GetHit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "SpecialSkill3_GetHit");
+		NativeFieldInfoPtr__BossData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_BossData");
+		NativeFieldInfoPtr__CenterPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_CenterPos");
+		NativeFieldInfoPtr__ChangeHPCD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_ChangeHPCD");
+		NativeFieldInfoPtr__DisCheck = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_DisCheck");
+		NativeFieldInfoPtr__DissolveTask = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_DissolveTask");
+		NativeFieldInfoPtr__HPChangeSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_HPChangeSpeed");
+		NativeFieldInfoPtr__HPChangeTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_HPChangeTimer");
+		NativeFieldInfoPtr__HideNames = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_HideNames");
+		NativeFieldInfoPtr__HideRenderers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_HideRenderers");
+		NativeFieldInfoPtr__LightingAnims = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_LightingAnims");
+		NativeFieldInfoPtr__OnTheThroneTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_OnTheThroneTime");
+		NativeFieldInfoPtr__R4BoomRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R4BoomRadius");
+		NativeFieldInfoPtr__R4Speed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R4Speed");
+		NativeFieldInfoPtr__R6AngleSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6AngleSpeed");
+		NativeFieldInfoPtr__R6BoomRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6BoomRadius");
+		NativeFieldInfoPtr__R6Bullet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6Bullet");
+		NativeFieldInfoPtr__R6Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6Count");
+		NativeFieldInfoPtr__R6IncreaseDelayLimits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6IncreaseDelayLimits");
+		NativeFieldInfoPtr__R6Pos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6Pos");
+		NativeFieldInfoPtr__R6Speed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6Speed");
+		NativeFieldInfoPtr__R6XLimits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6XLimits");
+		NativeFieldInfoPtr__R6YLimits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6YLimits");
+		NativeFieldInfoPtr__R6ZLimits = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R6ZLimits");
+		NativeFieldInfoPtr__R8BigRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8BigRadius");
+		NativeFieldInfoPtr__R8ChargeTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8ChargeTime");
+		NativeFieldInfoPtr__R8DelayTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8DelayTime");
+		NativeFieldInfoPtr__R8EndFrequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8EndFrequence");
+		NativeFieldInfoPtr__R8Gethit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8Gethit");
+		NativeFieldInfoPtr__R8LittleRadius = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8LittleRadius");
+		NativeFieldInfoPtr__R8StartFrequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_R8StartFrequence");
+		NativeFieldInfoPtr__RayShoot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_RayShoot");
+		NativeFieldInfoPtr__SelfDecreaseHP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_SelfDecreaseHP");
+		NativeFieldInfoPtr__ShootPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_ShootPoint");
+		NativeFieldInfoPtr__ThroneTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_ThroneTime");
+		NativeFieldInfoPtr__Towers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_Towers");
+		NativeFieldInfoPtr___Throne_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "__Throne_k__BackingField");
+		NativeFieldInfoPtr__m_Partner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_m_Partner");
+	}
 	/// <summary>
 	/// Each field holds the native method handle for one member. Calls made before these are set
 	/// would pass a zero handle into the runtime.

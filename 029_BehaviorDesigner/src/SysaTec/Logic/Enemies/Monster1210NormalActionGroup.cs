@@ -8,8 +8,6 @@ using IntPtr = System.IntPtr;
 using UnityEngine;
 using SysaTec;
 
-namespace SysaTec.Logic.Enemies;
-
 public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 {
     public sealed partial class __c__DisplayClass49_0 : Object

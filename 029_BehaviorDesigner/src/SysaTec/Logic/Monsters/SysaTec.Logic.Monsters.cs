@@ -3,59 +3,24 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Security;
 using System.Xml.Serialization;
-using BaCards.FieldEvent;
-using BaseX;
-using BaseX.BehaviorDesigner.Runtime;
-using BaseX.Decorators;
-using BaseX.Event;
-using BaseX.Event.Framework.Event;
-using BaseX.Logic.Tasks;
-using BaseX.Logic.Tasks.ConditionDetector;
-using BaseX.Logic.Tasks.Decorators;
-using BaseX.Logic.Tasks.Detectors;
-using BaseX.Logic.Tasks.Motions;
-using BaseX.Logic.Tasks.Special;
-using BaseX.OriginalCode;
-using BaseX.TaskLogic.TaskNodes;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using CriWare;
-using DevelopDebug;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppKinema.Exforntia.InputCode;
-using Il2CppRewired.Utils;
-using LeanTween.Framework.LeanTweenScripts;
 using Il2CppSysaTec;
 using MagicaCloth2;
-using MagicaCloth2Ext;
-using Monster.Decision.StateActions;
-using MonsterWeaponController;
 using Unity.AI.Navigation;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Playables;
-using Il2CppEasyButtons;
-using Il2CppFmod;
-using Kinema.Exforntia.GameSystem;
-using Exforntia.BaseX;
 using UnityEngine.Animations;
 using UnityEngine.Rendering.HighDefinition;
-using BaseX.BehaviorDesigner.Runtime.Tasks.Custom;
-using Tasks.Random.SenseTasks.ConditionDetector;
-using Unity.VisualScripting.Dependencies.NCalc;
-using Tasks.Tasks;
-using Tasks.DelayTasks;
 using UnityEngine.AI;
-using Tasks;
-using Tasks.Random.SenseTasks.Detectors;
 
 
 #pragma warning disable CS0109
-namespace SysaTec.Logic.Monsters
-{
     public partial class Monster1204NormalActionGroup : MonsterActionGroupParent
     {
         [CallerCount(0)]
@@ -332,4 +297,3 @@ namespace SysaTec.Logic.Monsters
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
     }
-}

@@ -1,19 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
-using Com.JalviLio.Kagura.Character.Monster.Action;
-using Com.JalviLio.Kagura.Character.Monster.Controller;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using SysaTec.GameCamera;
 using SysaTec.Tasks;
-using SysaTec.VFX;
 using UnityEngine;
-
-namespace SysaTec.MonsterLogic.Monster1;
 
 public partial class Monster10560NormalActionGroup : MonsterActionGroupParent
 {

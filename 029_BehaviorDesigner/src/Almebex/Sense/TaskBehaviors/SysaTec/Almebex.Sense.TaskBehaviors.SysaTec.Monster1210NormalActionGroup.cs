@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using SysaTec;
 using UnityEngine;
 
-namespace Almebex.Sense.TaskBehaviors.SysaTec;
-
 public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass47_0 : Il2CppSystem.Object
@@ -99,6 +97,10 @@ public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 			: base(pointer)
 		{
 		}
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_index;
+		private static readonly IntPtr NativeMethodInfoPtr__CreatChargeBullet_b__0_Internal_Void_Param_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
 	/// <summary>

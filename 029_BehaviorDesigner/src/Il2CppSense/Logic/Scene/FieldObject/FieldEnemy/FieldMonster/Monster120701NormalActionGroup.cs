@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2CppSense.Logic.Scene.FieldObject.FieldEnemy.FieldMonster;
-
 public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 {
 	public sealed partial class __c__DisplayClass95_0 : Il2CppSystem.Object
@@ -135,6 +133,12 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent
 			: base(pointer)
 		{
 		}
+		private static readonly IntPtr NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass95_0>.NativeClassPtr, "<>4__this");
+		private static readonly IntPtr NativeFieldInfoPtr_dir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass95_0>.NativeClassPtr, "dir");
+		private static readonly IntPtr NativeFieldInfoPtr_pos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass95_0>.NativeClassPtr, "pos");
+		private static readonly IntPtr NativeFieldInfoPtr_speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass95_0>.NativeClassPtr, "speed");
+		private static readonly IntPtr NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass95_0>.NativeClassPtr, "target");
+		private static readonly IntPtr NativeFieldInfoPtr_uptime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster120701NormalActionGroup.__c__DisplayClass95_0>.NativeClassPtr, "uptime");
 	}
 
 	/// <summary>

@@ -1,11 +1,9 @@
-using DevelopDebug;
 using SysaTec;
-using SysaTec.Assets.Scripts.Logic.Battle.Monster;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using SysaTec.Assets.Scripts.Logic.Level;
+using SysaTec.Logic;
 
 namespace SysaTec.Assets.Scripts.Logic.LevelEdit.Interactive
 {
@@ -39,7 +37,7 @@ namespace SysaTec.Assets.Scripts.Logic.LevelEdit.Interactive
                 var node = MonsterNodes[i];
                 // Each list entry subscribes separately, so a node listed twice adds two to the
                 // count on one death.
-                node.OnDead += delegate
+                node.OnDead += (System.Action)delegate
                 {
                     _DeadCount += 1;
                 };

@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using PalmPioneer.Utility;
+using SysaTec.Assets.Scripts.Logic.LevelEdit.Interactive;
+using SysaTec.Logic;
+using UnityEngine;
+using Xunit;
+
+namespace Tests;
+
+public class Part029F1_FrameworkTests
+{
+    public Part029F1_FrameworkTests()
+    {
+        EngineHost.Reset();
+    }
+
+    private static T Wrap<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    [Fact]
+    public void ShieldControllerHidesTheShieldOnlyAfterEveryMonsterNodeHasDied()
+    {
+        var first = Wrap(p => new MonsterNode(p));
+        var second = Wrap(p => new MonsterNode(p));
+        var shield = new GameObject("Part029F1-Shield").AddComponent<ShieldController>();
+        shield.Shield = new GameObject("Part029F1-ShieldWall");
+        shield.CloseAnimationTime = 0f;
+        shield.MonsterNodes.Add(first);
+        shield.MonsterNodes.Add(second);
+        EngineHost.Step();
+
+        first.OnDead.Invoke();
+        EngineHost.Send(shield, "OnUpdate");
+        Assert.Equal(ShieldController.ShieldState.Open, shield._ShieldState);
+
+        second.OnDead.Invoke();
+        EngineHost.Send(shield, "OnUpdate");
+        EngineHost.Send(shield, "OnUpdate");
+
+        Assert.Equal(ShieldController.ShieldState.Close, shield._ShieldState);
+        Assert.False(shield.Shield.activeSelf);
+    }
+
+    [Fact]
+    public void OnScreenLogKeepsEachMessageAsARedBoldLine()
+    {
+        OnScreenLog.Add("Part029F1 watchtower spotted the player");
+
+        Assert.Equal("<color=red><size=20><b>Part029F1 watchtower spotted the player\n</b></size></color>", OnScreenLog.log.Last());
+    }
+
+    [Fact]
+    public void TabtoyDebuggerTargetWritesEachLevelToItsDebugChannel()
+    {
+        var target = new tabtoy.DebuggerTarget();
+
+        target.WriteLog(tabtoy.LogLevel.Warnning, "Part029F1 table row skipped");
+        target.WriteLog(tabtoy.LogLevel.Error, "Part029F1 table missing");
+
+        Assert.Contains("Warning: Part029F1 table row skipped", Debug.Messages);
+        Assert.Contains("Error: Part029F1 table missing", Debug.Messages);
+        Assert.Throws<ArgumentOutOfRangeException>(() => target.WriteLog((tabtoy.LogLevel)99, "Part029F1 unknown level"));
+    }
+
+    [Fact]
+    public void AProxyOfEachFrameworkFolderReachesTheHost()
+    {
+        var trap = Wrap(p => new SysaTec.BlastBucketTrap(p));
+        var boss = Wrap(p => new Il2CppSysaTec.Logic.Monster7030301NormalActionGroup(p));
+        var npc = Wrap(p => new PalmPioneer.SimpleNPC(p));
+        var seals = Wrap(p => new Logic.SealAbility.SealAbilitySystem(p));
+        var solver = Wrap(p => new RootMotion.SolverManager(p));
+        var view = Wrap(p => new DraleTec.DebugInfoView(p));
+
+        trap.SwitchON();
+        boss.PlayFlySound();
+        npc.InteractiveIDInit();
+        seals.AddSeal();
+        solver.Disable();
+        view.Show();
+        var bounce = new Dalberel.BounceSystem();
+
+        Assert.Contains(Il2CppHost.CallsOf("BlastBucketTrap", "SwitchON"), c => c.Instance == trap.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("Monster7030301NormalActionGroup", "PlayFlySound"), c => c.Instance == boss.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("SimpleNPC", "InteractiveIDInit"), c => c.Instance == npc.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("SealAbilitySystem", "AddSeal"), c => c.Instance == seals.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("SolverManager", "Disable"), c => c.Instance == solver.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("DebugInfoView", "Show"), c => c.Instance == view.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("BounceSystem", ".ctor"), c => c.Instance == bounce.Pointer);
+    }
+}

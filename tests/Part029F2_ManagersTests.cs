@@ -1,0 +1,48 @@
+using System.Linq;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Tests;
+
+public class Part029F2_ManagersTests
+{
+    public Part029F2_ManagersTests()
+    {
+        EngineHost.Reset();
+    }
+
+    [Fact]
+    public void EventGroupHandsBackWhatItKeepsUnderAKeyAsTheTypeAsked()
+    {
+        var group = new IActionGroup(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionGroup>.NativeClassPtr));
+
+        EventGroup.Instance.SetDictInstance("Part029F2-Monster1204NormalActionGroup-1", group);
+
+        Assert.Same(group, EventGroup.Instance.GetDictInstance<IActionGroup>("Part029F2-Monster1204NormalActionGroup-1"));
+        Assert.Null(EventGroup.Instance.GetDictInstance<IActor>("Part029F2-Monster1204NormalActionGroup-1"));
+        Assert.Null(EventGroup.Instance.GetDictInstance<IActionGroup>("Part029F2-Monster1204NormalActionGroup-2"));
+    }
+
+    [Fact]
+    public void AddressResourcesManagerHandsTheLoadersParametersBackToItsCallback()
+    {
+        var passThrough = new object();
+        object handedBack = null;
+
+        AddressResourcesManager.LoadGameObject<GameObject>("Effect/Hit", (_, parameters) => handedBack = parameters, passThrough);
+
+        Assert.Same(passThrough, handedBack);
+    }
+
+    [Fact]
+    public void AreaDoorManagerProxyHandsTheDoorToTheHost()
+    {
+        var manager = new AreaDoorManager();
+        var door = new AreaDoor(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AreaDoor>.NativeClassPtr));
+
+        manager.AddDoor(door);
+
+        Assert.Contains(Il2CppHost.CallsOf("AreaDoorManager", "AddDoor"), c => c.Instance == manager.Pointer && c.Args[0] == door.Pointer);
+    }
+}

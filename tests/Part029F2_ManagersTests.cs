@@ -45,4 +45,30 @@ public class Part029F2_ManagersTests
 
         Assert.Contains(Il2CppHost.CallsOf("AreaDoorManager", "AddDoor"), c => c.Instance == manager.Pointer && c.Args[0] == door.Pointer);
     }
+
+    [Fact]
+    public void ChangeMeshRendererSwitchesOnlyAMonsterOwnerToTheMiniView()
+    {
+        Il2CppHost.On("CustomMonoBehaviour", "get_gameObject", call => IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Component>(call.Instance).gameObject));
+        try
+        {
+            var monster = new GameObject("monster").AddComponent<Monster>();
+            var player = new GameObject("player").AddComponent<Player>();
+            var onMonster = new GameObject("monster hit").AddComponent<BaseGetHit>();
+            var onPlayer = new GameObject("player hit").AddComponent<BaseGetHit>();
+            onMonster.SetOwner(monster.Cast<IActor>());
+            onPlayer.SetOwner(player.Cast<IActor>());
+
+            onMonster.ChangeMeshRenderer();
+            onPlayer.ChangeMeshRenderer();
+
+            var switched = Il2CppHost.CallsOf("Monster", "SwitchMeshViewType");
+            Assert.Contains(switched, c => c.Instance == monster.Pointer && (int)c.Args[0] == (int)CharacterMeshViewType.MINI);
+            Assert.DoesNotContain(switched, c => c.Instance == player.Pointer);
+        }
+        finally
+        {
+            Il2CppHost.Off("CustomMonoBehaviour", "get_gameObject");
+        }
+    }
 }

@@ -72,4 +72,19 @@ public class Part030_PartTests
         Assert.Equal(3.5f, System.BitConverter.Int32BitsToSingle((int)set.Args[0]));
         Assert.Same(changed, value.OnValueChanged);
     }
+
+    [Fact]
+    public void NativeFailureDuringStartUpSurfacesAsManagedException()
+    {
+        Il2CppHost.On("ProcedureManager", "StartGameInitAllLogic", _ => throw new System.InvalidOperationException("logic failed"));
+        try
+        {
+            var thrown = Assert.Throws<Il2CppException>(() => ProcedureManager.StartGameInitAllLogic());
+            Assert.Equal("logic failed", thrown.Message);
+        }
+        finally
+        {
+            Il2CppHost.Off("ProcedureManager", "StartGameInitAllLogic");
+        }
+    }
 }

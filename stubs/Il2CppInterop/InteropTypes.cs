@@ -29,14 +29,22 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         /// <summary>
         /// The object as <typeparamref name="T"/>: itself where it already is one, otherwise the
-        /// proxy of that type over the same native object (the host keeps no class hierarchy).
+        /// proxy of that type over the same native object; null where the object's class is bound
+        /// to a managed type outside <typeparamref name="T"/>'s class hierarchy. Interface proxies
+        /// (types right under the object base) are not part of that hierarchy, so they are allowed.
         /// </summary>
         public T TryCast<T>() where T : Il2CppObjectBase
         {
             if (this is T self)
                 return self;
+            var bound = Il2CppHost.ManagedType(ObjectClass);
+            if (bound != null && !typeof(T).IsAssignableFrom(bound) && !bound.IsAssignableFrom(typeof(T)) && !IsInterfaceProxy(typeof(T)))
+                return null;
             return (T)Il2CppObjectPool.Get(typeof(T), Pointer);
         }
+
+        private static bool IsInterfaceProxy(Type type) =>
+            type.BaseType == typeof(Il2CppObjectBase) || type.BaseType?.FullName == "Il2CppSystem.Object";
     }
 }
 

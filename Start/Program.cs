@@ -68,6 +68,8 @@ Console.WriteLine($"classes bound to the host: {bound.Count}, from {bound.Select
 Console.WriteLine($"calls that reached the host: {Il2CppHost.Calls.Count}");
 foreach (var group in Il2CppHost.Calls.GroupBy(c => c.ClassName).OrderByDescending(g => g.Count()).Take(12))
     Console.WriteLine($"  {group.Key}: {group.Count()} ({string.Join(", ", group.Select(c => c.MethodName).Distinct().Take(6))})");
+foreach (var line in UnityEngine.Debug.Messages)
+    Console.WriteLine($"  engine log: {line.Split('\n')[0]}");
 return 0;
 
 // Calls the named methods on each registered logic, on the object itself, so managed overrides run.

@@ -100,11 +100,6 @@ public static unsafe class Il2CppHost
         get { lock (Gate) return Classes.Values.Select(c => $"{c.Assembly}: {c.Name}").ToList(); }
     }
 
-    public static void ClearCalls()
-    {
-        lock (Gate) CallLog.Clear();
-    }
-
     /// <summary>Calls of one method, by the class's native name and the method's name.</summary>
     public static IEnumerable<Il2CppCall> CallsOf(string className, string methodName)
     {
@@ -129,13 +124,6 @@ public static unsafe class Il2CppHost
         var box = NewObject(ClassOf(typeof(T)), HeaderSize + Math.Max(sizeof(T), 8));
         *(T*)(box + HeaderSize) = value;
         return box;
-    }
-
-    /// <summary>Reads a static field's stored value, by the class's native name and the field's name.</summary>
-    public static IntPtr StaticFieldValue(IntPtr klass, string fieldName)
-    {
-        var field = Field(klass, fieldName);
-        return *(IntPtr*)field.StaticStorage;
     }
 
     /// <summary>The managed delegate a native delegate object stands for, if any.</summary>
@@ -184,8 +172,6 @@ public static unsafe class Il2CppHost
     }
 
     internal static IntPtr ClassOf(Type type) => ClassNamed(type.Assembly.GetName().Name + ".dll", type.FullName ?? type.Name).Handle;
-
-    internal static string ClassName(IntPtr handle) => Class(handle).Name;
 
     internal static IntPtr Nested(IntPtr enclosing, string name)
     {
@@ -732,17 +718,6 @@ public static unsafe class Il2CppHost
         var obj = NewObject(klass);
         lock (Gate) Delegates[obj] = target;
         return obj;
-    }
-
-    internal static void SetDelegate(IntPtr obj, Delegate target)
-    {
-        lock (Gate)
-        {
-            if (target == null)
-                Delegates.Remove(obj);
-            else
-                Delegates[obj] = target;
-        }
     }
 
     /// <summary>The delegates a combined native delegate calls in turn, or null for a single one.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Debug: the engine's log, written to the console and kept for reading back.
+// Stand-in for UnityEngine.Debug: the engine's log, kept for reading back.
 using System;
 using System.Collections.Generic;
 
@@ -9,15 +9,11 @@ namespace UnityEngine
         /// <summary>Every message logged, in order ("Log: ...", "Warning: ...", "Error: ...").</summary>
         public static readonly List<string> Messages = new();
 
-        public static bool Echo { get; set; }
-
         private static void Write(string kind, object message)
         {
             var line = kind + ": " + message;
             lock (Messages)
                 Messages.Add(line);
-            if (Echo)
-                Console.WriteLine(line);
         }
 
         public static void Log(object message) => Write("Log", message);

@@ -17,9 +17,6 @@ namespace UnityEngine
         private static readonly Dictionary<Coroutine, float> Waits = new();
         private static readonly List<(MonoBehaviour Owner, string Method, float At)> Invokes = new();
 
-        /// <summary>Messages sent so far, as "Type.Message".</summary>
-        public static readonly List<string> Sent = new();
-
         public static IEnumerable<T> Live<T>() => Objects.Where(o => !o.Destroyed).OfType<T>()
             .Where(o => o is not Component c || c.gameObject == null || c.gameObject.activeInHierarchy).ToList();
 
@@ -88,8 +85,6 @@ namespace UnityEngine
                 method = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
             if (method == null)
                 return;
-            lock (Sent)
-                Sent.Add(target.GetType().Name + "." + message);
             try
             {
                 var result = method.Invoke(target, null);

@@ -92,8 +92,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => *(T*)ElementAddress(index, sizeof(T));
             set => *(T*)ElementAddress(index, sizeof(T)) = value;
         }
-
-        public static implicit operator Il2CppStructArray<T>(T[] values) => values == null ? null : new Il2CppStructArray<T>(values);
     }
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -133,18 +131,10 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStringArray(string[] values) : this((long)values.Length)
-        {
-            for (var i = 0; i < values.Length; i++)
-                this[i] = values[i];
-        }
-
         public override string this[int index]
         {
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] values) => values == null ? null : new Il2CppStringArray(values);
     }
 }

@@ -49,7 +49,6 @@ public static unsafe class Il2CppHost
         public readonly Dictionary<string, FieldInfoNative> Fields = new();
         public readonly Dictionary<int, IntPtr> MethodsByToken = new();
         public readonly Dictionary<string, IntPtr> MethodsByName = new();
-        public readonly Dictionary<string, IntPtr> Nested = new();
         public int FieldEnd = -1;
         public IntPtr ReflectionType;
     }

@@ -12,8 +12,6 @@ namespace Il2CppInterop.Runtime.Injection
 
         /// <summary>Finishes an injected object's construction: the host now hands back this proxy.</summary>
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase) => Runtime.Il2CppObjectPool.Register(objectBase);
-
-        public static void RegisterTypeInIl2Cpp<T>() where T : class => _ = Il2CppClassPointerStore<T>.NativeClassPtr;
     }
 }
 

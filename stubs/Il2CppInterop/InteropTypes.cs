@@ -22,8 +22,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(Pointer);
 
-        public bool WasCollected => false;
-
         public T Cast<T>() where T : Il2CppObjectBase =>
             TryCast<T>() ?? throw new InvalidCastException($"{GetType().Name} cannot be cast to {typeof(T).Name}");
 

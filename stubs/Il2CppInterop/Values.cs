@@ -70,12 +70,6 @@ namespace Il2CppInterop.Runtime
             return box;
         }
 
-        /// <summary>An invoke argument: the object pointer for references, the address of a copy for values.</summary>
-        public static void* Arg<T>(T value) =>
-            IsInline<T>() ? (void*)IL2CPP.il2cpp_object_unbox(Box(value))
-            : IsValueProxy<T>() ? (void*)IL2CPP.il2cpp_object_unbox(ToPointer(value))
-            : (void*)ToPointer(value);
-
         /// <summary>The result of an invoke as <typeparamref name="T"/> (values come back boxed).</summary>
         public static T Result<T>(IntPtr ret) => FromPointer<T>(ret);
     }

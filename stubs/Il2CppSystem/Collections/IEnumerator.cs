@@ -1,6 +1,6 @@
 // Stand-in for Il2CppSystem.Collections.IEnumerator and IEnumerable: non-generic enumeration over a
-// native object (forwarded through the host) or over a stand-in collection's items; usable where
-// managed code wants a System.Collections.IEnumerator (coroutines).
+// native object (forwarded through the host); usable where managed code wants a
+// System.Collections.IEnumerator (coroutines).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -24,24 +24,11 @@ namespace Il2CppSystem.Collections
         {
         }
 
-        internal IEnumerator(System.Collections.IEnumerator managed) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr))
-        {
-            Il2CppHost.State<ManagedState<System.Collections.IEnumerator>>(Pointer).Value = managed;
-        }
+        public virtual bool MoveNext() => Forward.Call<bool>(NativeMethodInfoPtr_MoveNext, this);
 
-        private System.Collections.IEnumerator Managed => (Il2CppHost.PeekState(Pointer) as ManagedState<System.Collections.IEnumerator>)?.Value;
+        public virtual Object Current => Forward.Call<Object>(NativeMethodInfoPtr_get_Current, this);
 
-        public virtual bool MoveNext() => Managed?.MoveNext() ?? Forward.Call<bool>(NativeMethodInfoPtr_MoveNext, this);
-
-        public virtual Object Current => Managed is { } m ? m.Current as Object : Forward.Call<Object>(NativeMethodInfoPtr_get_Current, this);
-
-        public virtual void Reset()
-        {
-            if (Managed is { } m)
-                m.Reset();
-            else
-                Forward.Call(NativeMethodInfoPtr_Reset, this);
-        }
+        public virtual void Reset() => Forward.Call(NativeMethodInfoPtr_Reset, this);
 
         object System.Collections.IEnumerator.Current => Current;
     }
@@ -59,10 +46,5 @@ namespace Il2CppSystem.Collections
         public IEnumerable(IntPtr pointer) : base(pointer)
         {
         }
-
-        public virtual IEnumerator GetEnumerator() =>
-            Il2CppHost.PeekState(Pointer) is System.Collections.IEnumerable items
-                ? new IEnumerator(items.GetEnumerator())
-                : Forward.Call<IEnumerator>(NativeMethodInfoPtr_GetEnumerator, this);
     }
 }

@@ -19,12 +19,5 @@ namespace Il2CppSystem
         }
 
         public static T Call<T>(IntPtr method, Il2CppObjectBase self, void** args = null) => Il2CppValues.Result<T>(Call(method, self, args));
-
-        public static IntPtr CallStatic(IntPtr method, void** args = null)
-        {
-            var ret = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return ret;
-        }
     }
 }

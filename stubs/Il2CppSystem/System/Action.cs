@@ -46,19 +46,7 @@ namespace Il2CppSystem
         {
         }
 
-        public virtual unsafe void Invoke(T arg)
-        {
-            var args = stackalloc void*[1];
-            args[0] = Il2CppValues.Arg(arg);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
         public static implicit operator Action<T>(System.Action<T> del) => DelegateSupport.ConvertDelegate<Action<T>>(del);
-
-        public static Action<T> operator +(Action<T> a, Action<T> b) => Combine(a, b)?.Cast<Action<T>>();
-
-        public static Action<T> operator -(Action<T> a, Action<T> b) => Remove(a, b)?.Cast<Action<T>>();
     }
 
     public class Action<T1, T2> : MulticastDelegate
@@ -74,21 +62,6 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer)
         {
         }
-
-        public virtual unsafe void Invoke(T1 arg1, T2 arg2)
-        {
-            var args = stackalloc void*[2];
-            args[0] = Il2CppValues.Arg(arg1);
-            args[1] = Il2CppValues.Arg(arg2);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public static implicit operator Action<T1, T2>(System.Action<T1, T2> del) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(del);
-
-        public static Action<T1, T2> operator +(Action<T1, T2> a, Action<T1, T2> b) => Combine(a, b)?.Cast<Action<T1, T2>>();
-
-        public static Action<T1, T2> operator -(Action<T1, T2> a, Action<T1, T2> b) => Remove(a, b)?.Cast<Action<T1, T2>>();
     }
 
     public class Action<T1, T2, T3> : MulticastDelegate
@@ -104,22 +77,6 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer)
         {
         }
-
-        public virtual unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3)
-        {
-            var args = stackalloc void*[3];
-            args[0] = Il2CppValues.Arg(arg1);
-            args[1] = Il2CppValues.Arg(arg2);
-            args[2] = Il2CppValues.Arg(arg3);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> del) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(del);
-
-        public static Action<T1, T2, T3> operator +(Action<T1, T2, T3> a, Action<T1, T2, T3> b) => Combine(a, b)?.Cast<Action<T1, T2, T3>>();
-
-        public static Action<T1, T2, T3> operator -(Action<T1, T2, T3> a, Action<T1, T2, T3> b) => Remove(a, b)?.Cast<Action<T1, T2, T3>>();
     }
 
     public class Action<T1, T2, T3, T4> : MulticastDelegate
@@ -135,22 +92,5 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer)
         {
         }
-
-        public virtual unsafe void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
-        {
-            var args = stackalloc void*[4];
-            args[0] = Il2CppValues.Arg(arg1);
-            args[1] = Il2CppValues.Arg(arg2);
-            args[2] = Il2CppValues.Arg(arg3);
-            args[3] = Il2CppValues.Arg(arg4);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> del) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(del);
-
-        public static Action<T1, T2, T3, T4> operator +(Action<T1, T2, T3, T4> a, Action<T1, T2, T3, T4> b) => Combine(a, b)?.Cast<Action<T1, T2, T3, T4>>();
-
-        public static Action<T1, T2, T3, T4> operator -(Action<T1, T2, T3, T4> a, Action<T1, T2, T3, T4> b) => Remove(a, b)?.Cast<Action<T1, T2, T3, T4>>();
     }
 }

@@ -46,8 +46,6 @@ namespace Il2CppSystem
             }
             return source;
         }
-
-        public Delegate[] GetInvocationList() => Members.Select(Il2CppObjectPool.Get<Delegate>).ToArray();
     }
 
     public class MulticastDelegate : Delegate

@@ -20,12 +20,6 @@ namespace Il2CppSystem
         {
         }
 
-        public Nullable(T value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr))
-        {
-            this.value = value;
-            hasValue = true;
-        }
-
         private bool hasValue
         {
             get => Il2CppValues.Read<bool>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue));
@@ -37,13 +31,5 @@ namespace Il2CppSystem
             get => Il2CppValues.Read<T>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
             set => Il2CppValues.Write(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), value);
         }
-
-        public bool HasValue => Pointer != IntPtr.Zero && hasValue;
-
-        public T Value => HasValue ? value : throw new InvalidOperationException("Nullable object must have a value.");
-
-        public T GetValueOrDefault() => HasValue ? value : default;
-
-        public T GetValueOrDefault(T defaultValue) => HasValue ? value : defaultValue;
     }
 }

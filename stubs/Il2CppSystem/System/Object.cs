@@ -20,8 +20,6 @@ namespace Il2CppSystem
         {
         }
 
-        public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
-
         /// <summary>The runtime's identity equality: the same native object.</summary>
         public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }

@@ -19,23 +19,5 @@ namespace Il2CppSystem
         public Tuple(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Tuple(T1 item1, T2 item2) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tuple<T1, T2>>.NativeClassPtr))
-        {
-            Item1 = item1;
-            Item2 = item2;
-        }
-
-        public T1 Item1
-        {
-            get => Il2CppValues.Read<T1>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item1));
-            set => Il2CppValues.Write(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item1), value);
-        }
-
-        public T2 Item2
-        {
-            get => Il2CppValues.Read<T2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item2));
-            set => Il2CppValues.Write(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Item2), value);
-        }
     }
 }

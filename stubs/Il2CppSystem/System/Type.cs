@@ -25,8 +25,6 @@ namespace Il2CppSystem
 
         public string FullName => Il2CppHost.ClassOfType(TypeHandle.value)?.Name;
 
-        public string Name => FullName?.Split('.', '/').Last();
-
         public virtual Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             var definition = IL2CPP.il2cpp_class_from_type(TypeHandle.value);

@@ -20,12 +20,6 @@ namespace Il2CppSystem
         {
         }
 
-        public ValueTuple(T1 item1, T2 item2) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr))
-        {
-            Item1 = item1;
-            Item2 = item2;
-        }
-
         public T1 Item1
         {
             get => Il2CppValues.Read<T1>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item1));
@@ -55,13 +49,6 @@ namespace Il2CppSystem
 
         public ValueTuple(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public ValueTuple(T1 item1, T2 item2, T3 item3) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2, T3>>.NativeClassPtr))
-        {
-            Item1 = item1;
-            Item2 = item2;
-            Item3 = item3;
         }
 
         public T1 Item1
@@ -103,15 +90,6 @@ namespace Il2CppSystem
 
         public ValueTuple(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public ValueTuple(T1 item1, T2 item2, T3 item3, T4 item4, T5 item5) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2, T3, T4, T5>>.NativeClassPtr))
-        {
-            Item1 = item1;
-            Item2 = item2;
-            Item3 = item3;
-            Item4 = item4;
-            Item5 = item5;
         }
 
         public T1 Item1
@@ -167,16 +145,6 @@ namespace Il2CppSystem
 
         public ValueTuple(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public ValueTuple(T1 item1, T2 item2, T3 item3, T4 item4, T5 item5, T6 item6) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2, T3, T4, T5, T6>>.NativeClassPtr))
-        {
-            Item1 = item1;
-            Item2 = item2;
-            Item3 = item3;
-            Item4 = item4;
-            Item5 = item5;
-            Item6 = item6;
         }
 
         public T1 Item1

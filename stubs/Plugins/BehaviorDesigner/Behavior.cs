@@ -79,14 +79,6 @@ namespace BehaviorDesigner.Runtime
             _enabledBehavior = true;
         }
 
-        /// <summary>Stops the tree: running tasks get OnEnd.</summary>
-        public void DisableBehavior()
-        {
-            foreach (var task in _running.ToList())
-                End(task);
-            _enabledBehavior = false;
-        }
-
         private void Start() => _startPending = StartWhenEnabled;
 
         private void Update()

@@ -18,7 +18,5 @@ namespace BehaviorDesigner.Runtime
         public SharedGameObjectList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedGameObjectList>.NativeClassPtr))
         {
         }
-
-        public static implicit operator SharedGameObjectList(Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> value) => new() { mValue = value };
     }
 }

@@ -18,7 +18,5 @@ namespace BehaviorDesigner.Runtime
         public SharedObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedObject>.NativeClassPtr))
         {
         }
-
-        public static implicit operator SharedObject(UnityEngine.Object value) => new() { mValue = value };
     }
 }

@@ -18,7 +18,5 @@ namespace BehaviorDesigner.Runtime
         public SharedString() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedString>.NativeClassPtr))
         {
         }
-
-        public static implicit operator SharedString(string value) => new() { mValue = value };
     }
 }

@@ -18,7 +18,5 @@ namespace BehaviorDesigner.Runtime
         public SharedTransform() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedTransform>.NativeClassPtr))
         {
         }
-
-        public static implicit operator SharedTransform(UnityEngine.Transform value) => new() { mValue = value };
     }
 }

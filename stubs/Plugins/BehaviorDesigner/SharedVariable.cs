@@ -25,8 +25,6 @@ namespace BehaviorDesigner.Runtime
         /// <summary>True where the task's field stands for the Behavior's variable of the same name.</summary>
         public bool IsShared { get; set; }
 
-        public virtual object GetValue() => null;
-
         public virtual void SetValue(object value)
         {
         }
@@ -49,8 +47,6 @@ namespace BehaviorDesigner.Runtime
             get => mValue;
             set => mValue = value;
         }
-
-        public override object GetValue() => Value;
 
         public override void SetValue(object value) => Value = value is null ? default : (T)value;
 

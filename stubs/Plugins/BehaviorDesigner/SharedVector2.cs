@@ -18,7 +18,5 @@ namespace BehaviorDesigner.Runtime
         public SharedVector2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedVector2>.NativeClassPtr))
         {
         }
-
-        public static implicit operator SharedVector2(UnityEngine.Vector2 value) => new() { mValue = value };
     }
 }

@@ -18,7 +18,5 @@ namespace BehaviorDesigner.Runtime
         public SharedVector3() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedVector3>.NativeClassPtr))
         {
         }
-
-        public static implicit operator SharedVector3(UnityEngine.Vector3 value) => new() { mValue = value };
     }
 }

@@ -2,7 +2,6 @@
 // Behavior runs (OnAwake once, then OnStart, OnUpdate until it stops answering Running, OnEnd).
 using System;
 using Il2CppInterop.Runtime;
-using UnityEngine;
 
 namespace BehaviorDesigner.Runtime.Tasks
 {
@@ -28,8 +27,6 @@ namespace BehaviorDesigner.Runtime.Tasks
 
         /// <summary>The behaviour that runs this task.</summary>
         public Behavior Owner { get; set; }
-
-        public GameObject gameObject => Owner?.gameObject;
 
         public virtual void OnAwake()
         {

@@ -1,5 +1,5 @@
 // Stand-in for the camera plug-in's impulse sources (CinemachineImpulseSource and
-// CinemachineCollisionImpulseSource): they raise camera shakes; the stand-in keeps the last one.
+// CinemachineCollisionImpulseSource): components that raise camera shakes; nothing shakes here.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -20,11 +20,6 @@ namespace Cinemachine
         public CinemachineImpulseSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CinemachineImpulseSource>.NativeClassPtr))
         {
         }
-
-        /// <summary>The velocity of the last impulse raised.</summary>
-        public Vector3 LastImpulse { get; private set; }
-
-        public void GenerateImpulse(Vector3 velocity) => LastImpulse = velocity;
     }
 
     public class CinemachineCollisionImpulseSource : CinemachineImpulseSource

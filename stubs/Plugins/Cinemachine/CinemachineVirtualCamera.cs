@@ -1,5 +1,4 @@
-// Stand-in for the camera plug-in's CinemachineVirtualCamera: a camera rig component whose pipeline
-// stages (noise, confiner ...) are components found under it.
+// Stand-in for the camera plug-in's CinemachineVirtualCamera: a camera rig component.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -20,7 +19,5 @@ namespace Cinemachine
         public CinemachineVirtualCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CinemachineVirtualCamera>.NativeClassPtr))
         {
         }
-
-        public T GetCinemachineComponent<T>() where T : MonoBehaviour => GetComponentInChildren<T>();
     }
 }

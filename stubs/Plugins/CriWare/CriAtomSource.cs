@@ -1,5 +1,5 @@
-// Stand-in for the audio middleware's CriAtomSource and CriAtomExPlayback: a sound emitter component;
-// it keeps whether it plays and hands out playback ids, and sounds nothing.
+// Stand-in for the audio middleware's CriAtomSource and CriAtomExPlayback: a sound emitter component
+// (its initialise/finalise hooks run on Awake/OnDestroy) and a playback id; it sounds nothing.
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -11,14 +11,10 @@ namespace CriWare
     public struct CriAtomExPlayback
     {
         public uint id;
-
-        public CriAtomExPlayback(uint id) => this.id = id;
     }
 
     public class CriAtomSource : MonoBehaviour
     {
-        private static uint _lastPlayback;
-
         static CriAtomSource()
         {
             Il2CppClassPointerStore<CriAtomSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("CriMw.CriWare.Runtime.dll", "CriWare", "CriAtomSource");
@@ -31,16 +27,6 @@ namespace CriWare
         public CriAtomSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CriAtomSource>.NativeClassPtr))
         {
         }
-
-        public bool IsPlaying { get; private set; }
-
-        public CriAtomExPlayback Play()
-        {
-            IsPlaying = true;
-            return new CriAtomExPlayback(++_lastPlayback);
-        }
-
-        public void Stop() => IsPlaying = false;
 
         public virtual void InternalInitialize()
         {

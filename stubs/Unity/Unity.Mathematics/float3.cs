@@ -1,6 +1,5 @@
-// Stand-in for Unity.Mathematics.float3: three floats laid out like the engine's, convertible to and from Vector3.
+// Stand-in for Unity.Mathematics.float3: three floats laid out like the engine's.
 using System.Runtime.InteropServices;
-using UnityEngine;
 
 namespace Unity.Mathematics
 {
@@ -10,15 +9,5 @@ namespace Unity.Mathematics
         public float x;
         public float y;
         public float z;
-
-        public float3(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
-
-        public static implicit operator float3(Vector3 v) => new(v.x, v.y, v.z);
-        public static implicit operator Vector3(float3 v) => new(v.x, v.y, v.z);
     }
 }

@@ -10,14 +10,6 @@ namespace Unity.Mathematics
         public float y;
         public float z;
         public float w;
-
-        public float4(float x, float y, float z, float w)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-            this.w = w;
-        }
     }
 
     /// <summary>A column-major 4x4 matrix.</summary>

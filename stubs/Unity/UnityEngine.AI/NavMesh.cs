@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.AI.NavMesh: queries of the navigation mesh. The stand-in has no mesh:
-// paths are not found and owners are not known.
+// owners are not known.
 namespace UnityEngine.AI
 {
     public static class NavMesh
@@ -9,12 +9,6 @@ namespace UnityEngine.AI
         private static readonly string[] AreaNames = { "Walkable", "Not Walkable", "Jump" };
 
         public static int GetAreaFromName(string areaName) => System.Array.IndexOf(AreaNames, areaName);
-
-        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
-        {
-            path?.ClearCorners();
-            return false;
-        }
 
         public static Object InternalGetOwner(int dataID) => null;
 

@@ -13,30 +13,6 @@ namespace UnityEngine.AI
         private int m_Area;
         private int m_InstanceID;
         private int m_ComponentID;
-
-        public Matrix4x4 transform
-        {
-            get => m_Transform;
-            set => m_Transform = value;
-        }
-
-        public Vector3 size
-        {
-            get => m_Size;
-            set => m_Size = value;
-        }
-
-        public NavMeshBuildSourceShape shape
-        {
-            get => m_Shape;
-            set => m_Shape = value;
-        }
-
-        public int area
-        {
-            get => m_Area;
-            set => m_Area = value;
-        }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -58,11 +34,5 @@ namespace UnityEngine.AI
         private uint m_MaxJobWorkers;
         private int m_PreserveTilesOutsideBounds;
         private byte m_DebugFlags;
-
-        public int agentTypeID
-        {
-            get => m_AgentTypeID;
-            set => m_AgentTypeID = value;
-        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AI.NavMeshPath: a computed path: corners and status (the stand-in finds no paths)
+// Stand-in for UnityEngine.AI.NavMeshPath: a computed path (the stand-in finds no paths)
 using System;
 using Il2CppInterop.Runtime;
 
@@ -17,16 +17,6 @@ namespace UnityEngine.AI
 
         public NavMeshPath() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NavMeshPath>.NativeClassPtr))
         {
-        }
-
-        public Vector3[] corners { get; internal set; } = Array.Empty<Vector3>();
-
-        public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
-
-        public void ClearCorners()
-        {
-            corners = Array.Empty<Vector3>();
-            status = NavMeshPathStatus.PathInvalid;
         }
     }
 }

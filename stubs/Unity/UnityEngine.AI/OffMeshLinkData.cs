@@ -12,13 +12,5 @@ namespace UnityEngine.AI
         internal OffMeshLinkType m_LinkType;
         internal Vector3 m_StartPos;
         internal Vector3 m_EndPos;
-
-        public bool valid => m_Valid != 0;
-
-        public bool activated => m_Activated != 0;
-
-        public Vector3 startPos => m_StartPos;
-
-        public Vector3 endPos => m_EndPos;
     }
 }

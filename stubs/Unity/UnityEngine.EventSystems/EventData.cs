@@ -14,10 +14,6 @@ namespace UnityEngine.EventSystems
         public BaseEventData(IntPtr pointer) : base(pointer)
         {
         }
-
-        public BaseEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseEventData>.NativeClassPtr))
-        {
-        }
     }
 
     public class PointerEventData : BaseEventData
@@ -28,10 +24,6 @@ namespace UnityEngine.EventSystems
         }
 
         public PointerEventData(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public PointerEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr))
         {
         }
 
@@ -59,10 +51,6 @@ namespace UnityEngine.EventSystems
         }
 
         public AxisEventData(IntPtr pointer) : base(pointer)
-        {
-        }
-
-        public AxisEventData(EventSystem eventSystem) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisEventData>.NativeClassPtr))
         {
         }
     }

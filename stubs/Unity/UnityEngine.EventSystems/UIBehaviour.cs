@@ -21,8 +21,6 @@ namespace UnityEngine.EventSystems
 
         public virtual bool IsActive() => isActiveAndEnabled;
 
-        public bool IsDestroyed() => this == null;
-
         public virtual void Awake()
         {
         }

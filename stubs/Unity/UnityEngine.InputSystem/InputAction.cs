@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.InputSystem.InputAction: a named action that keeps its bindings and enabled state; no device ever drives it.
+// Stand-in for UnityEngine.InputSystem.InputAction: a named action; no device ever drives it.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -25,12 +25,6 @@ namespace UnityEngine.InputSystem
         }
 
         public string name { get; internal set; } = "";
-
-        public bool enabled { get; private set; }
-
-        public void Enable() => enabled = true;
-
-        public void Disable() => enabled = false;
 
         /// <summary>What an action hands its callbacks: the phase and the action that fired.</summary>
         public class CallbackContext : Il2CppSystem.ValueType

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.InputSystem.InputActionMap: a named set of actions, enabled or not.
+// Stand-in for UnityEngine.InputSystem.InputActionMap: a set of actions.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,7 +18,5 @@ namespace UnityEngine.InputSystem
         public InputActionMap() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputActionMap>.NativeClassPtr))
         {
         }
-
-        public string name { get; internal set; } = "";
     }
 }

@@ -18,9 +18,5 @@ namespace UnityEngine.InputSystem
         public InputActionReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputActionReference>.NativeClassPtr))
         {
         }
-
-        public InputAction action { get; private set; }
-
-        public void Set(InputAction action) => this.action = action;
     }
 }

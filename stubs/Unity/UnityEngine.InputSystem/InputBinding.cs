@@ -18,14 +18,5 @@ namespace UnityEngine.InputSystem
         public InputBinding() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputBinding>.NativeClassPtr))
         {
         }
-
-        [Flags]
-        public enum DisplayStringOptions
-        {
-            DontUseShortDisplayNames = 1,
-            DontOmitDevice = 2,
-            DontIncludeInteractions = 4,
-            IgnoreBindingOverrides = 8,
-        }
     }
 }

@@ -9,12 +9,11 @@ namespace UnityEngine.Playables
     [StructLayout(LayoutKind.Sequential)]
     public struct PlayableHandle : IEquatable<PlayableHandle>
     {
-        /// <summary>What the host keeps of a playable: its graph, behaviour and duration.</summary>
+        /// <summary>What the host keeps of a playable: its graph and behaviour.</summary>
         internal sealed class Node
         {
             public PlayableGraph Graph;
             public object Behaviour;
-            public double Duration = double.MaxValue;
         }
 
         private static readonly Dictionary<IntPtr, Node> Nodes = new();
@@ -22,8 +21,6 @@ namespace UnityEngine.Playables
 
         internal IntPtr m_Handle;
         internal uint m_Version;
-
-        public static PlayableHandle Null => default;
 
         internal static PlayableHandle Create(PlayableGraph graph, object behaviour)
         {
@@ -61,8 +58,6 @@ namespace UnityEngine.Playables
 
         public static Playable Null => default;
 
-        public PlayableHandle GetHandle() => m_Handle;
-
         public bool IsValid() => m_Handle.IsValid();
 
         public bool Equals(Playable other) => m_Handle.Equals(other.m_Handle);
@@ -76,8 +71,6 @@ namespace UnityEngine.Playables
     {
         internal PlayableHandle m_Handle;
 
-        public static ScriptPlayable<T> Null => default;
-
         public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) => new() { m_Handle = PlayableHandle.Create(graph, new T()) };
 
         public static ScriptPlayable<T> Create(PlayableGraph graph, T template, int inputCount = 0) =>
@@ -85,17 +78,6 @@ namespace UnityEngine.Playables
 
         public T GetBehaviour() => m_Handle.Data?.Behaviour as T;
 
-        public PlayableHandle GetHandle() => m_Handle;
-
         public static implicit operator Playable(ScriptPlayable<T> playable) => new(playable.m_Handle);
-
-        public static explicit operator ScriptPlayable<T>(Playable playable) => new() { m_Handle = playable.m_Handle };
-    }
-
-    public static class PlayableExtensions
-    {
-        public static PlayableGraph GetGraph(this Playable playable) => playable.m_Handle.Data?.Graph ?? default;
-
-        public static double GetDuration(this Playable playable) => playable.m_Handle.Data?.Duration ?? double.MaxValue;
     }
 }

@@ -30,13 +30,5 @@ namespace UnityEngine.Playables
         public virtual void OnGraphStop(Playable playable)
         {
         }
-
-        public virtual void OnPlayableDestroy(Playable playable)
-        {
-        }
-
-        public virtual void OnBehaviourPlay(Playable playable, FrameData info)
-        {
-        }
     }
 }

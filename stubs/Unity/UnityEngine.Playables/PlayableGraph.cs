@@ -9,10 +9,5 @@ namespace UnityEngine.Playables
     {
         internal IntPtr m_Handle;
         internal uint m_Version;
-
-        public bool IsValid() => m_Handle != IntPtr.Zero;
-
-        /// <summary>The table that resolves the graph's exposed references: no director built this graph, so none.</summary>
-        public IExposedPropertyTable GetResolver() => null;
     }
 }

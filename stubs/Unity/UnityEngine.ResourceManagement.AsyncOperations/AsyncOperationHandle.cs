@@ -28,8 +28,6 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 
         public AsyncOperationStatus Status { get; }
 
-        public bool IsDone => true;
-
         /// <summary>Called at once when added, since the operation is already done.</summary>
         public event Action<AsyncOperationHandle<TObject>> Completed
         {

@@ -11,15 +11,7 @@ namespace UnityEngine.SceneManagement
 
         internal Scene(int handle) => m_Handle = handle;
 
-        public int handle => m_Handle;
-
         public string name => m_Handle == 0 ? null : SceneManager.Names[m_Handle - 1];
-
-        public bool IsValid() => m_Handle != 0;
-
-        public static bool operator ==(Scene a, Scene b) => a.m_Handle == b.m_Handle;
-
-        public static bool operator !=(Scene a, Scene b) => a.m_Handle != b.m_Handle;
 
         public override bool Equals(object other) => other is Scene s && s.m_Handle == m_Handle;
 

@@ -18,6 +18,5 @@ namespace UnityEngine.Timeline
 
     public interface ITimelineClipAsset
     {
-        ClipCaps clipCaps { get; }
     }
 }

@@ -22,17 +22,11 @@ namespace UnityEngine.UI
 
         public virtual Color color { get; set; } = Color.white;
 
-        public RectTransform rectTransform => transform as RectTransform;
-
         public virtual void SetVerticesDirty()
         {
         }
 
         public virtual void OnPopulateMesh(VertexHelper vh)
-        {
-        }
-
-        public virtual void SetNativeSize()
         {
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Image: a UI image that keeps its sprite and fill; nothing is drawn.
+// Stand-in for UnityEngine.UI.Image: a UI image that keeps its sprite; nothing is drawn.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -19,8 +19,6 @@ namespace UnityEngine.UI
         {
         }
 
-        private float _fillAmount = 1f;
-
         public Sprite sprite { get; set; }
 
         private Sprite _overrideSprite;
@@ -29,16 +27,6 @@ namespace UnityEngine.UI
         {
             get => _overrideSprite != null ? _overrideSprite : sprite;
             set => _overrideSprite = value;
-        }
-
-        public float fillAmount
-        {
-            get => _fillAmount;
-            set => _fillAmount = Mathf.Clamp01(value);
-        }
-
-        public override void SetNativeSize()
-        {
         }
     }
 }

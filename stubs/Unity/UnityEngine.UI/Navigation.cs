@@ -18,17 +18,5 @@ namespace UnityEngine.UI
         public Navigation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Navigation>.NativeClassPtr))
         {
         }
-
-        [Flags]
-        public enum Mode
-        {
-            None = 0,
-            Horizontal = 1,
-            Vertical = 2,
-            Automatic = 3,
-            Explicit = 4,
-        }
-
-        public Mode mode { get; set; } = Mode.Automatic;
     }
 }

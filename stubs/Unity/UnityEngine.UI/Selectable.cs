@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Selectable: a UI control that keeps whether it is interactable and its colours.
+// Stand-in for UnityEngine.UI.Selectable: a UI control that keeps whether it is interactable.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.EventSystems;
@@ -22,10 +22,6 @@ namespace UnityEngine.UI
 
         public bool interactable { get; set; } = true;
 
-        public ColorBlock colors { get; set; } = ColorBlock.defaultColorBlock;
-
-        public virtual bool IsInteractable() => interactable;
-
         public virtual void OnMove(AxisEventData eventData)
         {
         }
@@ -35,10 +31,6 @@ namespace UnityEngine.UI
         }
 
         public virtual void OnSelect(BaseEventData eventData)
-        {
-        }
-
-        public virtual void OnDeselect(BaseEventData eventData)
         {
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Slider: a selectable that keeps its value within its range.
+// Stand-in for UnityEngine.UI.Slider: a selectable that sets a value; nothing moves it here.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -17,24 +17,6 @@ namespace UnityEngine.UI
 
         public Slider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Slider>.NativeClassPtr))
         {
-        }
-
-        private float _value;
-
-        public float minValue { get; set; }
-
-        public float maxValue { get; set; } = 1f;
-
-        public bool wholeNumbers { get; set; }
-
-        public virtual float value
-        {
-            get => _value;
-            set
-            {
-                var v = Mathf.Clamp(value, minValue, maxValue);
-                _value = wholeNumbers ? Mathf.Round(v) : v;
-            }
         }
     }
 }

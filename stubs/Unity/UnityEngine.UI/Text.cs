@@ -20,7 +20,5 @@ namespace UnityEngine.UI
         }
 
         public virtual string text { get; set; } = "";
-
-        public bool resizeTextForBestFit { get; set; }
     }
 }

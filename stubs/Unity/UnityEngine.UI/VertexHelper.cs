@@ -19,10 +19,6 @@ namespace UnityEngine.UI
         {
         }
 
-        public void Clear()
-        {
-        }
-
         public void Dispose()
         {
         }

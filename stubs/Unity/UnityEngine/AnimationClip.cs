@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AnimationClip: an animation clip: length, frame rate, events
+// Stand-in for UnityEngine.AnimationClip: an animation clip
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,10 +18,5 @@ namespace UnityEngine
         public AnimationClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationClip>.NativeClassPtr))
         {
         }
-
-        /// <summary>Length in seconds (the stand-in's clips are empty unless the code says otherwise).</summary>
-        public float length { get; internal set; }
-
-        public bool legacy { get; set; }
     }
 }

@@ -18,24 +18,5 @@ namespace UnityEngine
         public AsyncOperation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperation>.NativeClassPtr))
         {
         }
-
-        private Action<AsyncOperation> _completed;
-
-        public bool isDone => true;
-
-        public float progress => 1f;
-
-        public int priority { get; set; }
-
-        /// <summary>The operation is already done: a handler added is called at once.</summary>
-        public event Action<AsyncOperation> completed
-        {
-            add
-            {
-                _completed += value;
-                value?.Invoke(this);
-            }
-            remove => _completed -= value;
-        }
     }
 }

@@ -18,8 +18,5 @@ namespace UnityEngine
         public AudioClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioClip>.NativeClassPtr))
         {
         }
-
-        /// <summary>Length in seconds (the stand-in's clips hold no samples).</summary>
-        public float length => 0f;
     }
 }

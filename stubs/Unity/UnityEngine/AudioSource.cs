@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AudioSource: an audio source; keeps clip and volume, plays nothing
+// Stand-in for UnityEngine.AudioSource: an audio source; keeps volume and pitch, plays nothing
 using System;
 using Il2CppInterop.Runtime;
 
@@ -19,18 +19,9 @@ namespace UnityEngine
         {
         }
 
-        public AudioClip clip { get; set; }
-
         public float volume { get; set; } = 1f;
 
         public float pitch { get; set; } = 1f;
-
-        /// <summary>Nothing plays: the stand-in has no audio output.</summary>
-        public bool isPlaying => false;
-
-        public void Play()
-        {
-        }
 
         public void PlayOneShot(AudioClip clip)
         {

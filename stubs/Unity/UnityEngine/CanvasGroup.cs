@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.CanvasGroup: alpha and interactability of a UI subtree
+// Stand-in for UnityEngine.CanvasGroup: a group of UI elements
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,11 +18,5 @@ namespace UnityEngine
         public CanvasGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr))
         {
         }
-
-        public float alpha { get; set; } = 1f;
-
-        public bool interactable { get; set; } = true;
-
-        public bool blocksRaycasts { get; set; } = true;
     }
 }

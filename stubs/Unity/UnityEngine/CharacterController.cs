@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.CharacterController: a capsule moved by Move; no collisions are solved
+// Stand-in for UnityEngine.CharacterController: a character's capsule collider; no collisions are solved
 using System;
 using Il2CppInterop.Runtime;
 
@@ -24,20 +24,6 @@ namespace UnityEngine
         public float radius { get; set; } = 0.5f;
 
         public float height { get; set; } = 2f;
-
-        /// <summary>Nothing to stand on: the stand-in solves no collisions.</summary>
-        public bool isGrounded => false;
-
-        public Vector3 velocity { get; private set; }
-
-        /// <summary>Moves the transform by <paramref name="motion"/>; nothing is in the way.</summary>
-        public CollisionFlags Move(Vector3 motion)
-        {
-            if (transform != null)
-                transform.position += motion;
-            velocity = Time.deltaTime > 0f ? motion / Time.deltaTime : Vector3.zero;
-            return CollisionFlags.None;
-        }
 
         internal override Bounds LocalBounds(Vector3 position, Vector3 scale) =>
             new(position + Vector3.Scale(center, scale), Vector3.Scale(new Vector3(radius * 2f, Mathf.Max(height, radius * 2f), radius * 2f), scale));

@@ -40,35 +40,11 @@ namespace UnityEngine
             }
         }
 
-        public string tag
-        {
-            get => Owner?.tag;
-            set => Owner.tag = value;
-        }
-
-        public bool CompareTag(string tag) => Owner != null && Owner.tag == tag;
-
         public T GetComponent<T>() => Owner == null ? default : Owner.GetComponent<T>();
-
-        public Component GetComponent(Type type) => Owner?.GetComponent(type);
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
-        public T[] GetComponents<T>() => Owner == null ? Array.Empty<T>() : Owner.GetComponents<T>();
 
         public T GetComponentInChildren<T>() => Owner == null ? default : Owner.GetComponentInChildren<T>();
 
-        public T GetComponentInChildren<T>(bool includeInactive) => Owner == null ? default : Owner.GetComponentInChildren<T>(includeInactive);
-
-        public T[] GetComponentsInChildren<T>() => Owner == null ? Array.Empty<T>() : Owner.GetComponentsInChildren<T>();
-
         public T[] GetComponentsInChildren<T>(bool includeInactive) => Owner == null ? Array.Empty<T>() : Owner.GetComponentsInChildren<T>(includeInactive);
-
-        public T GetComponentInParent<T>() => Owner == null ? default : Owner.GetComponentInParent<T>();
     }
 
     public class Behaviour : Component
@@ -122,16 +98,6 @@ namespace UnityEngine
         public Coroutine StartCoroutine(IEnumerator routine) => EngineHost.StartCoroutine(this, routine);
 
         public void StopCoroutine(Coroutine routine) => EngineHost.StopCoroutine(routine);
-
-        public void StopCoroutine(IEnumerator routine) => EngineHost.StopCoroutine(this, routine);
-
-        public void StopAllCoroutines() => EngineHost.StopCoroutines(this);
-
-        public void Invoke(string methodName, float time) => EngineHost.Invoke(this, methodName, time);
-
-        public void CancelInvoke() => EngineHost.CancelInvokes(this);
-
-        public static void print(object message) => Debug.Log(message);
     }
 
     /// <summary>A running coroutine.</summary>
@@ -182,24 +148,7 @@ namespace UnityEngine
         internal float Seconds { get; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction
-    {
-    }
-
     public sealed class WaitForFixedUpdate : YieldInstruction
     {
-    }
-
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-
-        public object Current => null;
-
-        public bool MoveNext() => keepWaiting;
-
-        public void Reset()
-        {
-        }
     }
 }

@@ -15,7 +15,6 @@ namespace UnityEngine
         private static readonly HashSet<Behaviour> Started = new();
         private static readonly List<Coroutine> Coroutines = new();
         private static readonly Dictionary<Coroutine, float> Waits = new();
-        private static readonly List<(MonoBehaviour Owner, string Method, float At)> Invokes = new();
 
         public static IEnumerable<T> Live<T>() => Objects.Where(o => !o.Destroyed).OfType<T>()
             .Where(o => o is not Component c || c.gameObject == null || c.gameObject.activeInHierarchy).ToList();
@@ -54,7 +53,6 @@ namespace UnityEngine
                     Send(b, "FixedUpdate");
                 foreach (var b in behaviours)
                     Send(b, "Update");
-                RunInvokes();
                 RunCoroutines();
                 foreach (var b in behaviours)
                     Send(b, "LateUpdate");
@@ -70,11 +68,9 @@ namespace UnityEngine
             Started.Clear();
             Coroutines.Clear();
             Waits.Clear();
-            Invokes.Clear();
             Time.frameCount = 0;
             Time.time = Time.unscaledTime = Time.fixedTime = 0f;
             Random.Reseed();
-            Application.QuitRequested = false;
         }
 
         /// <summary>Sends an engine message: calls the behaviour's parameterless method of that name, if it has one.</summary>
@@ -175,8 +171,6 @@ namespace UnityEngine
                 Stop(c => c == routine);
         }
 
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine) => Stop(c => c.Owner == owner && c.Routine == routine);
-
         internal static void StopCoroutines(MonoBehaviour owner) => Stop(c => c.Owner == owner);
 
         private static void Stop(Predicate<Coroutine> which)
@@ -229,19 +223,6 @@ namespace UnityEngine
                 case IEnumerator nested:
                     c.Waiting = StartCoroutine(c.Owner, nested);
                     break;
-            }
-        }
-
-        internal static void Invoke(MonoBehaviour owner, string method, float delay) => Invokes.Add((owner, method, Time.time + delay));
-
-        internal static void CancelInvokes(MonoBehaviour owner) => Invokes.RemoveAll(i => i.Owner == owner);
-
-        private static void RunInvokes()
-        {
-            foreach (var due in Invokes.Where(i => i.At <= Time.time).ToList())
-            {
-                Invokes.Remove(due);
-                Send(due.Owner, due.Method);
             }
         }
     }

@@ -20,8 +20,5 @@ namespace UnityEngine
         public ExposedReference() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExposedReference<T>>.NativeClassPtr))
         {
         }
-
-        /// <summary>The object the reference falls back to when the table has none.</summary>
-        public Object defaultValue { get; set; }
     }
 }

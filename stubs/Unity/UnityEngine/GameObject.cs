@@ -40,12 +40,6 @@ namespace UnityEngine
             AddComponent<Transform>();
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (var type in components)
-                AddComponent(type);
-        }
-
         /// <summary>A game object with a renderer and the collider of the shape (the stand-in has no meshes).</summary>
         public static GameObject CreatePrimitive(PrimitiveType type)
         {
@@ -78,12 +72,6 @@ namespace UnityEngine
 
         public bool activeSelf => _activeSelf;
 
-        public bool active
-        {
-            get => activeInHierarchy;
-            set => SetActive(value);
-        }
-
         public bool activeInHierarchy => _activeSelf && (transform?.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value)
@@ -98,8 +86,6 @@ namespace UnityEngine
                 foreach (var mono in SelfAndDescendants().SelectMany(g => g.Components.OfType<MonoBehaviour>()).ToList())
                     EngineHost.StopCoroutines(mono);
         }
-
-        public bool CompareTag(string tag) => this.tag == tag;
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
@@ -129,30 +115,12 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) => Components.FirstOrDefault(type.IsInstanceOfType);
 
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
-        public T[] GetComponents<T>() => Components.OfType<T>().ToArray();
-
         public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
-
-        public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
 
         public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 
         public T[] GetComponentsInChildren<T>(bool includeInactive) =>
             SelfAndDescendants().Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.Components.OfType<T>()).ToArray();
-
-        public T GetComponentInParent<T>()
-        {
-            for (var t = transform; t != null; t = t.parent)
-                if (t.gameObject.GetComponent<T>() is { } found)
-                    return found;
-            return default;
-        }
 
         internal IEnumerable<GameObject> SelfAndDescendants()
         {
@@ -163,11 +131,5 @@ namespace UnityEngine
                 foreach (var g in child.gameObject.SelfAndDescendants())
                     yield return g;
         }
-
-        public static GameObject Find(string name) => EngineHost.Live<GameObject>().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
-
-        public static GameObject FindWithTag(string tag) => EngineHost.Live<GameObject>().FirstOrDefault(g => g.tag == tag);
-
-        public static GameObject[] FindGameObjectsWithTag(string tag) => EngineHost.Live<GameObject>().Where(g => g.tag == tag).ToArray();
     }
 }

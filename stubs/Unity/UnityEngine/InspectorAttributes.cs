@@ -1,6 +1,6 @@
 // Stand-in for the engine's inspector and component attributes (SerializeField, Header, Tooltip, Range,
 // TextArea, HideInInspector, RequireComponent, DisallowMultipleComponent, AddComponentMenu,
-// ExecuteInEditMode, ExecuteAlways, DefaultExecutionOrder, SelectionBase, Required): markers only.
+// ExecuteInEditMode, ExecuteAlways, DefaultExecutionOrder, SelectionBase): markers only.
 using System;
 
 namespace UnityEngine
@@ -47,11 +47,6 @@ namespace UnityEngine
     {
     }
 
-    [AttributeUsage(AttributeTargets.Field)]
-    public sealed class RequiredAttribute : Attribute
-    {
-    }
-
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class RequireComponent : Attribute
     {
@@ -68,10 +63,6 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class AddComponentMenu : Attribute
     {
-        public AddComponentMenu(string menuName)
-        {
-        }
-
         public AddComponentMenu(string menuName, int order)
         {
         }

@@ -31,12 +31,6 @@ namespace UnityEngine
 
         public float endWidth { get; set; } = 1f;
 
-        public bool loop { get; set; }
-
-        public void SetPosition(int index, Vector3 position) => _positions[index] = position;
-
-        public Vector3 GetPosition(int index) => _positions[index];
-
         /// <summary>Sets the first positions (as many as both hold); positionCount stays as it was.</summary>
         public void SetPositions(Vector3[] positions) => Array.Copy(positions, _positions, Math.Min(positions.Length, _positions.Length));
     }

@@ -43,8 +43,6 @@ namespace UnityEngine
             set => SetColor("_Color", value);
         }
 
-        public void SetFloat(string name, float value) => _properties[name] = value;
-
         public void SetColor(string name, Color value) => _properties[name] = value;
 
         public Color GetColor(string name) => _properties.TryGetValue(name, out var v) && v is Color c ? c : default;

@@ -61,35 +61,15 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) => EngineHost.Destroy(obj);
 
-        public static void Destroy(Object obj, float t) => EngineHost.Destroy(obj);
-
-        public static void DestroyImmediate(Object obj) => EngineHost.Destroy(obj);
-
         public static void DontDestroyOnLoad(Object target)
         {
         }
 
         public static T FindObjectOfType<T>() where T : Object => EngineHost.Live<T>().FirstOrDefault();
 
-        public static T[] FindObjectsOfType<T>() where T : Object => EngineHost.Live<T>().ToArray();
-
         public static T Instantiate<T>(T original) where T : Object => EngineHost.Instantiate(original, null);
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => EngineHost.Instantiate(original, parent);
-
-        public static AsyncInstantiateOperation<T> InstantiateAsync<T>(T original) where T : Object => new(new[] { Instantiate(original) });
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            var copy = EngineHost.Instantiate(original, null);
-            var transform = (copy as GameObject)?.transform ?? (copy as Component)?.transform;
-            if (transform != null)
-            {
-                transform.position = position;
-                transform.rotation = rotation;
-            }
-            return copy;
-        }
 
         public static bool operator ==(Object x, Object y)
         {

@@ -24,33 +24,5 @@ namespace UnityEngine
 
         /// <summary>A float in [minInclusive, maxInclusive].</summary>
         public static float Range(float minInclusive, float maxInclusive) => minInclusive + value * (maxInclusive - minInclusive);
-
-        /// <summary>An int in [minInclusive, maxExclusive) (minInclusive when the range is empty).</summary>
-        public static int Range(int minInclusive, int maxExclusive) =>
-            maxExclusive > minInclusive ? _random.Next(minInclusive, maxExclusive) : maxExclusive < minInclusive ? _random.Next(maxExclusive + 1, minInclusive + 1) : minInclusive;
-
-        public static Vector3 insideUnitSphere
-        {
-            get
-            {
-                Vector3 p;
-                do
-                    p = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f));
-                while (p.sqrMagnitude > 1f);
-                return p;
-            }
-        }
-
-        public static Vector2 insideUnitCircle
-        {
-            get
-            {
-                Vector2 p;
-                do
-                    p = new Vector2(Range(-1f, 1f), Range(-1f, 1f));
-                while (p.sqrMagnitude > 1f);
-                return p;
-            }
-        }
     }
 }

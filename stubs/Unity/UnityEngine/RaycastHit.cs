@@ -18,7 +18,5 @@ namespace UnityEngine
             get => m_Point;
             set => m_Point = value;
         }
-
-        public Collider collider => null;
     }
 }

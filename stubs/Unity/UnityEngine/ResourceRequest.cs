@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.ResourceRequest: an asynchronous resource load; its asset is null
+// Stand-in for UnityEngine.ResourceRequest: an asynchronous resource load
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,8 +18,5 @@ namespace UnityEngine
         public ResourceRequest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResourceRequest>.NativeClassPtr))
         {
         }
-
-        /// <summary>The loaded asset: the stand-in has no assets.</summary>
-        public Object asset => null;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.RuntimeAnimatorController: an animator controller and its clips
+// Stand-in for UnityEngine.RuntimeAnimatorController: an animator controller
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,7 +18,5 @@ namespace UnityEngine
         public RuntimeAnimatorController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeAnimatorController>.NativeClassPtr))
         {
         }
-
-        public AnimationClip[] animationClips { get; set; } = Array.Empty<AnimationClip>();
     }
 }

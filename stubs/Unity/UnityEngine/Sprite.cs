@@ -18,7 +18,5 @@ namespace UnityEngine
         public Sprite() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Sprite>.NativeClassPtr))
         {
         }
-
-        public Texture2D texture { get; internal set; }
     }
 }

@@ -1,6 +1,5 @@
-// Stand-in for UnityEngine.TextAsset: a text asset: its text and bytes
+// Stand-in for UnityEngine.TextAsset: a text asset
 using System;
-using System.Text;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -19,16 +18,5 @@ namespace UnityEngine
         public TextAsset() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextAsset>.NativeClassPtr))
         {
         }
-
-        private byte[] _bytes = Array.Empty<byte>();
-
-        public TextAsset(string text) : this()
-        {
-            _bytes = Encoding.UTF8.GetBytes(text ?? "");
-        }
-
-        public string text => Encoding.UTF8.GetString(_bytes);
-
-        public byte[] bytes => _bytes;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture: the base of textures: a size and sampling settings
+// Stand-in for UnityEngine.Texture: the base of textures
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,9 +18,5 @@ namespace UnityEngine
         public Texture() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Texture>.NativeClassPtr))
         {
         }
-
-        public virtual int width { get; set; }
-
-        public virtual int height { get; set; }
     }
 }

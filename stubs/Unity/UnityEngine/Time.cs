@@ -7,13 +7,9 @@ namespace UnityEngine
         public static float unscaledDeltaTime { get; internal set; } = 1f / 60f;
         public static float deltaTime => unscaledDeltaTime * timeScale;
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float fixedUnscaledDeltaTime => fixedDeltaTime;
-        public static float smoothDeltaTime => deltaTime;
         public static float time { get; internal set; }
         public static float unscaledTime { get; internal set; }
-        public static float timeSinceLevelLoad => time;
         public static float fixedTime { get; internal set; }
-        public static float realtimeSinceStartup => unscaledTime;
         public static int frameCount { get; internal set; }
     }
 }

@@ -10,12 +10,6 @@ namespace UnityEngine
         private int m_X;
         private int m_Y;
 
-        public Vector2Int(int x, int y)
-        {
-            m_X = x;
-            m_Y = y;
-        }
-
         public int x
         {
             get => m_X;
@@ -27,10 +21,6 @@ namespace UnityEngine
             get => m_Y;
             set => m_Y = value;
         }
-
-        public static bool operator ==(Vector2Int a, Vector2Int b) => a.Equals(b);
-        public static bool operator !=(Vector2Int a, Vector2Int b) => !a.Equals(b);
-        public static implicit operator Vector2(Vector2Int v) => new(v.x, v.y);
 
         public bool Equals(Vector2Int other) => x == other.x && y == other.y;
         public override bool Equals(object other) => other is Vector2Int v && Equals(v);
@@ -44,13 +34,6 @@ namespace UnityEngine
         private int m_X;
         private int m_Y;
         private int m_Z;
-
-        public Vector3Int(int x, int y, int z)
-        {
-            m_X = x;
-            m_Y = y;
-            m_Z = z;
-        }
 
         public int x
         {
@@ -69,10 +52,6 @@ namespace UnityEngine
             get => m_Z;
             set => m_Z = value;
         }
-
-        public static bool operator ==(Vector3Int a, Vector3Int b) => a.Equals(b);
-        public static bool operator !=(Vector3Int a, Vector3Int b) => !a.Equals(b);
-        public static implicit operator Vector3(Vector3Int v) => new(v.x, v.y, v.z);
 
         public bool Equals(Vector3Int other) => x == other.x && y == other.y && z == other.z;
         public override bool Equals(object other) => other is Vector3Int v && Equals(v);

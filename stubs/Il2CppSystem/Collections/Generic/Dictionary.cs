@@ -33,8 +33,6 @@ namespace Il2CppSystem.Collections.Generic
             set => Entries[key] = value;
         }
 
-        public KeyCollection Keys => new(this);
-
         public ValueCollection Values => new(this);
 
         public void Add(TKey key, TValue value) => Entries.Add(key, value);
@@ -58,31 +56,6 @@ namespace Il2CppSystem.Collections.Generic
 
         internal sealed class Table : System.Collections.Generic.Dictionary<TKey, TValue>
         {
-        }
-
-        public sealed class KeyCollection : Object, System.Collections.Generic.IEnumerable<TKey>
-        {
-            static KeyCollection()
-            {
-                Il2CppClassPointerStore<KeyCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "KeyCollection");
-            }
-
-            public KeyCollection(IntPtr pointer) : base(pointer)
-            {
-            }
-
-            internal KeyCollection(Dictionary<TKey, TValue> owner) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr))
-            {
-                Il2CppHost.State<ManagedState<Dictionary<TKey, TValue>>>(Pointer).Value = owner;
-            }
-
-            private Table Entries => Il2CppHost.State<ManagedState<Dictionary<TKey, TValue>>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Value?.Entries ?? new Table();
-
-            public IEnumerator<TKey> GetEnumerator() => new(Entries.Keys.ToList().GetEnumerator());
-
-            System.Collections.Generic.IEnumerator<TKey> System.Collections.Generic.IEnumerable<TKey>.GetEnumerator() => Entries.Keys.ToList().GetEnumerator();
-
-            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Entries.Keys.ToList().GetEnumerator();
         }
 
         public sealed class ValueCollection : Object, System.Collections.Generic.IEnumerable<TValue>

@@ -22,18 +22,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private System.Collections.Generic.HashSet<T> Items => Il2CppHost.State<System.Collections.Generic.HashSet<T>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 
-        public int Count => Items.Count;
-
-        public bool Add(T item) => Items.Add(item);
-
-        public bool Remove(T item) => Items.Remove(item);
-
-        public void Clear() => Items.Clear();
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public IEnumerator<T> GetEnumerator() => new(Items.ToList().GetEnumerator());
-
         System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.ToList().GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.ToList().GetEnumerator();

@@ -1,5 +1,5 @@
 // Stand-in for Il2CppSystem.Collections.Generic.ICollection<T> and IList<T>: the collection
-// interfaces as proxies; over a stand-in collection they reach its items.
+// interfaces as proxies.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,12 +15,6 @@ namespace Il2CppSystem.Collections.Generic
         public ICollection(IntPtr pointer) : base(pointer)
         {
         }
-
-        private System.Collections.Generic.ICollection<T> Items =>
-            Il2CppHost.PeekState(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) as System.Collections.Generic.ICollection<T> ?? Array.Empty<T>();
-
-        public int Count => Items.Count;
-
     }
 
     public class IList<T> : ICollection<T>
@@ -33,15 +27,5 @@ namespace Il2CppSystem.Collections.Generic
         public IList(IntPtr pointer) : base(pointer)
         {
         }
-
-        private System.Collections.Generic.IList<T> Items =>
-            Il2CppHost.PeekState(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) as System.Collections.Generic.IList<T> ?? Array.Empty<T>();
-
-        public T this[int index]
-        {
-            get => Items[index];
-            set => Items[index] = value;
-        }
-
     }
 }

@@ -28,13 +28,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public T Dequeue() => Items.Dequeue();
 
-        public T Peek() => Items.Peek();
-
         public void Clear() => Items.Clear();
-
-        public bool Contains(T item) => Items.Contains(item);
-
-        public IEnumerator<T> GetEnumerator() => new(Items.ToList().GetEnumerator());
 
         System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.ToList().GetEnumerator();
 

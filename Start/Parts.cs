@@ -80,7 +80,7 @@ internal static class Parts
         Show("034", Il2CppHost.CallsOf("DOTweenAnimationExtensions", "IsSameOrSubclassOf").Count() + Il2CppHost.CallsOf("DOTweenProShortcuts", "DOSpiral").Count());
         Part029();
         var sum = new Zaltania.UltimateMathLibrary.VectorN(1, 2, 3) + new Zaltania.UltimateMathLibrary.VectorN(4, 5, 6);
-        Show("035", $"sum {sum}, dot {Zaltania.UltimateMathLibrary.VectorN.Dot(sum, new Zaltania.UltimateMathLibrary.VectorN(1, 1, 1))}, random {Zaltania.UltimateMathLibrary.UMLRandom.Range(0f, 1f)}");
+        Show("035", $"sum {sum}, dot {Zaltania.UltimateMathLibrary.VectorN.Dot(sum, new Zaltania.UltimateMathLibrary.VectorN(1, 1, 1))}");
     }
 
     /// <summary>Part 029, area by area (area E, the audio and game managers, runs in the start-up itself).</summary>

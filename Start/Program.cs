@@ -14,7 +14,6 @@ var logics = new List<IntPtr>();
 // The native procedure manager keeps the registered logics and drives them; the host does it here.
 Il2CppHost.On("ProcedureManager", "RegionLogic", call => { logics.Add(call.Args[0]); return IntPtr.Zero; });
 Il2CppHost.On("ProcedureManager", "StartGameInitAllLogic", _ => ForEachLogic("Init", "StartGame"));
-Il2CppHost.On("ProcedureManager", "OnLoadNewScene", _ => ForEachLogic("OnLoadNewScene"));
 Il2CppHost.On("ProcedureManager", "CloseAllLogic", _ => ForEachLogic("Close"));
 
 // The game's behaviours reach their game object and transform through the native getters, and the

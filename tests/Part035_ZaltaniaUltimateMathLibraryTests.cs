@@ -1,5 +1,3 @@
-using System.Linq;
-using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 using Zaltania.UltimateMathLibrary;
@@ -24,15 +22,5 @@ public class Part035_ZaltaniaUltimateMathLibraryTests
     {
         Assert.Equal(new Color(0f, 1f, 1f, 1f), UMLColors.aqua);
         Assert.Equal(Color.cornflowerBlue, UMLColors.cornflower);
-    }
-
-    [Fact]
-    public void RandomRangeReachesHostWithItsRange()
-    {
-        UMLRandom.Range(-2.5f, 7f);
-
-        var call = Il2CppHost.CallsOf("UMLRandom", "Range").Last();
-        Assert.Equal(-2.5f, System.BitConverter.Int32BitsToSingle((int)call.Args[0]));
-        Assert.Equal(7f, System.BitConverter.Int32BitsToSingle((int)call.Args[1]));
     }
 }

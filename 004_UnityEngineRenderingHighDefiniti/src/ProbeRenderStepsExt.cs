@@ -20,11 +20,6 @@ public static class ProbeRenderStepsExt
 
 	private static readonly IntPtr NativeMethodInfoPtr_LowestSetBit_Public_Static_ProbeRenderSteps_ProbeRenderSteps_0;
 
-	public static bool IsNone(this ProbeRenderSteps steps)
-	{
-		return steps == ProbeRenderSteps.None;
-	}
-
 	public static bool HasCubeFace(this ProbeRenderSteps steps, CubemapFace face)
 	{
 		return (steps & FromCubeFace(face)) != ProbeRenderSteps.None;

@@ -153,22 +153,22 @@ public sealed class NavMeshData : Object
 	{
 		Il2CppClassPointerStore<NavMeshData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AIModule.dll", "UnityEngine.AI", "NavMeshData");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663457);
-		NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663458);
-		NativeMethodInfoPtr_Internal_Create_Private_Static_Void_NavMeshData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663459);
-		NativeMethodInfoPtr_get_sourceBounds_Public_get_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663460);
-		NativeMethodInfoPtr_get_position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663461);
-		NativeMethodInfoPtr_set_position_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663462);
-		NativeMethodInfoPtr_get_rotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663463);
-		NativeMethodInfoPtr_set_rotation_Public_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663464);
-		NativeMethodInfoPtr_get_hasHeightMeshData_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663465);
-		NativeMethodInfoPtr_get_buildSettings_Internal_get_NavMeshBuildSettings_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663466);
-		NativeMethodInfoPtr_get_sourceBounds_Injected_Private_Void_byref_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663467);
-		NativeMethodInfoPtr_get_position_Injected_Private_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663468);
-		NativeMethodInfoPtr_set_position_Injected_Private_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663469);
-		NativeMethodInfoPtr_get_rotation_Injected_Private_Void_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663470);
-		NativeMethodInfoPtr_set_rotation_Injected_Private_Void_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663471);
-		NativeMethodInfoPtr_get_buildSettings_Injected_Private_Void_byref_NavMeshBuildSettings_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663472);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663457u);
+		NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663458u);
+		NativeMethodInfoPtr_Internal_Create_Private_Static_Void_NavMeshData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663459u);
+		NativeMethodInfoPtr_get_sourceBounds_Public_get_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663460u);
+		NativeMethodInfoPtr_get_position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663461u);
+		NativeMethodInfoPtr_set_position_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663462u);
+		NativeMethodInfoPtr_get_rotation_Public_get_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663463u);
+		NativeMethodInfoPtr_set_rotation_Public_set_Void_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663464u);
+		NativeMethodInfoPtr_get_hasHeightMeshData_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663465u);
+		NativeMethodInfoPtr_get_buildSettings_Internal_get_NavMeshBuildSettings_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663466u);
+		NativeMethodInfoPtr_get_sourceBounds_Injected_Private_Void_byref_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663467u);
+		NativeMethodInfoPtr_get_position_Injected_Private_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663468u);
+		NativeMethodInfoPtr_set_position_Injected_Private_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663469u);
+		NativeMethodInfoPtr_get_rotation_Injected_Private_Void_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663470u);
+		NativeMethodInfoPtr_set_rotation_Injected_Private_Void_byref_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663471u);
+		NativeMethodInfoPtr_get_buildSettings_Injected_Private_Void_byref_NavMeshBuildSettings_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshData>.NativeClassPtr, 100663472u);
 	}
 
 	/// <summary>

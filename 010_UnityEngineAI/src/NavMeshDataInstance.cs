@@ -58,10 +58,10 @@ public partial struct NavMeshDataInstance
 		// The backing field name must match the native metadata exactly, or the lookup yields no
 		// field.
 		NativeFieldInfoPtr__id_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, "<id>k__BackingField");
-		NativeMethodInfoPtr_get_valid_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663473);
-		NativeMethodInfoPtr_get_id_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663474);
-		NativeMethodInfoPtr_set_id_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663475);
-		NativeMethodInfoPtr_Remove_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663476);
-		NativeMethodInfoPtr_set_owner_Public_set_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663477);
+		NativeMethodInfoPtr_get_valid_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663473u);
+		NativeMethodInfoPtr_get_id_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663474u);
+		NativeMethodInfoPtr_set_id_Internal_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663475u);
+		NativeMethodInfoPtr_Remove_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663476u);
+		NativeMethodInfoPtr_set_owner_Public_set_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshDataInstance>.NativeClassPtr, 100663477u);
 	}
 }

@@ -120,6 +120,6 @@ public struct NavMeshHit
 		NativeFieldInfoPtr_m_Distance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NavMeshHit>.NativeClassPtr, "m_Distance");
 		NativeFieldInfoPtr_m_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NavMeshHit>.NativeClassPtr, "m_Mask");
 		NativeFieldInfoPtr_m_Hit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NavMeshHit>.NativeClassPtr, "m_Hit");
-		NativeMethodInfoPtr_get_position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshHit>.NativeClassPtr, 100663456);
+		NativeMethodInfoPtr_get_position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NavMeshHit>.NativeClassPtr, 100663456u);
 	}
 }

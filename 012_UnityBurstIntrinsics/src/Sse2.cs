@@ -220,7 +220,6 @@ namespace Unity.Burst.Intrinsics
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<Sse2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<X86>.NativeClassPtr, "Sse2");
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Sse2>.NativeClassPtr);
                 NativeMethodInfoPtr_get_IsSse2Supported_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Sse2>.NativeClassPtr, false, "get_IsSse2Supported", "System.Boolean");
-                NativeMethodInfoPtr_add_epi32_Public_Static_v128_v128_v128_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Sse2>.NativeClassPtr, false, "add_epi32", "Unity.Burst.Intrinsics.v128", "Unity.Burst.Intrinsics.v128", "Unity.Burst.Intrinsics.v128");
                 NativeMethodInfoPtr_setzero_si128_Public_Static_v128_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Sse2>.NativeClassPtr, false, "setzero_si128", "Unity.Burst.Intrinsics.v128");
             }
 
@@ -287,22 +286,6 @@ namespace Unity.Burst.Intrinsics
                 // The native call hands back a boxed v128, and this reads the 16 bytes out of the
                 // box into a managed copy. The exception check above must stay before this line,
                 // because a failed call leaves nothing valid to unbox.
-                return *(v128*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
-            }
-
-            /// <summary>
-            /// Adds the four 32-bit lanes of a and b in the native code and reads the boxed sum back.
-            /// </summary>
-            [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-            public static unsafe v128 add_epi32(v128 a, v128 b)
-            {
-                nint exception = default;
-                // Value arguments travel by address, one slot per parameter in declaration order.
-                nint* args = stackalloc nint[2];
-                args[0] = (nint)(&a);
-                args[1] = (nint)(&b);
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_epi32_Public_Static_v128_v128_v128_0, (nint)0, (void**)args, out exception);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(v128*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }

@@ -61,7 +61,7 @@ public class AdvancedHierarchyIconAttribute : Il2CppSystem.Attribute
         NativeFieldInfoPtr_icon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedHierarchyIconAttribute>.NativeClassPtr, "icon");
         // Token 100663299 has to name the single-string constructor; a mismatch makes the invoke
         // use the wrong signature.
-        NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedHierarchyIconAttribute>.NativeClassPtr, 100663299);
+        NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedHierarchyIconAttribute>.NativeClassPtr, 100663299u);
     }
 
     public AdvancedHierarchyIconAttribute(IntPtr pointer)

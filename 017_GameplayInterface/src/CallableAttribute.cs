@@ -79,7 +79,7 @@ public class CallableAttribute : Il2CppSystem.Attribute
         NativeFieldInfoPtr_category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, "category");
         NativeFieldInfoPtr_iconPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, "iconPath");
         // Token 100663300 is for the two-string constructor.
-        NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, 100663300);
+        NativeMethodInfoPtr__ctor_Public_Void_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableAttribute>.NativeClassPtr, 100663300u);
     }
 
     public CallableAttribute(IntPtr pointer)

@@ -31,7 +31,7 @@ public class CallableNameAttribute : PropertyAttribute
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CallableNameAttribute>.NativeClassPtr);
         // Token 100663301 picks this class's constructor; the neighbouring attributes use the next
         // tokens in sequence.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableNameAttribute>.NativeClassPtr, 100663301);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CallableNameAttribute>.NativeClassPtr, 100663301u);
     }
 
     public CallableNameAttribute(IntPtr pointer)

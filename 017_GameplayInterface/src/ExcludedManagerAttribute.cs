@@ -30,7 +30,7 @@ public class ExcludedManagerAttribute : PropertyAttribute
         Il2CppClassPointerStore<ExcludedManagerAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameplayInterface.dll", "GameplayInterface", "ExcludedManagerAttribute");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExcludedManagerAttribute>.NativeClassPtr);
         // Token 100663302 must resolve against this class, not a sibling attribute.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExcludedManagerAttribute>.NativeClassPtr, 100663302);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExcludedManagerAttribute>.NativeClassPtr, 100663302u);
     }
 
     public ExcludedManagerAttribute(IntPtr pointer)

@@ -46,7 +46,7 @@ public class Folder : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Folder>.NativeClassPtr);
 		NativeFieldInfoPtr_Color = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Folder>.NativeClassPtr, "Color");
 		// The constructor is looked up by metadata token, not by name.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Folder>.NativeClassPtr, 100663321);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Folder>.NativeClassPtr, 100663321u);
 	}
 
 	public Folder(IntPtr pointer)

@@ -29,7 +29,7 @@ public class GameplayInterfaceBehaviour : MonoBehaviour
 		// read it.
 		Il2CppClassPointerStore<GameplayInterfaceBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameplayInterface.dll", "GameplayInterface", "GameplayInterfaceBehaviour");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameplayInterfaceBehaviour>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayInterfaceBehaviour>.NativeClassPtr, 100663322);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayInterfaceBehaviour>.NativeClassPtr, 100663322u);
 	}
 
 	/// <summary>

@@ -30,7 +30,7 @@ public class NoLabelAttribute : PropertyAttribute
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NoLabelAttribute>.NativeClassPtr);
         // Token 100663303 is the constructor for this class; lookup depends on the class pointer
         // set just above.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoLabelAttribute>.NativeClassPtr, 100663303);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoLabelAttribute>.NativeClassPtr, 100663303u);
     }
 
     public NoLabelAttribute(IntPtr pointer)

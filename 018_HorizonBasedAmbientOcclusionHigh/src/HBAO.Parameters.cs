@@ -94,13 +94,6 @@ public partial class HBAO : CustomPostProcessVolumeComponent
             : base(pointer)
         {
         }
-
-        public PresetParameter(Preset value, bool overrideState = false)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PresetParameter>.NativeClassPtr))
-        {
-            this.value = value;
-            this.overrideState = overrideState;
-        }
     }
 
     public sealed class QualityParameter : VolumeParameter<Quality>
@@ -136,13 +129,6 @@ public partial class HBAO : CustomPostProcessVolumeComponent
             : base(pointer)
         {
         }
-
-        public ResolutionParameter(Resolution value, bool overrideState = false)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResolutionParameter>.NativeClassPtr))
-        {
-            this.value = value;
-            this.overrideState = overrideState;
-        }
     }
 
     public sealed class NoiseTypeParameter : VolumeParameter<NoiseType>
@@ -156,13 +142,6 @@ public partial class HBAO : CustomPostProcessVolumeComponent
         public NoiseTypeParameter(IntPtr pointer)
             : base(pointer)
         {
-        }
-
-        public NoiseTypeParameter(NoiseType value, bool overrideState = false)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoiseTypeParameter>.NativeClassPtr))
-        {
-            this.value = value;
-            this.overrideState = overrideState;
         }
     }
 
@@ -178,13 +157,6 @@ public partial class HBAO : CustomPostProcessVolumeComponent
             : base(pointer)
         {
         }
-
-        public DebugModeParameter(DebugMode value, bool overrideState = false)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugModeParameter>.NativeClassPtr))
-        {
-            this.value = value;
-            this.overrideState = overrideState;
-        }
     }
 
     public sealed class PerPixelNormalsParameter : VolumeParameter<PerPixelNormals>
@@ -199,13 +171,6 @@ public partial class HBAO : CustomPostProcessVolumeComponent
             : base(pointer)
         {
         }
-
-        public PerPixelNormalsParameter(PerPixelNormals value, bool overrideState = false)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PerPixelNormalsParameter>.NativeClassPtr))
-        {
-            this.value = value;
-            this.overrideState = overrideState;
-        }
     }
 
     public sealed class VarianceClippingParameter : VolumeParameter<VarianceClipping>
@@ -219,13 +184,6 @@ public partial class HBAO : CustomPostProcessVolumeComponent
         public VarianceClippingParameter(IntPtr pointer)
             : base(pointer)
         {
-        }
-
-        public VarianceClippingParameter(VarianceClipping value, bool overrideState = false)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VarianceClippingParameter>.NativeClassPtr))
-        {
-            this.value = value;
-            this.overrideState = overrideState;
         }
     }
 

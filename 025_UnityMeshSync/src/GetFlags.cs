@@ -65,15 +65,15 @@ public struct GetFlags
         NativeFieldInfoPtr_UV_START_BIT_POS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, "UV_START_BIT_POS");
         // These getters are located by metadata token, one per method. The tokens belong to the
         // loaded Unity.MeshSync.dll metadata and hold only for that build.
-        NativeMethodInfoPtr_get_getTransform_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664361);
-        NativeMethodInfoPtr_get_getPoints_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664362);
-        NativeMethodInfoPtr_get_getNormals_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664363);
-        NativeMethodInfoPtr_get_getTangents_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664364);
-        NativeMethodInfoPtr_get_getColors_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664365);
-        NativeMethodInfoPtr_get_getIndices_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664366);
-        NativeMethodInfoPtr_get_getMaterialIDs_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664367);
-        NativeMethodInfoPtr_get_getBones_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664368);
-        NativeMethodInfoPtr_get_getBlendShapes_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664369);
-        NativeMethodInfoPtr_GetUV_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664370);
+        NativeMethodInfoPtr_get_getTransform_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664361u);
+        NativeMethodInfoPtr_get_getPoints_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664362u);
+        NativeMethodInfoPtr_get_getNormals_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664363u);
+        NativeMethodInfoPtr_get_getTangents_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664364u);
+        NativeMethodInfoPtr_get_getColors_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664365u);
+        NativeMethodInfoPtr_get_getIndices_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664366u);
+        NativeMethodInfoPtr_get_getMaterialIDs_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664367u);
+        NativeMethodInfoPtr_get_getBones_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664368u);
+        NativeMethodInfoPtr_get_getBlendShapes_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664369u);
+        NativeMethodInfoPtr_GetUV_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetFlags>.NativeClassPtr, 100664370u);
     }
 }

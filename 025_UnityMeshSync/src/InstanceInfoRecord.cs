@@ -43,7 +43,7 @@ public class InstanceInfoRecord : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InstanceInfoRecord>.NativeClassPtr);
         NativeFieldInfoPtr_go = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InstanceInfoRecord>.NativeClassPtr, "go");
         NativeFieldInfoPtr_renderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InstanceInfoRecord>.NativeClassPtr, "renderer");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstanceInfoRecord>.NativeClassPtr, 100664358);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstanceInfoRecord>.NativeClassPtr, 100664358u);
     }
 
     /// <summary>

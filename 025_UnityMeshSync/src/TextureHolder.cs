@@ -47,7 +47,7 @@ public class TextureHolder : Il2CppSystem.Object
         NativeFieldInfoPtr_texture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextureHolder>.NativeClassPtr, "texture");
         // The constructor is found by metadata token, which holds only for the loaded
         // Unity.MeshSync.dll metadata.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureHolder>.NativeClassPtr, 100664360);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextureHolder>.NativeClassPtr, 100664360u);
     }
 
     public TextureHolder(IntPtr pointer)

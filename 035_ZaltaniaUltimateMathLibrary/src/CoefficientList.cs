@@ -60,12 +60,12 @@ namespace Zaltania.UltimateMathLibrary
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr);
 			// The six tokens run in sequence and must stay aligned with the native method order; a
 			// mismatch binds the wrong method.
-			NativeMethodInfoPtr__ctor_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663299);
-			NativeMethodInfoPtr__ctor_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663300);
-			NativeMethodInfoPtr__ctor_Internal_Void_IDictionary_2_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663301);
-			NativeMethodInfoPtr_get_Item_Internal_get_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663302);
-			NativeMethodInfoPtr_set_Item_Internal_set_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663303);
-			NativeMethodInfoPtr_Add_Internal_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663304);
+			NativeMethodInfoPtr__ctor_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663299u);
+			NativeMethodInfoPtr__ctor_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663300u);
+			NativeMethodInfoPtr__ctor_Internal_Void_IDictionary_2_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663301u);
+			NativeMethodInfoPtr_get_Item_Internal_get_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663302u);
+			NativeMethodInfoPtr_set_Item_Internal_set_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663303u);
+			NativeMethodInfoPtr_Add_Internal_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoefficientList>.NativeClassPtr, 100663304u);
 		}
 
 		public CoefficientList(IntPtr pointer)

@@ -58,9 +58,9 @@ public class CurveExplorer3D : CurveExplorer<Vector3>
     {
         Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UltimateMathLibrary.dll", "Zaltania.UltimateMathLibrary", "CurveExplorer3D");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr);
-        NativeMethodInfoPtr_Transform_Protected_Virtual_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr, 100663428);
-        NativeMethodInfoPtr_ClearCurve_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr, 100663429);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr, 100663430);
+        NativeMethodInfoPtr_Transform_Protected_Virtual_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr, 100663428u);
+        NativeMethodInfoPtr_ClearCurve_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr, 100663429u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveExplorer3D>.NativeClassPtr, 100663430u);
     }
 
     /// <summary>

@@ -41,13 +41,13 @@ public abstract class CurveUtil : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<CurveUtil>.NativeClassPtr = IL2CPP.GetIl2CppClass("UltimateMathLibrary.dll", "Zaltania.UltimateMathLibrary", "CurveUtil");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr);
-        NativeMethodInfoPtr_SampleCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663431);
-        NativeMethodInfoPtr_GetDerivativeCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663432);
-        NativeMethodInfoPtr_GetSecondDerivativeCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663433);
-        NativeMethodInfoPtr_GetThirdDerivativeCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663434);
-        NativeMethodInfoPtr_SampleQuadratic_Internal_Static_V_Single_ValueTuple_3_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663435);
-        NativeMethodInfoPtr_GetDerivativeQuadratic_Internal_Static_V_Single_ValueTuple_3_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663436);
-        NativeMethodInfoPtr_GetSecondDerivativeQuadratic_Internal_Static_V_Single_ValueTuple_3_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663437);
+        NativeMethodInfoPtr_SampleCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663431u);
+        NativeMethodInfoPtr_GetDerivativeCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663432u);
+        NativeMethodInfoPtr_GetSecondDerivativeCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663433u);
+        NativeMethodInfoPtr_GetThirdDerivativeCubic_Internal_Static_V_Single_ValueTuple_4_V_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663434u);
+        NativeMethodInfoPtr_SampleQuadratic_Internal_Static_V_Single_ValueTuple_3_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663435u);
+        NativeMethodInfoPtr_GetDerivativeQuadratic_Internal_Static_V_Single_ValueTuple_3_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663436u);
+        NativeMethodInfoPtr_GetSecondDerivativeQuadratic_Internal_Static_V_Single_ValueTuple_3_V_V_V_IVectorSpace_1_V_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CurveUtil>.NativeClassPtr, 100663437u);
     }
 
     public CurveUtil(nint pointer)

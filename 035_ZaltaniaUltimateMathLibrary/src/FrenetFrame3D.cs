@@ -53,7 +53,7 @@ public struct FrenetFrame3D
         NativeFieldInfoPtr_tangent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, "tangent");
         NativeFieldInfoPtr_normal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, "normal");
         NativeFieldInfoPtr_binormal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, "binormal");
-        NativeMethodInfoPtr__ctor_Public_Void_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, 100663447);
-        NativeMethodInfoPtr_get_isValid_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, 100663448);
+        NativeMethodInfoPtr__ctor_Public_Void_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, 100663447u);
+        NativeMethodInfoPtr_get_isValid_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FrenetFrame3D>.NativeClassPtr, 100663448u);
     }
 }

@@ -107,20 +107,6 @@ namespace Zaltania.UltimateMathLibrary
             }
         }
 
-        /// <summary>
-        /// A float from the native generator between min and max.
-        /// </summary>
-        [CallerCount(0)]
-        public static unsafe float Range(float min, float max)
-        {
-            IntPtr exc = default(IntPtr);
-            // Two slots, each the address of a float argument, min first.
-            void** ptr = stackalloc void*[2] { &min, &max };
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Range_Public_Static_Single_Single_Single_0, IntPtr.Zero, ptr, out exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-
         public static unsafe float sign
         {
             [CallerCount(0)]

@@ -33,22 +33,6 @@ namespace LevelEdit
 	}
 
 	/// <summary>
-	/// Managed wrapper for the native elevator car; binds its class and carries the native object.
-	/// </summary>
-	public class Elevator_Car : CustomMonoBehaviour
-	{
-		static Elevator_Car()
-		{
-			Il2CppClassPointerStore<Elevator_Car>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "LevelEdit", "Elevator_Car");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Elevator_Car>.NativeClassPtr);
-		}
-
-		public Elevator_Car(IntPtr pointer) : base(pointer)
-		{
-		}
-	}
-
-	/// <summary>
 	/// Managed wrapper for the native elevator button the special elevator keeps as its reset
 	/// button; binds its class and carries the native object.
 	/// </summary>

@@ -19,7 +19,6 @@ public sealed unsafe class Il2CppCall
     public IntPtr Method { get; internal set; }
     public string ClassName { get; internal set; }
     public string MethodName { get; internal set; }
-    public int Token { get; internal set; }
     public IntPtr Instance { get; internal set; }
 
     /// <summary>Each argument: the object pointer for references, the first eight bytes for values.</summary>
@@ -55,7 +54,6 @@ public static unsafe class Il2CppHost
 
     internal sealed class FieldInfoNative
     {
-        public ClassInfo Owner;
         public string Name;
         public int Offset;
         public int Size;
@@ -118,12 +116,7 @@ public static unsafe class Il2CppHost
     }
 
     /// <summary>Boxes a value the way a native method hands one back.</summary>
-    public static IntPtr Box<T>(T value) where T : unmanaged
-    {
-        var box = NewObject(ClassOf(typeof(T)), HeaderSize + Math.Max(sizeof(T), 8));
-        *(T*)(box + HeaderSize) = value;
-        return box;
-    }
+    public static IntPtr Box<T>(T value) where T : unmanaged => BoxBoxed(value);
 
     /// <summary>The managed delegate a native delegate object stands for, if any.</summary>
     public static Delegate DelegateOf(IntPtr obj)
@@ -237,7 +230,7 @@ public static unsafe class Il2CppHost
             if (info.Fields.TryGetValue(name, out var existing))
                 return existing;
             var size = FieldSize(info, name);
-            var field = new FieldInfoNative { Owner = info, Name = name, Offset = info.FieldEnd, Size = size };
+            var field = new FieldInfoNative { Name = name, Offset = info.FieldEnd, Size = size };
             info.FieldEnd += Math.Max(size <= 0 ? DefaultSlot : (size + 7) & ~7, 8);
             field.StaticStorage = Alloc(Math.Max(size, DefaultSlot));
             field.Handle = Alloc(16);
@@ -638,7 +631,7 @@ public static unsafe class Il2CppHost
         ResolveName(info);
         var call = new Il2CppCall
         {
-            Method = method, ClassName = info.Owner.Name, MethodName = info.Name, Token = info.Token,
+            Method = method, ClassName = info.Owner.Name, MethodName = info.Name,
             Instance = obj, ArgPointers = args,
         };
         if (args != null && info.ArgCount > 0)

@@ -33,14 +33,11 @@ namespace Il2CppSystem.Collections
         object System.Collections.IEnumerator.Current => Current;
     }
 
-    public unsafe class IEnumerable : Object
+    public class IEnumerable : Object
     {
-        private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator;
-
         static IEnumerable()
         {
             Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerable");
-            NativeMethodInfoPtr_GetEnumerator = Forward.Method<IEnumerable>("GetEnumerator");
         }
 
         public IEnumerable(IntPtr pointer) : base(pointer)

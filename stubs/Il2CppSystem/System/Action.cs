@@ -19,11 +19,7 @@ namespace Il2CppSystem
         {
         }
 
-        public virtual unsafe void Invoke()
-        {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
+        public virtual unsafe void Invoke() => Forward.Call(NativeMethodInfoPtr_Invoke, this);
 
         public static implicit operator Action(System.Action del) => DelegateSupport.ConvertDelegate<Action>(del);
 
@@ -34,12 +30,9 @@ namespace Il2CppSystem
 
     public class Action<T> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Action()
         {
             Il2CppClassPointerStore<Action<T>>.NativeClassPtr = GenericClass.Of("System", "Action`1", Il2CppClassPointerStore<T>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T>>.NativeClassPtr, false, "Invoke", "System.Void", "T");
         }
 
         public Action(IntPtr pointer) : base(pointer)
@@ -51,12 +44,9 @@ namespace Il2CppSystem
 
     public class Action<T1, T2> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Action()
         {
             Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr = GenericClass.Of("System", "Action`2", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2");
         }
 
         public Action(IntPtr pointer) : base(pointer)
@@ -66,12 +56,9 @@ namespace Il2CppSystem
 
     public class Action<T1, T2, T3> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Action()
         {
             Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr = GenericClass.Of("System", "Action`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2", "T3");
         }
 
         public Action(IntPtr pointer) : base(pointer)
@@ -81,12 +68,9 @@ namespace Il2CppSystem
 
     public class Action<T1, T2, T3, T4> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Action()
         {
             Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr = GenericClass.Of("System", "Action`4", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T1, T2, T3, T4>>.NativeClassPtr, false, "Invoke", "System.Void", "T1", "T2", "T3", "T4");
         }
 
         public Action(IntPtr pointer) : base(pointer)

@@ -6,12 +6,9 @@ namespace Il2CppSystem
 {
     public class AsyncCallback : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static AsyncCallback()
         {
             Il2CppClassPointerStore<AsyncCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "AsyncCallback");
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncCallback>.NativeClassPtr, false, "Invoke", "System.Void", "IAsyncResult");
         }
 
         public AsyncCallback(IntPtr pointer) : base(pointer)

@@ -14,9 +14,5 @@ namespace Il2CppSystem
         public Attribute(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Attribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Attribute>.NativeClassPtr))
-        {
-        }
     }
 }

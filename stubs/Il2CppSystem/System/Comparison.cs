@@ -6,12 +6,9 @@ namespace Il2CppSystem
 {
     public class Comparison<T> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Comparison()
         {
             Il2CppClassPointerStore<Comparison<T>>.NativeClassPtr = GenericClass.Of("System", "Comparison`1", Il2CppClassPointerStore<T>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Comparison<T>>.NativeClassPtr, false, "Invoke", "int", "T", "T");
         }
 
         public Comparison(IntPtr pointer) : base(pointer)

@@ -14,9 +14,5 @@ namespace Il2CppSystem
         public EventArgs(IntPtr pointer) : base(pointer)
         {
         }
-
-        public EventArgs() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventArgs>.NativeClassPtr))
-        {
-        }
     }
 }

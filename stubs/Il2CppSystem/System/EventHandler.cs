@@ -6,12 +6,9 @@ namespace Il2CppSystem
 {
     public class EventHandler : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static EventHandler()
         {
             Il2CppClassPointerStore<EventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventHandler");
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventHandler>.NativeClassPtr, false, "Invoke", "System.Void", "Object", "EventArgs");
         }
 
         public EventHandler(IntPtr pointer) : base(pointer)

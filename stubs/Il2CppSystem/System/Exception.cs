@@ -15,10 +15,6 @@ namespace Il2CppSystem
         {
         }
 
-        public Exception() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Exception>.NativeClassPtr))
-        {
-        }
-
         public virtual string Message => Il2CppHost.ExceptionOf(Pointer)?.Message ?? GetType().Name;
 
         public override string ToString() => Message;

@@ -7,12 +7,9 @@ namespace Il2CppSystem
 {
     public class Func<TResult> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Func()
         {
             Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`1", Il2CppClassPointerStore<TResult>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, false, "Invoke", "TResult");
         }
 
         public Func(IntPtr pointer) : base(pointer)
@@ -22,12 +19,9 @@ namespace Il2CppSystem
 
     public class Func<T, TResult> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Func()
         {
             Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`2", Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr, false, "Invoke", "TResult", "T");
         }
 
         public Func(IntPtr pointer) : base(pointer)
@@ -37,12 +31,9 @@ namespace Il2CppSystem
 
     public class Func<T1, T2, TResult> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Func()
         {
             Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`3", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr, false, "Invoke", "TResult", "T1", "T2");
         }
 
         public Func(IntPtr pointer) : base(pointer)
@@ -52,12 +43,9 @@ namespace Il2CppSystem
 
     public class Func<T1, T2, T3, TResult> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Func()
         {
             Il2CppClassPointerStore<Func<T1, T2, T3, TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`4", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<T1, T2, T3, TResult>>.NativeClassPtr, false, "Invoke", "TResult", "T1", "T2", "T3");
         }
 
         public Func(IntPtr pointer) : base(pointer)
@@ -67,12 +55,9 @@ namespace Il2CppSystem
 
     public class Func<T1, T2, T3, T4, TResult> : MulticastDelegate
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static Func()
         {
             Il2CppClassPointerStore<Func<T1, T2, T3, T4, TResult>>.NativeClassPtr = GenericClass.Of("System", "Func`5", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<T1, T2, T3, T4, TResult>>.NativeClassPtr, false, "Invoke", "TResult", "T1", "T2", "T3", "T4");
         }
 
         public Func(IntPtr pointer) : base(pointer)

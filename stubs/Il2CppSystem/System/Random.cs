@@ -14,9 +14,5 @@ namespace Il2CppSystem
         public Random(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Random() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Random>.NativeClassPtr))
-        {
-        }
     }
 }

@@ -14,9 +14,5 @@ namespace Il2CppSystem.Text
         public StringBuilder(IntPtr pointer) : base(pointer)
         {
         }
-
-        public StringBuilder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringBuilder>.NativeClassPtr))
-        {
-        }
     }
 }

@@ -26,17 +26,12 @@ namespace BehaviorDesigner.Runtime
         }
 
         private readonly Dictionary<string, SharedVariable> _variables = new();
-        private readonly List<Task> _running = new();
         private bool _enabledBehavior;
         private bool _startPending;
         private int _tick;
 
         /// <summary>The tree's root task.</summary>
         public Task RootTask { get; set; }
-
-        public bool StartWhenEnabled { get; set; } = true;
-
-        public bool RestartWhenComplete { get; set; }
 
         /// <summary>Inactive while the tree runs or before it started; then the status the root ended with.</summary>
         public TaskStatus ExecutionStatus { get; private set; }
@@ -79,7 +74,7 @@ namespace BehaviorDesigner.Runtime
             _enabledBehavior = true;
         }
 
-        private void Start() => _startPending = StartWhenEnabled;
+        private void Start() => _startPending = true;
 
         private void Update()
         {
@@ -98,8 +93,7 @@ namespace BehaviorDesigner.Runtime
             ExecutionStatus = status;
             foreach (var task in Tasks(RootTask))
                 task.OnBehaviorComplete();
-            if (!RestartWhenComplete)
-                _enabledBehavior = false;
+            _enabledBehavior = false;
         }
 
         /// <summary>Runs one task for this tick: OnStart when it begins, then its update (or its children), OnEnd when done.</summary>
@@ -109,7 +103,6 @@ namespace BehaviorDesigner.Runtime
             if (!task.IsRunning)
             {
                 task.IsRunning = true;
-                _running.Add(task);
                 if (task is ParentTask begun)
                 {
                     begun.ChildIndex = 0;
@@ -161,7 +154,6 @@ namespace BehaviorDesigner.Runtime
         private void End(Task task)
         {
             task.IsRunning = false;
-            _running.Remove(task);
             task.OnEnd();
         }
 

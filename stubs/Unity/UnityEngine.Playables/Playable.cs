@@ -9,33 +9,27 @@ namespace UnityEngine.Playables
     [StructLayout(LayoutKind.Sequential)]
     public struct PlayableHandle : IEquatable<PlayableHandle>
     {
-        /// <summary>What the host keeps of a playable: its graph and behaviour.</summary>
-        internal sealed class Node
-        {
-            public PlayableGraph Graph;
-            public object Behaviour;
-        }
-
-        private static readonly Dictionary<IntPtr, Node> Nodes = new();
+        /// <summary>What the host keeps of a playable: its behaviour.</summary>
+        private static readonly Dictionary<IntPtr, object> Behaviours = new();
         private static long _next;
 
         internal IntPtr m_Handle;
         internal uint m_Version;
 
-        internal static PlayableHandle Create(PlayableGraph graph, object behaviour)
+        internal static PlayableHandle Create(object behaviour)
         {
             var handle = new PlayableHandle { m_Handle = (IntPtr)(++_next), m_Version = 1 };
-            lock (Nodes)
-                Nodes[handle.m_Handle] = new Node { Graph = graph, Behaviour = behaviour };
+            lock (Behaviours)
+                Behaviours[handle.m_Handle] = behaviour;
             return handle;
         }
 
-        internal Node Data
+        internal object Behaviour
         {
             get
             {
-                lock (Nodes)
-                    return Nodes.TryGetValue(m_Handle, out var n) ? n : null;
+                lock (Behaviours)
+                    return Behaviours.TryGetValue(m_Handle, out var b) ? b : null;
             }
         }
 
@@ -71,12 +65,12 @@ namespace UnityEngine.Playables
     {
         internal PlayableHandle m_Handle;
 
-        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) => new() { m_Handle = PlayableHandle.Create(graph, new T()) };
+        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) => new() { m_Handle = PlayableHandle.Create(new T()) };
 
         public static ScriptPlayable<T> Create(PlayableGraph graph, T template, int inputCount = 0) =>
-            new() { m_Handle = PlayableHandle.Create(graph, template ?? new T()) };
+            new() { m_Handle = PlayableHandle.Create(template ?? new T()) };
 
-        public T GetBehaviour() => m_Handle.Data?.Behaviour as T;
+        public T GetBehaviour() => m_Handle.Behaviour as T;
 
         public static implicit operator Playable(ScriptPlayable<T> playable) => new(playable.m_Handle);
     }

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine.SceneManagement.Scene: a handle of a loaded scene; the stand-in has one.
-using System.Linq;
 using System.Runtime.InteropServices;
 
 namespace UnityEngine.SceneManagement
@@ -11,7 +10,7 @@ namespace UnityEngine.SceneManagement
 
         internal Scene(int handle) => m_Handle = handle;
 
-        public string name => m_Handle == 0 ? null : SceneManager.Names[m_Handle - 1];
+        public string name => m_Handle == 0 ? null : "Main";
 
         public override bool Equals(object other) => other is Scene s && s.m_Handle == m_Handle;
 

@@ -1,14 +1,9 @@
-// Stand-in for UnityEngine.SceneManagement.SceneManager: the stand-in runs one scene, named "Main";
-// loading another one only makes it the active scene (nothing is loaded from disk).
-using System.Collections.Generic;
-
+// Stand-in for UnityEngine.SceneManagement.SceneManager: the stand-in runs one scene, named "Main"
+// (nothing is loaded from disk).
 namespace UnityEngine.SceneManagement
 {
     public static class SceneManager
     {
-        internal static readonly List<string> Names = new() { "Main" };
-        private static int _active = 1;
-
-        public static Scene GetActiveScene() => new(_active);
+        public static Scene GetActiveScene() => new(1);
     }
 }

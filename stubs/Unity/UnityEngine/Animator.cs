@@ -20,20 +20,8 @@ namespace UnityEngine
         {
         }
 
-        private readonly Dictionary<int, object> _parameters = new();
+        private readonly Dictionary<string, object> _parameters = new();
 
-        public static int StringToHash(string name)
-        {
-            // The engine hashes state and parameter names to ints; any stable hash serves here.
-            unchecked
-            {
-                var h = (int)2166136261;
-                foreach (var c in name)
-                    h = (h ^ c) * 16777619;
-                return h;
-            }
-        }
-
-        public void SetBool(string name, bool value) => _parameters[StringToHash(name)] = value;
+        public void SetBool(string name, bool value) => _parameters[name] = value;
     }
 }

@@ -2,7 +2,6 @@
 // enabled or not, with the coroutines a behaviour starts.
 using System;
 using System.Collections;
-using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
@@ -117,8 +116,11 @@ namespace UnityEngine
         internal IEnumerator Routine { get; }
         internal bool Done { get; set; }
 
-        /// <summary>The nested coroutine this one waits for, if it yielded an enumerator.</summary>
+        /// <summary>The nested coroutine this one waits for, if it yielded one or an enumerator.</summary>
         internal Coroutine Waiting { get; set; }
+
+        /// <summary>The time this one waits for, if it yielded WaitForSeconds.</summary>
+        internal float Until { get; set; }
     }
 
     public class YieldInstruction : Il2CppSystem.Object

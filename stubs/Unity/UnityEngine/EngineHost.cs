@@ -14,7 +14,6 @@ namespace UnityEngine
         private static readonly List<Object> Objects = new();
         private static readonly HashSet<Behaviour> Started = new();
         private static readonly List<Coroutine> Coroutines = new();
-        private static readonly Dictionary<Coroutine, float> Waits = new();
 
         public static IEnumerable<T> Live<T>() => Objects.Where(o => !o.Destroyed).OfType<T>()
             .Where(o => o is not Component c || c.gameObject == null || c.gameObject.activeInHierarchy).ToList();
@@ -48,7 +47,6 @@ namespace UnityEngine
                 var behaviours = Live<Behaviour>().Where(b => b.isActiveAndEnabled).ToList();
                 foreach (var b in behaviours.Where(b => Started.Add(b)))
                     Send(b, "Start");
-                Time.fixedTime += Time.fixedDeltaTime;
                 foreach (var b in behaviours)
                     Send(b, "FixedUpdate");
                 foreach (var b in behaviours)
@@ -67,9 +65,8 @@ namespace UnityEngine
             Objects.Clear();
             Started.Clear();
             Coroutines.Clear();
-            Waits.Clear();
             Time.frameCount = 0;
-            Time.time = Time.unscaledTime = Time.fixedTime = 0f;
+            Time.time = Time.unscaledTime = 0f;
             Random.Reseed();
         }
 
@@ -184,13 +181,7 @@ namespace UnityEngine
         {
             foreach (var c in Coroutines.ToList())
             {
-                if (Waits.TryGetValue(c, out var until))
-                {
-                    if (Time.time < until)
-                        continue;
-                    Waits.Remove(c);
-                }
-                if (c.Routine.Current is Coroutine inner && !inner.Done || c.Waiting is { Done: false })
+                if (Time.time < c.Until || c.Waiting is { Done: false })
                     continue;
                 c.Waiting = null;
                 Advance(c);
@@ -218,7 +209,10 @@ namespace UnityEngine
             switch (c.Routine.Current)
             {
                 case WaitForSeconds wait:
-                    Waits[c] = Time.time + wait.Seconds;
+                    c.Until = Time.time + wait.Seconds;
+                    break;
+                case Coroutine inner:
+                    c.Waiting = inner;
                     break;
                 case IEnumerator nested:
                     c.Waiting = StartCoroutine(c.Owner, nested);

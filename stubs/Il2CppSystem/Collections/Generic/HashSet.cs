@@ -1,11 +1,10 @@
-// Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>: a native set object whose items the host keeps.
+// Stand-in for Il2CppSystem.Collections.Generic.HashSet<T>: a plain proxy of the runtime's hash set.
 using System;
-using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class HashSet<T> : Object, System.Collections.Generic.IEnumerable<T>
+    public class HashSet<T> : Object
     {
         static HashSet()
         {
@@ -15,15 +14,5 @@ namespace Il2CppSystem.Collections.Generic
         public HashSet(IntPtr pointer) : base(pointer)
         {
         }
-
-        public HashSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr))
-        {
-        }
-
-        private System.Collections.Generic.HashSet<T> Items => Il2CppHost.State<System.Collections.Generic.HashSet<T>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-
-        System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.ToList().GetEnumerator();
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.ToList().GetEnumerator();
     }
 }

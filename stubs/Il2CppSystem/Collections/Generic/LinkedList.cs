@@ -14,9 +14,5 @@ namespace Il2CppSystem.Collections.Generic
         public LinkedList(IntPtr pointer) : base(pointer)
         {
         }
-
-        public LinkedList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkedList<T>>.NativeClassPtr))
-        {
-        }
     }
 }

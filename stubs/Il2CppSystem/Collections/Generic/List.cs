@@ -42,8 +42,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => Items.Clear();
 
-        public bool Contains(T item) => Items.Contains(item);
-
         public int IndexOf(T item) => Items.IndexOf(item);
 
         public IEnumerator<T> GetEnumerator() => new IEnumerator<T>(Items.GetEnumerator());

@@ -1,11 +1,10 @@
 // Stand-in for Il2CppSystem.Collections.Generic.Queue<T>: a native queue object whose items the host keeps in order.
 using System;
-using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Queue<T> : Object, System.Collections.Generic.IEnumerable<T>
+    public class Queue<T> : Object
     {
         static Queue()
         {
@@ -29,9 +28,5 @@ namespace Il2CppSystem.Collections.Generic
         public T Dequeue() => Items.Dequeue();
 
         public void Clear() => Items.Clear();
-
-        System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.ToList().GetEnumerator();
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.ToList().GetEnumerator();
     }
 }

@@ -14,9 +14,5 @@ namespace Il2CppSystem.Collections.Generic
         public SortedList(IntPtr pointer) : base(pointer)
         {
         }
-
-        public SortedList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SortedList<TKey, TValue>>.NativeClassPtr))
-        {
-        }
     }
 }

@@ -1,11 +1,10 @@
-// Stand-in for Il2CppSystem.Collections.Generic.Stack<T>: a native stack object whose items the host keeps.
+// Stand-in for Il2CppSystem.Collections.Generic.Stack<T>: a plain proxy of the runtime's stack.
 using System;
-using System.Linq;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Stack<T> : Object, System.Collections.Generic.IEnumerable<T>
+    public class Stack<T> : Object
     {
         static Stack()
         {
@@ -15,15 +14,5 @@ namespace Il2CppSystem.Collections.Generic
         public Stack(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Stack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stack<T>>.NativeClassPtr))
-        {
-        }
-
-        private System.Collections.Generic.Stack<T> Items => Il2CppHost.State<System.Collections.Generic.Stack<T>>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-
-        System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.ToList().GetEnumerator();
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.ToList().GetEnumerator();
     }
 }

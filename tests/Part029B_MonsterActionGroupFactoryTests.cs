@@ -28,4 +28,26 @@ public class Part029B_MonsterActionGroupFactoryTests
         Assert.Contains(Il2CppHost.CallsOf("IActionGroup", "SetInfo"), c => c.Instance == group.Pointer && c.Args[0] == owner.Pointer);
         Assert.Contains(Il2CppHost.CallsOf("IActionGroup", "SetInfo"), c => c.Instance == other.Pointer && c.Args[0] == otherOwner.Pointer);
     }
+
+    [Fact]
+    public void FactoryCreatesAGroupThatHadOnlyThePointerConstructor()
+    {
+        var owner = new GameObject("monster 1205").AddComponent<Monster>().Cast<IActor>();
+
+        var group = ActionGroupFactory.GetActionGroup(owner, nameof(Monster1205NormalActionGroup));
+
+        Assert.IsType<Monster1205NormalActionGroup>(Il2CppObjectPool.Get<Il2CppSystem.Object>(group.Pointer));
+        Assert.Contains(Il2CppHost.CallsOf(nameof(Monster1205NormalActionGroup), ".ctor"), c => c.Instance == group.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("IActionGroup", "SetInfo"), c => c.Instance == group.Pointer && c.Args[0] == owner.Pointer);
+    }
+
+    [Fact]
+    public void HandlesBoundByNameReachTheHost()
+    {
+        var group = new Monster40001NormalActionGroup();
+
+        group.Enter();
+
+        Assert.Contains(Il2CppHost.CallsOf(nameof(Monster40001NormalActionGroup), "Enter"), c => c.Instance == group.Pointer);
+    }
 }

@@ -16,6 +16,15 @@ public static class GameObjectExtensions
 
     private static readonly nint NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static GameObjectExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "GameObjectExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "DestroyChildrenImmediate", "System.Void", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "DestroyChildrenImmediate", "System.Void", "UnityEngine.Transform");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1263954, XrefRangeEnd = 1263962, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static void DestroyChildrenImmediate(this GameObject go)

@@ -11,6 +11,14 @@ namespace Unity.FilmInternalUtilities;
 public static class ObjectExtensions {
 	private static readonly nint NativeMethodInfoPtr_IsNullRef_Public_Static_Boolean_Object_0;
 
+	// Bound by name: no metadata token was written for these handles.
+	static ObjectExtensions()
+	{
+		System.IntPtr klass = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "ObjectExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_IsNullRef_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullRef", "System.Boolean", "UnityEngine.Object");
+	}
+
 	[CallerCount(0)]
 	public static unsafe bool IsNullRef(this Object obj) {
 		nint exc = default;

@@ -12,6 +12,14 @@ public static class RenderTextureExtensions {
 	private static readonly nint NativeMethodInfoPtr_Clear_Public_Static_Void_RenderTexture_Boolean_Boolean_Color_0;
 	private static readonly nint NativeMethodInfoPtr_WriteToFile_Public_Static_Boolean_RenderTexture_String_TextureFormat_Boolean_Boolean_0;
 
+	// Bound by name: no metadata token was written for these handles.
+	static RenderTextureExtensions()
+	{
+		System.IntPtr klass = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "RenderTextureExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ClearAll_Public_Static_Void_RenderTexture_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClearAll", "System.Void", "UnityEngine.RenderTexture");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1264021, XrefRangeEnd = 1264025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void ClearAll(this RenderTexture rt) {

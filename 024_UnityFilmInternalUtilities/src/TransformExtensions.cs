@@ -23,6 +23,15 @@ public static class TransformExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_FindAllDescendants_Internal_Static_IEnumerable_1_Transform_Transform_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static TransformExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "TransformExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_SetParent_Internal_Static_Void_ICollection_1_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetParent", "System.Void", "System.Collections.Generic.ICollection`1<UnityEngine.Transform>", "UnityEngine.Transform");
+        NativeMethodInfoPtr_FindAllDescendants_Internal_Static_IEnumerable_1_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FindAllDescendants", "System.Collections.Generic.IEnumerable`1<UnityEngine.Transform>", "UnityEngine.Transform");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1264127, XrefRangeEnd = 1264145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void SetParent(this Il2CppSystem.Collections.Generic.ICollection<UnityEngine.Transform> collection, UnityEngine.Transform parent)
@@ -102,6 +111,29 @@ public static class TransformExtensions
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_Transform__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Transform_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _FindAllDescendants_d__2()
+        {
+            Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "TransformExtensions"), "<FindAllDescendants>d__2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_t = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "t");
+            NativeFieldInfoPtr___3__t = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<>3__t");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<i>5__2");
+            NativeFieldInfoPtr__child_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<child>5__3");
+            NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, "<>7__wrap3");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Transform__get_Current_Private_Virtual_Final_New_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<UnityEngine.Transform>.get_Current", "UnityEngine.Transform");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_Transform__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<UnityEngine.Transform>.GetEnumerator", "System.Collections.Generic.IEnumerator`1<UnityEngine.Transform>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions._FindAllDescendants_d__2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
 
         public unsafe int __1__state
         {

@@ -51,6 +51,8 @@ public partial class Monster1205NormalActionGroup : MonsterActionGroupParent
 	private static readonly System.IntPtr NativeMethodInfoPtr_R30_Public_Virtual_Void_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_R31_Public_Virtual_Void_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_R9_Public_Virtual_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Monster1205NormalActionGroup()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster1205NormalActionGroup");
@@ -113,6 +115,14 @@ public partial class Monster1205NormalActionGroup : MonsterActionGroupParent
 		NativeMethodInfoPtr__OnShieldValueChange_b__82_0_Private_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr, false, "_OnShieldValueChange_b__82_0", "Void", "GameObject", "Object");
 		NativeMethodInfoPtr__SetShieldStateShield_b__103_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr, false, "_SetShieldStateShield_b__103_0", "Void", "Param");
 		NativeMethodInfoPtr__SkillShow_b__101_0_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr, false, "_SkillShow_b__101_0", "Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public unsafe Monster1205NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster1205NormalActionGroup>.NativeClassPtr))
+	{
+		System.IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Forwards step R9 of this monster's normal action group to the game's native implementation.

@@ -209,4 +209,11 @@ public partial class Monster120701NormalActionGroup : MonsterActionGroupParent {
         // last Attack_Ready callback above.
         Monster120701NormalActionGroup.NativeMethodInfoPtr__R1FollowBall_b__96_2_Private_Void_GameObject_BulletFactory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr, 100666016);
     }
+
+    public unsafe Monster120701NormalActionGroup() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120701NormalActionGroup>.NativeClassPtr))
+    {
+        System.IntPtr exc;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

@@ -42,6 +42,8 @@ public partial class Monster120702NormalActionGroup : MonsterActionGroupParent
 	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_OwnerReturn_b__48_1_Private_Void_Param_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_OwnerReturn_b__48_2_Private_Void_GameObject_Object_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__Attack_OwnerReturn_b__48_3_Private_Void_Param_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Monster120702NormalActionGroup()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster120702NormalActionGroup");
@@ -76,6 +78,14 @@ public partial class Monster120702NormalActionGroup : MonsterActionGroupParent
 		NativeFieldInfoPtr__R9Ray3MoveDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr, "_R9Ray3MoveDir");
 		NativeFieldInfoPtr__R9Ray3Point = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr, "_R9Ray3Point");
 		NativeFieldInfoPtr__StartDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr, "_StartDir");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public unsafe Monster120702NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster120702NormalActionGroup>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Wrapper for a native compiler-generated method: packs the two references into an argument

@@ -104,6 +104,13 @@ public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
         NativeMethodInfoPtr__SetAttackParams_b__29_13_Private_Void_Param_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667267);
     }
 
+    public unsafe Monster1210NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster1210NormalActionGroup>.NativeClassPtr))
+    {
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Wraps an existing native object; the pointer is passed to the base wrapper and no native
     /// constructor runs here.

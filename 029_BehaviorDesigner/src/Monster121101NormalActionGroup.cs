@@ -148,6 +148,13 @@ public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
 		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121101NormalActionGroup>.NativeClassPtr, false, ".ctor", "Void");
 		NativeMethodInfoPtr_get_ValidateLevelId_Public_Virtual_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121101NormalActionGroup>.NativeClassPtr, false, "get_ValidateLevelId", "Boolean");
 	}
+
+	public unsafe Monster121101NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster121101NormalActionGroup>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 	/// <summary>
 	/// Field offsets and method handles below are resolved once in the static constructor and stay
 	/// fixed for the process; every wrapper reads or calls through them and never re-resolves by

@@ -116,4 +116,11 @@ public partial class Monster121204NormalActionGroup : MonsterActionGroupParent
         NativeMethodInfoPtr__Attack_Ready_b__37_21_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121204NormalActionGroup>.NativeClassPtr, 100667980);
         NativeMethodInfoPtr__OnLateUpdate_b__42_0_Private_Void_Monster_Player_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121204NormalActionGroup>.NativeClassPtr, 100667981);
     }
+
+    public unsafe Monster121204NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster121204NormalActionGroup>.NativeClassPtr))
+    {
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

@@ -397,4 +397,11 @@ public partial class Monster1214NormalActionGroup : MonsterActionGroupParent
 		Monster1214NormalActionGroup.NativeMethodInfoPtr__MonsterShow_b__112_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1214NormalActionGroup>.NativeClassPtr, 100668304);
 		Monster1214NormalActionGroup.NativeMethodInfoPtr__MonsterHide_b__113_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1214NormalActionGroup>.NativeClassPtr, 100668305);
 	}
+
+	public unsafe Monster1214NormalActionGroup() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1214NormalActionGroup>.NativeClassPtr))
+	{
+		System.IntPtr exc;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -228,6 +228,16 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
         static readonly nint NativeMethodInfoPtr__CreakFlyBullet_b__70_4_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0;
         static readonly nint NativeMethodInfoPtr__CreakFlyBullet_b__70_5_Internal_Void_GameObject_BulletFactory_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static __c()
+        {
+            Il2CppClassPointerStore<Monster20208NormalActionGroup.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster20208NormalActionGroup>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster20208NormalActionGroup.__c>.NativeClassPtr);
+            NativeMethodInfoPtr__OnLateUpdate_b__49_2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster20208NormalActionGroup.__c>.NativeClassPtr, false, "<OnLateUpdate>b__49_2", "System.Void");
+            NativeMethodInfoPtr__ShootBullet_b__69_1_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster20208NormalActionGroup.__c>.NativeClassPtr, false, "<ShootBullet>b__69_1", "System.ValueTuple`6<System.Single,System.Single,System.String,System.Nullable`1<GameDef.DamageSourceType>,System.Nullable`1<GameDef.DamageSourceType>,System.Action`2<UnityEngine.GameObject,Bullets.BulletFactory>>");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster20208NormalActionGroup.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         public __c(nint pointer) : base(pointer)
         {
         }

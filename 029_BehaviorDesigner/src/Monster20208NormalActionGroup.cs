@@ -119,6 +119,13 @@ public partial class Monster20208NormalActionGroup : MonsterActionGroupParent
 		Monster20208NormalActionGroup.NativeMethodInfoPtr__OnLateUpdate_b__49_0_Private_Void_Monster_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Monster20208NormalActionGroup>.NativeClassPtr, 100668713);
 	}
 
+	public unsafe Monster20208NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster20208NormalActionGroup>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; no native allocation or initialisation takes place here.
 	/// The pointer has to refer to an instance of this native class or a subclass, otherwise the

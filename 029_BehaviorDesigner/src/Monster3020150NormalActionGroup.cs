@@ -399,6 +399,14 @@ public partial class Monster3020150NormalActionGroup : MonsterActionGroupParent
 
 		private unsafe static nint NativeMethodInfoPtr__SmokingBomb_b__5_Internal_Void_GameObject_BulletFactory_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass41_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster3020150NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass41_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass41_0()

@@ -485,6 +485,14 @@ public partial class Monster33202NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly IntPtr NativeMethodInfoPtr__ThrowGas_b__64_2_Internal_Single_Single_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c()
+		{
+			Il2CppClassPointerStore<Monster33202NormalActionGroup.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster33202NormalActionGroup.__c>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster33202NormalActionGroup.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		/// <summary>
 		/// Each construction allocates a fresh native object, and the constructor always calls into
 		/// the runtime.

@@ -28,9 +28,49 @@ public partial class Monster33202NormalActionGroup : MonsterActionGroupParent
 	private static readonly nint NativeFieldInfoPtr_SA1ComboB;
 	private static readonly nint NativeFieldInfoPtr_SA2ComboA;
 	private static readonly nint NativeFieldInfoPtr_SA2ComboB;
+
+	// Bound by name: no metadata token was written for these handles.
+	static Monster33202NormalActionGroup()
+	{
+		Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster33202NormalActionGroup");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr);
+		NativeFieldInfoPtr__AimIKLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_AimIKLeft");
+		NativeFieldInfoPtr__AimIKRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_AimIKRight");
+		NativeFieldInfoPtr__AimIKRunningLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_AimIKRunningLeft");
+		NativeFieldInfoPtr__AimIKRunningRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_AimIKRunningRight");
+		NativeFieldInfoPtr__AimTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_AimTransform");
+		NativeFieldInfoPtr__Bullet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_Bullet");
+		NativeFieldInfoPtr__EnemyData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_EnemyData");
+		NativeFieldInfoPtr__Fire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_Fire");
+		NativeFieldInfoPtr__FireEffect1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_FireEffect1");
+		NativeFieldInfoPtr__FireEffect2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_FireEffect2");
+		NativeFieldInfoPtr__FireLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_FireLeft");
+		NativeFieldInfoPtr__FireRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_FireRight");
+		NativeFieldInfoPtr__GasCenter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_GasCenter");
+		NativeFieldInfoPtr__GetIKPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_GetIKPos");
+		NativeFieldInfoPtr__Inside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_Inside");
+		NativeFieldInfoPtr__LockPointIn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_LockPointIn");
+		NativeFieldInfoPtr__Muzzle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_Muzzle");
+		NativeFieldInfoPtr__NeedRelease = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_NeedRelease");
+		NativeFieldInfoPtr__Outside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "_Outside");
+		NativeFieldInfoPtr_LA1Combo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "LA1Combo");
+		NativeFieldInfoPtr_RA1Combo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "RA1Combo");
+		NativeFieldInfoPtr_SA1ComboA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "SA1ComboA");
+		NativeFieldInfoPtr_SA1ComboB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "SA1ComboB");
+		NativeFieldInfoPtr_SA2ComboA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "SA2ComboA");
+		NativeFieldInfoPtr_SA2ComboB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "SA2ComboB");
+	}
 	public sealed partial class __c__DisplayClass65_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_endPos;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass65_0()
+		{
+			Il2CppClassPointerStore<Monster33202NormalActionGroup.__c__DisplayClass65_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster33202NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass65_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster33202NormalActionGroup.__c__DisplayClass65_0>.NativeClassPtr);
+			NativeFieldInfoPtr_endPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster33202NormalActionGroup.__c__DisplayClass65_0>.NativeClassPtr, "endPos");
+		}
 		public unsafe Vector3 endPos
 		{
 			get

@@ -254,6 +254,88 @@ public partial class Monster40001NormalActionGroup : MonsterActionGroupParent
 
 	private static readonly nint NativeMethodInfoPtr__NecroSkillAction20_b__76_0_Private_Void_GameObject_Object_0;
 
+	// Bound by name: no metadata token was written for these handles.
+	static Monster40001NormalActionGroup()
+	{
+		Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40001NormalActionGroup");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr);
+		NativeFieldInfoPtr__BossData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_BossData");
+		NativeFieldInfoPtr__TestCombo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_TestCombo");
+		NativeFieldInfoPtr__MoveToTargetSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_MoveToTargetSwitch");
+		NativeFieldInfoPtr__MoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_MoveSwitch");
+		NativeFieldInfoPtr__SideMoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_SideMoveSwitch");
+		NativeFieldInfoPtr__R10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_R10");
+		NativeFieldInfoPtr_MyPlayerActionCurveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "MyPlayerActionCurveData");
+		NativeFieldInfoPtr__NecroTest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_NecroTest");
+		NativeFieldInfoPtr__NecroSkillSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_NecroSkillSwitch");
+		NativeFieldInfoPtr__FixedMoveForward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_FixedMoveForward");
+		NativeFieldInfoPtr__FixedMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed");
+		NativeFieldInfoPtr__FixedSideMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_FixedSideMoveSpeed");
+		NativeFieldInfoPtr__FixedMoveTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_FixedMoveTime");
+		NativeFieldInfoPtr__MaxMoveDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_MaxMoveDis");
+		NativeFieldInfoPtr__CurrentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_CurrentTime");
+		NativeFieldInfoPtr__FixedTargetDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, "_FixedTargetDis");
+		NativeMethodInfoPtr_Enter_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "Enter", "System.Void");
+		NativeMethodInfoPtr_Exit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "Exit", "System.Void");
+		NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R1Down", "System.Void");
+		NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R2Down", "System.Void");
+		NativeMethodInfoPtr_R4_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R4", "System.Void");
+		NativeMethodInfoPtr_R5_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R5", "System.Void");
+		NativeMethodInfoPtr_R6_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R6", "System.Void");
+		NativeMethodInfoPtr_R7_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R7", "System.Void");
+		NativeMethodInfoPtr_R8_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R8", "System.Void");
+		NativeMethodInfoPtr_R9_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R9", "System.Void");
+		NativeMethodInfoPtr_R10_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R10", "System.Void");
+		NativeMethodInfoPtr_R11_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R11", "System.Void");
+		NativeMethodInfoPtr_R12_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R12", "System.Void");
+		NativeMethodInfoPtr_R13_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "R13", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction5_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction5", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction6_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction6", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction7_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction7", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction8_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction8", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction9_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction9", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction10_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction10", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction11_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction11", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction12_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction12", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction13_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction13", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction14_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction14", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction15_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction15", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction16_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction16", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction17_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction17", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction18_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction18", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction19_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction19", "System.Void");
+		NativeMethodInfoPtr_NecroSkillAction20_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction20", "System.Void");
+		NativeMethodInfoPtr_CanUseNecroSkill_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "CanUseNecroSkill", "System.Boolean");
+		NativeMethodInfoPtr__Enter_b__9_0_Private_Void_PlayerActionCurveData_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Enter>b__9_0", "System.Void", "PlayerActionCurveData", "System.Object");
+		NativeMethodInfoPtr__Attack_Ready_b__25_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__25_0", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Ready_b__25_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__25_1", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Ready_b__25_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__25_2", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Ready_b__25_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__25_3", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Go_b__26_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__26_0", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Go_b__26_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__26_1", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Go_b__26_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__26_2", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Go_b__26_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__26_3", "System.Void", "Param");
+		NativeMethodInfoPtr__Attack_Go_b__26_4_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__26_4", "System.Void", "Param");
+		NativeMethodInfoPtr__Dead_b__35_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<Dead>b__35_0", "System.Void", "Param");
+		NativeMethodInfoPtr__StartFixedMoveToTarget_b__53_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<StartFixedMoveToTarget>b__53_0", "System.Void", "Param");
+		NativeMethodInfoPtr__NecroSkillAction1_b__57_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction1>b__57_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction2_b__58_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction2>b__58_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction3_b__59_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction3>b__59_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction4_b__60_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction4>b__60_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction5_b__61_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction5>b__61_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction6_b__62_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction6>b__62_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction7_b__63_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction7>b__63_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction8_b__64_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction8>b__64_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction9_b__65_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction9>b__65_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction10_b__66_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction10>b__66_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction11_b__67_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction11>b__67_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction12_b__68_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction12>b__68_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction13_b__69_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction13>b__69_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction14_b__70_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction14>b__70_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__NecroSkillAction15_b__71_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction15>b__71_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40001NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
 	/// <summary>
 	/// Enter forwards to the native Enter implementation. It takes no arguments and returns
 	/// nothing.

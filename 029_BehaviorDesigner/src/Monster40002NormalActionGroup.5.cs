@@ -58,6 +58,62 @@ public partial class Monster40002NormalActionGroup : MonsterActionGroupParent
     private static readonly nint NativeMethodInfoPtr_NecroSkillAction7_Protected_Void_0;
     private static readonly nint NativeMethodInfoPtr_NecroSkillAction8_Protected_Void_0;
     private static readonly nint NativeMethodInfoPtr_NecroSkillAction9_Protected_Void_0;
+
+    // Bound by name: no metadata token was written for these handles.
+    static Monster40002NormalActionGroup()
+    {
+        Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40002NormalActionGroup");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr);
+        NativeFieldInfoPtr__BossData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_BossData");
+        NativeFieldInfoPtr__CurrentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_CurrentTime");
+        NativeFieldInfoPtr__FixedMoveForward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_FixedMoveForward");
+        NativeFieldInfoPtr__FixedMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed");
+        NativeFieldInfoPtr__FixedMoveTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_FixedMoveTime");
+        NativeFieldInfoPtr__FixedSideMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_FixedSideMoveSpeed");
+        NativeFieldInfoPtr__FixedTargetDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_FixedTargetDis");
+        NativeFieldInfoPtr__MaxMoveDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_MaxMoveDis");
+        NativeFieldInfoPtr__MoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_MoveSwitch");
+        NativeFieldInfoPtr__MoveToTargetSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_MoveToTargetSwitch");
+        NativeFieldInfoPtr__NecroSkillSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_NecroSkillSwitch");
+        NativeFieldInfoPtr__NecroTest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_NecroTest");
+        NativeFieldInfoPtr__R10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_R10");
+        NativeFieldInfoPtr__SideMoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_SideMoveSwitch");
+        NativeFieldInfoPtr__TestCombo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "_TestCombo");
+        NativeFieldInfoPtr_MyPlayerActionCurveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "MyPlayerActionCurveData");
+        NativeMethodInfoPtr__Attack_Go_b__27_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__27_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Go_b__27_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__27_1", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__26_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__26_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__26_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__26_1", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__26_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__26_2", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__26_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__26_3", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__26_4_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__26_4", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__26_5_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__26_5", "System.Void", "Param");
+        NativeMethodInfoPtr__Enter_b__9_0_Private_Void_PlayerActionCurveData_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<Enter>b__9_0", "System.Void", "PlayerActionCurveData", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction14_b__71_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction14>b__71_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction15_b__72_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction15>b__72_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction16_b__73_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction16>b__73_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction17_b__74_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction17>b__74_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction18_b__75_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction18>b__75_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction20_b__76_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction20>b__76_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr_CanUseNecroSkill_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "CanUseNecroSkill", "System.Boolean");
+        NativeMethodInfoPtr_NecroSkillAction10_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction10", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction11_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction11", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction12_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction12", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction13_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction13", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction14_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction14", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction15_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction15", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction16_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction16", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction17_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction17", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction18_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction18", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction20_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction20", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction4_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction4", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction5_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction5", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction6_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction6", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction7_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction7", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction8_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction8", "System.Void");
+        NativeMethodInfoPtr_NecroSkillAction9_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, "NecroSkillAction9", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
     public sealed partial class __c__DisplayClass28_0 : Il2CppSystem.Object
     {
         /// <summary>

@@ -11,6 +11,14 @@ public partial class Monster40002NormalActionGroup : MonsterActionGroupParent
     public sealed partial class __c__DisplayClass57_0 : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr___4__this;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass57_0()
+        {
+            Il2CppClassPointerStore<Monster40002NormalActionGroup.__c__DisplayClass57_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40002NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass57_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40002NormalActionGroup.__c__DisplayClass57_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40002NormalActionGroup.__c__DisplayClass57_0>.NativeClassPtr, "<>4__this");
+        }
         public unsafe Monster40002NormalActionGroup __4__this
         {
             get

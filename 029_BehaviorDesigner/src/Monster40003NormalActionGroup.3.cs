@@ -12,6 +12,14 @@ public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 	public sealed partial class __c__DisplayClass61_0 : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass61_0()
+		{
+			Il2CppClassPointerStore<Monster40003NormalActionGroup.__c__DisplayClass61_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40003NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass61_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40003NormalActionGroup.__c__DisplayClass61_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40003NormalActionGroup.__c__DisplayClass61_0>.NativeClassPtr, "<>4__this");
+		}
 		/// <summary>
 		/// The owning action group as stored in the native closure object; it is read and written
 		/// through the native field offset on every access, so the value is never cached on the

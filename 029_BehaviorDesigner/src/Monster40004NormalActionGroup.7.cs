@@ -8,6 +8,17 @@ public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 		private static readonly nint NativeFieldInfoPtr_go;
 		private static readonly nint NativeFieldInfoPtr_length;
 		private static readonly nint NativeFieldInfoPtr_skillData;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass63_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass63_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass63_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass63_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass63_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_go = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass63_0>.NativeClassPtr, "go");
+			NativeFieldInfoPtr_length = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass63_0>.NativeClassPtr, "length");
+			NativeFieldInfoPtr_skillData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass63_0>.NativeClassPtr, "skillData");
+		}
 		/// <summary>
 		/// This is a plain value field, so it is read and written directly at the field offset with
 		/// no write barrier. The offset is fetched from the native runtime on every access.

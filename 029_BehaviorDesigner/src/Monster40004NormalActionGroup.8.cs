@@ -326,6 +326,14 @@ public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly nint NativeMethodInfoPtr__NecroSkillAction7_b__2_Internal_Quaternion_Single_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass69_0()
+		{
+			Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass69_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40004NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass69_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass69_0>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass69_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(2702)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass69_0()

@@ -291,6 +291,15 @@ public partial class Monster40004NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly nint NativeMethodInfoPtr__RoarEffect_b__2_Internal_Void_Param_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass45_1()
+		{
+			Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass45_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40004NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass45_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass45_1>.NativeClassPtr);
+			NativeMethodInfoPtr__RoarEffect_b__2_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass45_1>.NativeClassPtr, false, "<RoarEffect>b__2", "System.Void", "Param");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40004NormalActionGroup.__c__DisplayClass45_1>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[CallerCount(2702)]
 		[CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass45_1()

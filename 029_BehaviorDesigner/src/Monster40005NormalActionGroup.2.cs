@@ -257,4 +257,11 @@ public partial class Monster40005NormalActionGroup : MonsterActionGroupParent
         Monster40005NormalActionGroup.NativeMethodInfoPtr__NecroSkillAction24_b__83_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Monster40005NormalActionGroup>.NativeClassPtr, 100670340);
         Monster40005NormalActionGroup.NativeMethodInfoPtr__NecroSkillAction25_b__84_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Monster40005NormalActionGroup>.NativeClassPtr, 100670341);
     }
+
+    public unsafe Monster40005NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster40005NormalActionGroup>.NativeClassPtr))
+    {
+        System.IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

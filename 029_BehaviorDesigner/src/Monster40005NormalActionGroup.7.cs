@@ -13,6 +13,15 @@ public partial class Monster40005NormalActionGroup : MonsterActionGroupParent
 	{
 		private static readonly nint NativeFieldInfoPtr___4__this;
 		private static readonly nint NativeFieldInfoPtr_skillData;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass76_0()
+		{
+			Il2CppClassPointerStore<Monster40005NormalActionGroup.__c__DisplayClass76_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40005NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass76_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40005NormalActionGroup.__c__DisplayClass76_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40005NormalActionGroup.__c__DisplayClass76_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_skillData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40005NormalActionGroup.__c__DisplayClass76_0>.NativeClassPtr, "skillData");
+		}
 		public unsafe Il2CppStructArray<CurveGeneration.TransData> skillData
 		{
 			get

@@ -141,6 +141,37 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
         private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_Param_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass34_0()
+        {
+            Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass34_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr);
+            NativeMethodInfoPtr__Attack_Attack_b__0_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__0", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__1_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__1", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__2_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__2", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__3", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__4", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__5", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__6_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__6", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__7", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__8", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__9", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__10", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__11", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__12", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__13", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__14", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__15", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__16", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__17_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__17", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__18_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__18", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__19_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__19", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__20_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__20", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__21", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, "<Attack_Attack>b__22", "System.Void", "Param");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass34_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
     }
 
     /// <summary>
@@ -570,4 +601,80 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
     private static readonly IntPtr NativeFieldInfoPtr__FixedMoveSpeed2;
 
     private static readonly IntPtr NativeFieldInfoPtr__MoveSwitch2;
+
+    // Bound by name: no metadata token was written for these handles.
+    static Monster40006NormalActionGroup()
+    {
+        Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster40006NormalActionGroup");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr);
+        NativeFieldInfoPtr__BossData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_BossData");
+        NativeFieldInfoPtr__TestCombo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_TestCombo");
+        NativeFieldInfoPtr__MoveToTargetSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_MoveToTargetSwitch");
+        NativeFieldInfoPtr__MoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_MoveSwitch");
+        NativeFieldInfoPtr__SideMoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_SideMoveSwitch");
+        NativeFieldInfoPtr__R10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_R10");
+        NativeFieldInfoPtr__Looping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_Looping");
+        NativeFieldInfoPtr__LoopCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_LoopCount");
+        NativeFieldInfoPtr_MyPlayerActionCurveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "MyPlayerActionCurveData");
+        NativeFieldInfoPtr__NecroTest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_NecroTest");
+        NativeFieldInfoPtr__NecroSkillSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_NecroSkillSwitch");
+        NativeFieldInfoPtr__RoarDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_RoarDamage");
+        NativeFieldInfoPtr__RoarFrequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_RoarFrequence");
+        NativeFieldInfoPtr__RoarTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_RoarTime");
+        NativeFieldInfoPtr__RoarwholeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_RoarwholeTime");
+        NativeFieldInfoPtr__FixedMoveForward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedMoveForward");
+        NativeFieldInfoPtr__FixedMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed");
+        NativeFieldInfoPtr__FixedSideMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedSideMoveSpeed");
+        NativeFieldInfoPtr__FixedMoveTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedMoveTime");
+        NativeFieldInfoPtr__MaxMoveDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_MaxMoveDis");
+        NativeFieldInfoPtr__CurrentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_CurrentTime");
+        NativeFieldInfoPtr__FixedTargetDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedTargetDis");
+        NativeFieldInfoPtr__FixedMoveDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedMoveDir");
+        NativeFieldInfoPtr__FixedMoveSpeed2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed2");
+        NativeFieldInfoPtr__MoveSwitch2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "_MoveSwitch2");
+        NativeMethodInfoPtr__Attack_Go_b__33_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__33_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Go_b__33_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__33_1", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Go_b__33_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__33_2", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Go_b__33_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__33_3", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Go_b__33_4_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__33_4", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__32_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__32_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__32_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__32_1", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__32_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__32_2", "System.Void", "Param");
+        NativeMethodInfoPtr__Dead_b__42_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Dead>b__42_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Enter_b__11_0_Private_Void_PlayerActionCurveData_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<Enter>b__11_0", "System.Void", "PlayerActionCurveData", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction1_b__69_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction1>b__69_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction2_b__70_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction2>b__70_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction3_b__71_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction3>b__71_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction4_b__72_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction4>b__72_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction5_b__73_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction5>b__73_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction6_b__74_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction6>b__74_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction7_b__75_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction7>b__75_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction8_b__76_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction8>b__76_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__NecroSkillAction9_b__77_0_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<NecroSkillAction9>b__77_0", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__StartFixedMoveToTarget_b__65_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "<StartFixedMoveToTarget>b__65_0", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Attack_Attack", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Attack_Go", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Attack_HitStop", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Attack_Ready", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Attack_Return", "System.Void", "Param");
+        NativeMethodInfoPtr_FixedMove_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "FixedMove", "System.Void");
+        NativeMethodInfoPtr_FixedMove2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "FixedMove2", "System.Void");
+        NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "ForceCancel", "System.Void");
+        NativeMethodInfoPtr_get__BeExcuteAnimTime_Protected_Virtual_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "get__BeExcuteAnimTime", "System.Single");
+        NativeMethodInfoPtr_get__BeExcuteReturnTime_Protected_Virtual_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "get__BeExcuteReturnTime", "System.Single");
+        NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "System.Void");
+        NativeMethodInfoPtr_R13_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R13", "System.Void");
+        NativeMethodInfoPtr_R14_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R14", "System.Void");
+        NativeMethodInfoPtr_R15_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R15", "System.Void");
+        NativeMethodInfoPtr_R16_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R16", "System.Void");
+        NativeMethodInfoPtr_R17_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R17", "System.Void");
+        NativeMethodInfoPtr_R20_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R20", "System.Void");
+        NativeMethodInfoPtr_R21_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "R21", "System.Void");
+        NativeMethodInfoPtr_Relive_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Relive", "System.Void");
+        NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "StandUpFormLieTime", "System.Single");
+        NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "StandUpFromDownTime", "System.Single");
+        NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "Weak", "System.Void");
+        NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, "WeakReturn", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
 }

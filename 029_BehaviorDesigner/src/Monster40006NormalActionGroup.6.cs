@@ -14,6 +14,16 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent {
 		private static readonly nint NativeFieldInfoPtr___4__this;
 		private static readonly nint NativeFieldInfoPtr_go;
 		private static readonly nint NativeFieldInfoPtr_skillData;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass75_0()
+		{
+			Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass75_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_go = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr, "go");
+			NativeFieldInfoPtr_skillData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass75_0>.NativeClassPtr, "skillData");
+		}
 		/// <summary>
 		/// Holds the GameObject the skill action works on, read from and written to the native
 		/// closure object.
@@ -408,6 +418,14 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent {
 		private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction10_b__1_Internal_Vector3_Single_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__NecroSkillAction10_b__2_Internal_Quaternion_Single_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass78_0()
+		{
+			Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass78_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass78_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass78_0>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass78_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(2702)]
 		[CachedScanResults(RefRangeEnd = 17806, RefRangeStart = 15104, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

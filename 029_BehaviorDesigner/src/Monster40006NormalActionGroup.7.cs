@@ -12,6 +12,15 @@ public partial class Monster40006NormalActionGroup : MonsterActionGroupParent
     {
         private static readonly nint NativeFieldInfoPtr___4__this;
         private static readonly nint NativeFieldInfoPtr_SkillNumber;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass93_0()
+        {
+            Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass93_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40006NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass93_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass93_0>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass93_0>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr_SkillNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster40006NormalActionGroup.__c__DisplayClass93_0>.NativeClassPtr, "SkillNumber");
+        }
         public unsafe Monster40006NormalActionGroup __4__this
         {
             get

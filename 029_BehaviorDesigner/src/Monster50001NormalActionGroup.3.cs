@@ -213,6 +213,16 @@ public partial class Monster50001NormalActionGroup : MonsterActionGroupParent
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr__Shoot_b__0_Internal_Void_Param_0;
         private static readonly nint NativeMethodInfoPtr__Shoot_b__1_Internal_Void_GameObject_Object_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass70_0()
+        {
+            Il2CppClassPointerStore<Monster50001NormalActionGroup.__c__DisplayClass70_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster50001NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass70_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster50001NormalActionGroup.__c__DisplayClass70_0>.NativeClassPtr);
+            NativeMethodInfoPtr__Shoot_b__0_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster50001NormalActionGroup.__c__DisplayClass70_0>.NativeClassPtr, false, "<Shoot>b__0", "System.Void", "Param");
+            NativeMethodInfoPtr__Shoot_b__1_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster50001NormalActionGroup.__c__DisplayClass70_0>.NativeClassPtr, false, "<Shoot>b__1", "System.Void", "UnityEngine.GameObject", "System.Object");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster50001NormalActionGroup.__c__DisplayClass70_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
         
         /// <summary>
         /// This type has no static constructor among its members, so its field and method pointers

@@ -286,6 +286,15 @@ public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__OnLateUpdate_b__0_Internal_Void_GameObject_Object_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass49_0()
+        {
+            Il2CppClassPointerStore<Monster50008NormalActionGroup.__c__DisplayClass49_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster50008NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass49_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster50008NormalActionGroup.__c__DisplayClass49_0>.NativeClassPtr);
+            NativeMethodInfoPtr__OnLateUpdate_b__0_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster50008NormalActionGroup.__c__DisplayClass49_0>.NativeClassPtr, false, "<OnLateUpdate>b__0", "System.Void", "UnityEngine.GameObject", "System.Object");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster50008NormalActionGroup.__c__DisplayClass49_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [CallerCount(2702)]
         [CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public __c__DisplayClass49_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster50008NormalActionGroup.__c__DisplayClass49_0>.NativeClassPtr))

@@ -11,6 +11,15 @@ public partial class Monster70304NormalActionGroup : MonsterActionGroupParent
 	{
 		private static readonly nint NativeFieldInfoPtr___4__this;
 		private static readonly nint NativeFieldInfoPtr_index;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass83_0()
+		{
+			Il2CppClassPointerStore<Monster70304NormalActionGroup.__c__DisplayClass83_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass83_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster70304NormalActionGroup.__c__DisplayClass83_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup.__c__DisplayClass83_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup.__c__DisplayClass83_0>.NativeClassPtr, "index");
+		}
 		public unsafe Monster70304NormalActionGroup __4__this
 		{
 			get

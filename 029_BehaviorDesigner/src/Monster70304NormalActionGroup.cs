@@ -262,6 +262,86 @@ public partial class Monster70304NormalActionGroup : MonsterActionGroupParent
     private static readonly IntPtr NativeMethodInfoPtr__MonsterShow_b__94_0_Private_Void_Param_0;
     private static readonly IntPtr NativeMethodInfoPtr__MonsterHide_b__95_0_Private_Void_Param_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static Monster70304NormalActionGroup()
+    {
+        Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster70304NormalActionGroup");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr);
+        NativeFieldInfoPtr__LastPointIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_LastPointIndex");
+        NativeFieldInfoPtr__MoveAlltime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_MoveAlltime");
+        NativeFieldInfoPtr__AnimTask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_AnimTask");
+        NativeFieldInfoPtr__MonsterShow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_MonsterShow");
+        NativeFieldInfoPtr__BigBall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_BigBall");
+        NativeFieldInfoPtr__EnergyBall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_EnergyBall");
+        NativeFieldInfoPtr__SummondMonsters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_SummondMonsters");
+        NativeFieldInfoPtr__RotateFix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_RotateFix");
+        NativeFieldInfoPtr__RotatePoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_RotatePoint");
+        NativeFieldInfoPtr__RotateFixSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_RotateFixSpeed");
+        NativeFieldInfoPtr__Inside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_Inside");
+        NativeFieldInfoPtr__Outside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_Outside");
+        NativeFieldInfoPtr__LockPointIn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, "_LockPointIn");
+        NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "StandUpFromDownTime", "System.Single");
+        NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "StandUpFormLieTime", "System.Single");
+        NativeMethodInfoPtr_get__BeExcuteAnimTime_Protected_Virtual_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "get__BeExcuteAnimTime", "System.Single");
+        NativeMethodInfoPtr_get__BeExcuteReturnTime_Protected_Virtual_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "get__BeExcuteReturnTime", "System.Single");
+        NativeMethodInfoPtr_Enter_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Enter", "System.Void");
+        NativeMethodInfoPtr_Exit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Exit", "System.Void");
+        NativeMethodInfoPtr_R7Ray_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R7Ray", "System.Void");
+        NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "ForceCancel", "System.Void");
+        NativeMethodInfoPtr_ReleaseBullet_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "ReleaseBullet", "System.Void");
+        NativeMethodInfoPtr_Relive_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Relive", "System.Void");
+        NativeMethodInfoPtr_ReseleaseEffect_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "ReseleaseEffect", "System.Void");
+        NativeMethodInfoPtr_ReseleaseEffect1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "ReseleaseEffect1", "System.Void");
+        NativeMethodInfoPtr_ReseleaseEffect2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "ReseleaseEffect2", "System.Void");
+        NativeMethodInfoPtr_ReseleaseEffect3_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "ReseleaseEffect3", "System.Void");
+        NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Weak", "System.Void");
+        NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Attack_Ready", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Air_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Attack_Air", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Attack_Go", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Attack_Attack", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Attack_HitStop", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "Attack_Return", "System.Void", "Param");
+        NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "System.Void");
+        NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R1Down", "System.Void");
+        NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R2Down", "System.Void");
+        NativeMethodInfoPtr_R4_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R4", "System.Void");
+        NativeMethodInfoPtr_R5_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R5", "System.Void");
+        NativeMethodInfoPtr_R6_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R6", "System.Void");
+        NativeMethodInfoPtr_R7_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R7", "System.Void");
+        NativeMethodInfoPtr_R8_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R8", "System.Void");
+        NativeMethodInfoPtr_R9_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R9", "System.Void");
+        NativeMethodInfoPtr_R10_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R10", "System.Void");
+        NativeMethodInfoPtr_R11_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R11", "System.Void");
+        NativeMethodInfoPtr_R12_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R12", "System.Void");
+        NativeMethodInfoPtr_R13_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R13", "System.Void");
+        NativeMethodInfoPtr_R14_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R14", "System.Void");
+        NativeMethodInfoPtr_R15_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R15", "System.Void");
+        NativeMethodInfoPtr_R16_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "R16", "System.Void");
+        NativeMethodInfoPtr_EnergyStormStop_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "EnergyStormStop", "System.Void");
+        NativeMethodInfoPtr_EnergyStormUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "EnergyStormUpdate", "System.Void");
+        NativeMethodInfoPtr_FlashMove_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "FlashMove", "System.Boolean");
+        NativeMethodInfoPtr_SummondMonster_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "SummondMonster", "System.Void");
+        NativeMethodInfoPtr_MoveFix_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "MoveFix", "System.Void");
+        NativeMethodInfoPtr_GetFarestPoint_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "GetFarestPoint", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_StopMoveFix_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "StopMoveFix", "System.Void");
+        NativeMethodInfoPtr_RotateFix_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "RotateFix", "System.Void");
+        NativeMethodInfoPtr_StopRotateFix_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "StopRotateFix", "System.Void");
+        NativeMethodInfoPtr__Dead_b__41_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Dead>b__41_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Dead_b__41_1_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Dead>b__41_1", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__Dead_b__41_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Dead>b__41_2", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__50_10_Private_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_10", "System.Void", "UnityEngine.GameObject", "Bullets.BulletFactory");
+        NativeMethodInfoPtr__Attack_Ready_b__50_12_Private_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_12", "System.Void", "UnityEngine.GameObject", "System.Object");
+        NativeMethodInfoPtr__Attack_Ready_b__50_11_Private_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_11", "System.Void", "UnityEngine.GameObject", "Bullets.BulletFactory");
+        NativeMethodInfoPtr__Attack_Ready_b__50_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_1", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__50_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_2", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__50_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_3", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__50_4_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_4", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__50_5_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_5", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Ready_b__50_6_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Ready>b__50_6", "System.Void", "Param");
+        NativeMethodInfoPtr__Attack_Attack_b__55_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, "<Attack_Attack>b__55_0", "System.Void", "Param");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70304NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
     /// <summary>
     /// Entering the state runs the native Enter with virtual dispatch. Any setup a native subclass
     /// adds therefore happens even when the call starts from this wrapper.

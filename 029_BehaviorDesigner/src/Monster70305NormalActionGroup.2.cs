@@ -232,6 +232,17 @@ public partial class Monster70305NormalActionGroup : MonsterActionGroupParent
 		private static readonly IntPtr NativeMethodInfoPtr__RoarEffect_b__1_Internal_Void_GameObject_Object_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__RoarEffect_b__2_Internal_Void_GameObject_Object_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass35_0()
+		{
+			Il2CppClassPointerStore<Monster70305NormalActionGroup.__c__DisplayClass35_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster70305NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass35_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster70305NormalActionGroup.__c__DisplayClass35_0>.NativeClassPtr);
+			NativeMethodInfoPtr__RoarEffect_b__0_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70305NormalActionGroup.__c__DisplayClass35_0>.NativeClassPtr, false, "<RoarEffect>b__0", "System.Void", "Param");
+			NativeMethodInfoPtr__RoarEffect_b__1_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70305NormalActionGroup.__c__DisplayClass35_0>.NativeClassPtr, false, "<RoarEffect>b__1", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__RoarEffect_b__2_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70305NormalActionGroup.__c__DisplayClass35_0>.NativeClassPtr, false, "<RoarEffect>b__2", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70305NormalActionGroup.__c__DisplayClass35_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 
 	/// <summary>

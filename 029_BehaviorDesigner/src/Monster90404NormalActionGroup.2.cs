@@ -347,6 +347,16 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
         private static readonly IntPtr NativeMethodInfoPtr__Attack_Ready_b__6_Internal_Void_Param_0;
         private static readonly IntPtr NativeMethodInfoPtr__Attack_Ready_b__17_Internal_Void_GameObject_Object_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass39_0()
+        {
+            Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass39_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass39_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass39_0>.NativeClassPtr);
+            NativeMethodInfoPtr__Attack_Ready_b__0_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass39_0>.NativeClassPtr, false, "<Attack_Ready>b__0", "System.Void", "Param");
+            NativeMethodInfoPtr__Attack_Ready_b__7_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass39_0>.NativeClassPtr, false, "<Attack_Ready>b__7", "System.Void", "UnityEngine.GameObject", "System.Object");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass39_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         /// <summary>
         /// The attributes only carry metadata about the native method. They do not change what the
         /// constructor does.

@@ -34,6 +34,35 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
 		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0;
 		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0;
 		private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass41_0()
+		{
+			Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass41_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr);
+			NativeMethodInfoPtr__Attack_Attack_b__10_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__10", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__11_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__11", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__12_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__12", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__13_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__13", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__14_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__14", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__15_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__15", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__16_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__16", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__21_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__21", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__Attack_Attack_b__22_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__22", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__23_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__23", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__24_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__24", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__Attack_Attack_b__25_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__25", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__26_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__26", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__Attack_Attack_b__28_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__28", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__3_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__3", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__30_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__30", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__Attack_Attack_b__4_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__4", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__5_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__5", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__6_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__6", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__7_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__7", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__8_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__8", "System.Void", "Param");
+			NativeMethodInfoPtr__Attack_Attack_b__9_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup.__c__DisplayClass41_0>.NativeClassPtr, false, "<Attack_Attack>b__9", "System.Void", "Param");
+		}
 		/// <summary>
 		/// Forwards one attack-step callback taking a Param to its native body on this closure
 		/// object. The managed wrapper only marshals arguments and rethrows native errors. All game

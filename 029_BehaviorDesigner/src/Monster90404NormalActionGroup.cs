@@ -144,6 +144,70 @@ public partial class Monster90404NormalActionGroup : MonsterActionGroupParent
     private static readonly nint NativeMethodInfoPtr__Arrival_b__60_0_Private_Void_GameObject_Object_0;
     private static readonly nint NativeMethodInfoPtr__Arrival_b__60_1_Private_Void_GameObject_Object_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static Monster90404NormalActionGroup()
+    {
+        Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90404NormalActionGroup");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr);
+        NativeFieldInfoPtr__TestCombo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_TestCombo");
+        NativeFieldInfoPtr__MoveSwitch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_MoveSwitch");
+        NativeFieldInfoPtr__RightHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_RightHand");
+        NativeFieldInfoPtr__LeftHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_LeftHand");
+        NativeFieldInfoPtr__RightArm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_RightArm");
+        NativeFieldInfoPtr__LeftArm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_LeftArm");
+        NativeFieldInfoPtr__IsArrivalState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_IsArrivalState");
+        NativeFieldInfoPtr__EffectPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_EffectPos");
+        NativeFieldInfoPtr__CanWing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_CanWing");
+        NativeFieldInfoPtr__Effect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_Effect");
+        NativeFieldInfoPtr__Effect2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_Effect2");
+        NativeFieldInfoPtr__Effect3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_Effect3");
+        NativeFieldInfoPtr__IsPriestSurvival = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_IsPriestSurvival");
+        NativeFieldInfoPtr__EnemyData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_EnemyData");
+        NativeFieldInfoPtr__Inside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_Inside");
+        NativeFieldInfoPtr__Outside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_Outside");
+        NativeFieldInfoPtr__LockPointIn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_LockPointIn");
+        NativeFieldInfoPtr__IsLightningPunch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_IsLightningPunch");
+        NativeFieldInfoPtr__FixedMoveForward = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_FixedMoveForward");
+        NativeFieldInfoPtr__FixedMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed");
+        NativeMethodInfoPtr_Enter_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Enter", "System.Void");
+        NativeMethodInfoPtr_OnInCombat_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "OnInCombat", "System.Void");
+        NativeMethodInfoPtr_Exit_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Exit", "System.Void");
+        NativeMethodInfoPtr_R1Down_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R1Down", "System.Void");
+        NativeMethodInfoPtr_R2Down_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R2Down", "System.Void");
+        NativeMethodInfoPtr_R4_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R4", "System.Void");
+        NativeMethodInfoPtr_R5_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R5", "System.Void");
+        NativeMethodInfoPtr_R6_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R6", "System.Void");
+        NativeMethodInfoPtr_R7_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R7", "System.Void");
+        NativeMethodInfoPtr_R8_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R8", "System.Void");
+        NativeMethodInfoPtr_R9_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R9", "System.Void");
+        NativeMethodInfoPtr_R10_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R10", "System.Void");
+        NativeMethodInfoPtr_R11_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R11", "System.Void");
+        NativeMethodInfoPtr_R13_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R13", "System.Void");
+        NativeMethodInfoPtr_R14_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R14", "System.Void");
+        NativeMethodInfoPtr_R15_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R15", "System.Void");
+        NativeMethodInfoPtr_R16_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R16", "System.Void");
+        NativeMethodInfoPtr_R17_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R17", "System.Void");
+        NativeMethodInfoPtr_R18_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R18", "System.Void");
+        NativeMethodInfoPtr_R19_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "R19", "System.Void");
+        NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Attack_Ready", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Go_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Attack_Go", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Attack_Attack", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Attack_HitStop", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Attack_Return", "System.Void", "Param");
+        NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "System.Void");
+        NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "ForceCancel", "System.Void");
+        NativeMethodInfoPtr_Relive_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Relive", "System.Void");
+        NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Weak", "System.Void");
+        NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "WeakReturn", "System.Void");
+        NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "StandUpFormLieTime", "System.Single");
+        NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "StandUpFromDownTime", "System.Single");
+        NativeMethodInfoPtr_ClearArrivalState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "ClearArrivalState", "System.Void");
+        NativeMethodInfoPtr_Arrival_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "Arrival", "System.Void");
+        NativeMethodInfoPtr_FixedMove_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "FixedMove", "System.Void");
+        NativeMethodInfoPtr__SetAttackParams_b__38_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__38_0", "System.Void", "Param");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90404NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
     /// <summary>
     /// Forwards the enemy's enter event to the native implementation. The null check, the virtual
     /// dispatch and the exception check run in this same order in every wrapper below.

@@ -434,6 +434,15 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
 
         private static readonly IntPtr NativeMethodInfoPtr__Attack_Attack_b__20_Internal_Void_Param_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass47_0()
+        {
+            Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass47_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_0>.NativeClassPtr);
+            NativeMethodInfoPtr__Attack_Attack_b__0_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_0>.NativeClassPtr, false, "<Attack_Attack>b__0", "System.Void", "Param");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         /// <summary>
         /// Allocates a new native object first, then runs the native constructor on it. Skipping
         /// the second step would leave the captured fields at their default values.

@@ -30,6 +30,41 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
     private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_45_Private_Void_Param_0;
     private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_46_Private_Void_Param_0;
     private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__45_47_Private_Void_Param_0;
+
+    // Bound by name: no metadata token was written for these handles.
+    static Monster90405NormalActionGroup()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90405NormalActionGroup");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr);
+        NativeFieldInfoPtr__CanRushAttack1_2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_CanRushAttack1_2");
+        NativeFieldInfoPtr__CanRushCombo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_CanRushCombo");
+        NativeFieldInfoPtr__FirePointLeft = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FirePointLeft");
+        NativeFieldInfoPtr__FirePointMid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FirePointMid");
+        NativeFieldInfoPtr__FirePointRight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FirePointRight");
+        NativeFieldInfoPtr__FireStormCenterPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FireStormCenterPoint");
+        NativeFieldInfoPtr__FireStormCheckPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FireStormCheckPoint");
+        NativeFieldInfoPtr__FireStormCreatPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FireStormCreatPoint");
+        NativeFieldInfoPtr__FixedMoveForward = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FixedMoveForward");
+        NativeFieldInfoPtr__FixedMoveRight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FixedMoveRight");
+        NativeFieldInfoPtr__FixedMoveSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FixedMoveSpeed");
+        NativeFieldInfoPtr__FixedRightMoveSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_FixedRightMoveSpeed");
+        NativeFieldInfoPtr__Hand = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_Hand");
+        NativeFieldInfoPtr__Inside = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_Inside");
+        NativeFieldInfoPtr__IsArrivalState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_IsArrivalState");
+        NativeFieldInfoPtr__IsSecond = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_IsSecond");
+        NativeFieldInfoPtr__LockPointIn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_LockPointIn");
+        NativeFieldInfoPtr__MoveSwitch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_MoveSwitch");
+        NativeFieldInfoPtr__Outside = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_Outside");
+        NativeFieldInfoPtr__ReverseMoveTotargetSwitch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "_ReverseMoveTotargetSwitch");
+        NativeMethodInfoPtr__Attack_Go_b__46_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<Attack_Go>b__46_0", "System.Void", "Param");
+        NativeMethodInfoPtr__Lightning_b__70_0_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<Lightning>b__70_0", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__45_42_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__45_42", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__45_43_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__45_43", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__45_44_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__45_44", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__45_45_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__45_45", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__45_46_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__45_46", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__45_47_Private_Void_Param_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__45_47", "System.Void", "Param");
+    }
     public sealed partial class __c__DisplayClass47_1 : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_effect;
@@ -389,6 +424,14 @@ public partial class Monster90405NormalActionGroup : MonsterActionGroupParent
         private static readonly nint NativeFieldInfoPtr_effect;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr__Attack_Attack_b__17_Internal_Void_Param_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass47_6()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_6>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass47_6");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_6>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90405NormalActionGroup.__c__DisplayClass47_6>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
         
         [Il2CppInterop.Common.Attributes.CallerCount(2702)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

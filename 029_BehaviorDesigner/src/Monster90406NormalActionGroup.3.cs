@@ -15,6 +15,18 @@ public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
 		private static readonly nint NativeFieldInfoPtr___9__52_0;
 		private static readonly nint NativeFieldInfoPtr___9__52_3;
 		private static readonly nint NativeFieldInfoPtr___9__54_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9__31_21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr, "<>9__31_21");
+			NativeFieldInfoPtr___9__31_22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr, "<>9__31_22");
+			NativeFieldInfoPtr___9__52_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr, "<>9__52_0");
+			NativeFieldInfoPtr___9__52_3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr, "<>9__52_3");
+			NativeFieldInfoPtr___9__54_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup.__c>.NativeClassPtr, "<>9__54_0");
+		}
 		/// <summary>
 		/// The static field holds a cached delegate; a zero pointer means it has not been created
 		/// yet and the getter returns null rather than a wrapper.

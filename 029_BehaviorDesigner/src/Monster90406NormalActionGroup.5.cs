@@ -31,6 +31,36 @@ public partial class Monster90406NormalActionGroup : MonsterActionGroupParent
     private static readonly nint NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0;
     private static readonly nint NativeMethodInfoPtr_Weak_Public_Virtual_Void_0;
     private static readonly nint NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0;
+
+    // Bound by name: no metadata token was written for these handles.
+    static Monster90406NormalActionGroup()
+    {
+        Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster90406NormalActionGroup");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr);
+        NativeMethodInfoPtr__SetAttackParams_b__31_0_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__31_0", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__31_1_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__31_1", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__31_2_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__31_2", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__31_20_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__31_20", "System.Void", "Param");
+        NativeMethodInfoPtr__SetAttackParams_b__31_3_Private_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "<SetAttackParams>b__31_3", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Attack_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "Attack_Attack", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_HitStop_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "Attack_HitStop", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Ready_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "Attack_Ready", "System.Void", "Param");
+        NativeMethodInfoPtr_Attack_Return_Public_Virtual_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "Attack_Return", "System.Void", "Param");
+        NativeMethodInfoPtr_FixedMove_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "FixedMove", "System.Void");
+        NativeMethodInfoPtr_ForceCancel_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "ForceCancel", "System.Void");
+        NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "System.Void");
+        NativeMethodInfoPtr_OnOutOfCombat_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "OnOutOfCombat", "System.Void");
+        NativeMethodInfoPtr_R40_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "R40", "System.Void");
+        NativeMethodInfoPtr_Relive_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "Relive", "System.Void");
+        NativeMethodInfoPtr_ShootMissileMKII_Private_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "ShootMissileMKII", "System.Void", "UnityEngine.Transform");
+        NativeMethodInfoPtr_SpecialSkill2AddBuffToCompanions_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "SpecialSkill2AddBuffToCompanions", "System.Void");
+        NativeMethodInfoPtr_SpeedDown_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "SpeedDown", "System.Void");
+        NativeMethodInfoPtr_StandUpFormLieTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "StandUpFormLieTime", "System.Single");
+        NativeMethodInfoPtr_StandUpFromDownTime_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "StandUpFromDownTime", "System.Single");
+        NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "Weak", "System.Void");
+        NativeMethodInfoPtr_WeakReturn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, "WeakReturn", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster90406NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
     public sealed partial class __c__DisplayClass51_0 : Il2CppSystem.Object
     {
         /// <summary>

@@ -19,6 +19,19 @@ public partial class Monster90431NormalActionGroup : MonsterActionGroupParent
         private static readonly nint NativeFieldInfoPtr___9__71_3;
         private static readonly nint NativeFieldInfoPtr___9__72_0;
         private static readonly nint NativeFieldInfoPtr___9__72_2;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c()
+        {
+            Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90431NormalActionGroup>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9__69_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr, "<>9__69_13");
+            NativeFieldInfoPtr___9__70_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr, "<>9__70_0");
+            NativeFieldInfoPtr___9__70_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr, "<>9__70_2");
+            NativeFieldInfoPtr___9__71_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr, "<>9__71_3");
+            NativeFieldInfoPtr___9__72_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr, "<>9__72_0");
+            NativeFieldInfoPtr___9__72_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Monster90431NormalActionGroup.__c>.NativeClassPtr, "<>9__72_2");
+        }
         /// <summary>
         /// This holds a cached callback that produces a tuple of two floats, a string, two optional
         /// damage source types and a spawn callback taking a game object and a bullet factory.

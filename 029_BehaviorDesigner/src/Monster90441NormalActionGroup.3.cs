@@ -300,6 +300,16 @@ public partial class Monster90441NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly IntPtr NativeMethodInfoPtr__CreatLightningAoe_b__2_Internal_Void_Param_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass46_1()
+		{
+			Il2CppClassPointerStore<Monster90441NormalActionGroup.__c__DisplayClass46_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster90441NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass46_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster90441NormalActionGroup.__c__DisplayClass46_1>.NativeClassPtr);
+			NativeMethodInfoPtr__CreatLightningAoe_b__1_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90441NormalActionGroup.__c__DisplayClass46_1>.NativeClassPtr, false, "<CreatLightningAoe>b__1", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__CreatLightningAoe_b__2_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90441NormalActionGroup.__c__DisplayClass46_1>.NativeClassPtr, false, "<CreatLightningAoe>b__2", "System.Void", "Param");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster90441NormalActionGroup.__c__DisplayClass46_1>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(2702)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass46_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster90441NormalActionGroup.__c__DisplayClass46_1>.NativeClassPtr))

@@ -109,6 +109,43 @@ public static class PlayerUtility
 
     private static readonly nint NativeMethodInfoPtr_CameraResetOffset_Public_Static_Void_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static PlayerUtility()
+    {
+        System.IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr__ExcuteColliders = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_ExcuteColliders");
+        NativeFieldInfoPtr__ExcuteCheckLayer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_ExcuteCheckLayer");
+        NativeFieldInfoPtr__ActiveBossCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_ActiveBossCount");
+        NativeFieldInfoPtr__FightWithBoss = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_FightWithBoss");
+        NativeFieldInfoPtr_MaxDistance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MaxDistance");
+        NativeFieldInfoPtr_MAX_DISTANCE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MAX_DISTANCE");
+        NativeFieldInfoPtr_MaxXAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MaxXAngle");
+        NativeFieldInfoPtr_MaxYAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MaxYAngle");
+        NativeFieldInfoPtr_MaxXAngleSecond = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MaxXAngleSecond");
+        NativeFieldInfoPtr_MaxYAngleSecond = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MaxYAngleSecond");
+        NativeFieldInfoPtr_MAX_DISTANCE_SCORE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MAX_DISTANCE_SCORE");
+        NativeFieldInfoPtr_MAX_X_ANGLE_SCORE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MAX_X_ANGLE_SCORE");
+        NativeFieldInfoPtr_MAX_Y_ANGLE_SCORE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MAX_Y_ANGLE_SCORE");
+        NativeFieldInfoPtr_FRONT_OF_CAMERA_SCORE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "FRONT_OF_CAMERA_SCORE");
+        NativeFieldInfoPtr_MAX_DIRECTION_SCORE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "MAX_DIRECTION_SCORE");
+        NativeFieldInfoPtr_actors = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "actors");
+        NativeFieldInfoPtr__CanExcuteActionTypes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_CanExcuteActionTypes");
+        NativeFieldInfoPtr__CrossFadeSpeed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_CrossFadeSpeed");
+        NativeMethodInfoPtr_FindAttackPosition_Public_Static_Nullable_1_Vector3_Player_List_1_BaseGetHit_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "FindAttackPosition", "System.Nullable`1<UnityEngine.Vector3>", "Player", "System.Collections.Generic.List`1<BaseGetHit>");
+        NativeMethodInfoPtr_GetPlayerDirByNowInputAndCamera_Public_Static_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetPlayerDirByNowInputAndCamera", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_ActiveBossCount_Public_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_ActiveBossCount", "System.Int32");
+        NativeMethodInfoPtr_get_FightWithBoss_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_FightWithBoss", "System.Boolean");
+        NativeMethodInfoPtr_ResetLockDistance_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ResetLockDistance", "System.Void");
+        NativeMethodInfoPtr_GetSeparateDressed_Public_Static_Void_Player_String_EquipmentAvatarInfo_EquipmentAvatarInfo_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetSeparateDressed", "System.Void", "Player", "System.String", "SysaTec.Logic.EquipmentAvatarInfo", "SysaTec.Logic.EquipmentAvatarInfo", "System.Action");
+        NativeMethodInfoPtr_AddLODList_Private_Static_IEnumerator_Player_Transform_EquipmentAvatarInfo_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "AddLODList", "System.Collections.IEnumerator", "Player", "UnityEngine.Transform", "SysaTec.Logic.EquipmentAvatarInfo", "System.Action");
+        NativeMethodInfoPtr_GetParentPath_Public_Static_String_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetParentPath", "System.String", "UnityEngine.Transform");
+        NativeMethodInfoPtr_OnHitHard_Public_Static_Boolean_Player_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "OnHitHard", "System.Boolean", "Player");
+        NativeMethodInfoPtr_GetAudioAISACValue_Public_Static_Single_Player_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetAudioAISACValue", "System.Single", "Player");
+        NativeMethodInfoPtr_CameraSetOffset_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "CameraSetOffset", "System.Void");
+        NativeMethodInfoPtr_CameraResetOffset_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "CameraResetOffset", "System.Void");
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 257210, XrefRangeEnd = 257316, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe Il2CppSystem.Nullable<UnityEngine.Vector3> FindAttackPosition(Player finder, Il2CppSystem.Collections.Generic.List<BaseGetHit> getHits)
@@ -689,6 +726,22 @@ public static class PlayerUtility
 
         private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static BestActorJobOnDirection()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "BestActorJobOnDirection");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr);
+            NativeFieldInfoPtr_VPMatrix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "VPMatrix");
+            NativeFieldInfoPtr_ViewSpaceUIPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "ViewSpaceUIPosition");
+            NativeFieldInfoPtr_ViewSpaceInputDir = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "ViewSpaceInputDir");
+            NativeFieldInfoPtr_Aspect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "Aspect");
+            NativeFieldInfoPtr_FinderLockPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "FinderLockPoint");
+            NativeFieldInfoPtr_MaxLockDistances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "MaxLockDistances");
+            NativeFieldInfoPtr_CanLock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "CanLock");
+            NativeFieldInfoPtr_LockPositions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "LockPositions");
+            NativeFieldInfoPtr_Scores = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJobOnDirection>.NativeClassPtr, "Scores");
+        }
+
         /// <summary>
         /// Wraps an existing native box without copying it.
         /// </summary>
@@ -864,6 +917,23 @@ public static class PlayerUtility
         private static readonly nint NativeFieldInfoPtr_Scores;
 
         private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static BestActorJob()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "BestActorJob");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr);
+            NativeFieldInfoPtr_XAngleMax = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "XAngleMax");
+            NativeFieldInfoPtr_YAngleMax = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "YAngleMax");
+            NativeFieldInfoPtr_FinderLockPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "FinderLockPoint");
+            NativeFieldInfoPtr_CameraPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "CameraPosition");
+            NativeFieldInfoPtr_CameraForward = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "CameraForward");
+            NativeFieldInfoPtr_CameraRight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "CameraRight");
+            NativeFieldInfoPtr_LockDistances = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "LockDistances");
+            NativeFieldInfoPtr_CanLock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "CanLock");
+            NativeFieldInfoPtr_LockPositions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "LockPositions");
+            NativeFieldInfoPtr_Scores = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.BestActorJob>.NativeClassPtr, "Scores");
+        }
 
         public BestActorJob(nint pointer) : base(pointer)
         {
@@ -1048,6 +1118,23 @@ public static class PlayerUtility
 
         private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static FindActorJob()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "FindActorJob");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr);
+            NativeFieldInfoPtr_FinderUniqueId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "FinderUniqueId");
+            NativeFieldInfoPtr_FinderPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "FinderPosition");
+            NativeFieldInfoPtr_FinderForward = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "FinderForward");
+            NativeFieldInfoPtr_FinderRight = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "FinderRight");
+            NativeFieldInfoPtr_Distance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "Distance");
+            NativeFieldInfoPtr_HorzontalAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "HorzontalAngle");
+            NativeFieldInfoPtr_VerticalAngle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "VerticalAngle");
+            NativeFieldInfoPtr_Uniques = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "Uniques");
+            NativeFieldInfoPtr_Positions = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "Positions");
+            NativeFieldInfoPtr_InRange = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.FindActorJob>.NativeClassPtr, "InRange");
+        }
+
         public FindActorJob(nint pointer) : base(pointer)
         {
         }
@@ -1227,6 +1314,17 @@ public static class PlayerUtility
 
         private static readonly nint NativeMethodInfoPtr__FindBestActor_b__33_0_Internal_Int32_ActorScore_ActorScore_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static __c()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "<>c");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__30_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr, "<>9__30_0");
+            NativeFieldInfoPtr___9__33_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr, "<>9__33_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(2702)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c>.NativeClassPtr))
@@ -1360,6 +1458,19 @@ public static class PlayerUtility
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         private static readonly nint NativeMethodInfoPtr__GetSeparateDressed_b__0_Internal_Void_GameObject_Object_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass36_0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "<>c__DisplayClass36_0");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr);
+            NativeFieldInfoPtr_newEquipmentInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr, "newEquipmentInfo");
+            NativeFieldInfoPtr_oldEquipmentInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr, "oldEquipmentInfo");
+            NativeFieldInfoPtr_actor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr, "actor");
+            NativeFieldInfoPtr_callback = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr, "callback");
+            NativeMethodInfoPtr__GetSeparateDressed_b__0_Internal_Void_GameObject_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr, false, "<GetSeparateDressed>b__0", "System.Void", "UnityEngine.GameObject", "System.Object");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility.__c__DisplayClass36_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(2702)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 15104, RefRangeEnd = 17806, XrefRangeStart = 15104, XrefRangeEnd = 17806, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1555,6 +1666,24 @@ public static class PlayerUtility
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _AddLODList_d__37()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "<AddLODList>d__37");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_actor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, "actor");
+            NativeFieldInfoPtr_newEquipmentInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, "newEquipmentInfo");
+            NativeFieldInfoPtr_parent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, "parent");
+            NativeFieldInfoPtr_callback = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, "callback");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AddLODList_d__37>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
 
         /// <summary>
         /// Disposing runs the native cleanup for this coroutine. It does not free the wrapper.
@@ -1894,6 +2023,28 @@ public static class PlayerUtility
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _AnimatorLayerController_d__49()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "<AnimatorLayerController>d__49");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "owner");
+            NativeFieldInfoPtr_upperName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "upperName");
+            NativeFieldInfoPtr_legsName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "legsName");
+            NativeFieldInfoPtr_cannotMoveTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "cannotMoveTime");
+            NativeFieldInfoPtr_allTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "allTime");
+            NativeFieldInfoPtr__upperLayer_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "<upperLayer>5__2");
+            NativeFieldInfoPtr__legsrLayer_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "<legsrLayer>5__3");
+            NativeFieldInfoPtr__timer_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, "<timer>5__4");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._AnimatorLayerController_d__49>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(14643)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 124, RefRangeEnd = 14767, XrefRangeStart = 124, XrefRangeEnd = 14767, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -2250,6 +2401,25 @@ public static class PlayerUtility
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _StopAnimatorLayerController_d__51()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "PlayerUtility"), "<StopAnimatorLayerController>d__51");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "owner");
+            NativeFieldInfoPtr_allTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "allTime");
+            NativeFieldInfoPtr__upperLayer_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "<upperLayer>5__2");
+            NativeFieldInfoPtr__legsrLayer_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "<legsrLayer>5__3");
+            NativeFieldInfoPtr__timer_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, "<timer>5__4");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerUtility._StopAnimatorLayerController_d__51>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(14643)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 124, RefRangeEnd = 14767, XrefRangeStart = 124, XrefRangeEnd = 14767, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -111,6 +111,41 @@ public static class Utility
     private static readonly nint NativeMethodInfoPtr_GetChildrenRecursive_Private_Static_Void_GameObject_List_1_GameObject_Func_2_GameObject_Boolean_byref_List_1_GameObject_0;
     private static readonly nint NativeMethodInfoPtr_MonsterSuck_Public_Static_IEnumerator_IActor_ActionType_Vector3_Single_Single_List_1_IActor_Nullable_1_DamageSourceType_Single_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static Utility()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_AttackCheckBoxAlpha = IL2CPP.GetIl2CppField(klass, "AttackCheckBoxAlpha");
+        NativeFieldInfoPtr_DissolveAnimationCurve = IL2CPP.GetIl2CppField(klass, "DissolveAnimationCurve");
+        NativeFieldInfoPtr_AppearAnimationCurve = IL2CPP.GetIl2CppField(klass, "AppearAnimationCurve");
+        NativeFieldInfoPtr_T = IL2CPP.GetIl2CppField(klass, "T");
+        NativeFieldInfoPtr_DT1 = IL2CPP.GetIl2CppField(klass, "DT1");
+        NativeFieldInfoPtr_DT2 = IL2CPP.GetIl2CppField(klass, "DT2");
+        NativeFieldInfoPtr_DT3 = IL2CPP.GetIl2CppField(klass, "DT3");
+        NativeFieldInfoPtr_DT4 = IL2CPP.GetIl2CppField(klass, "DT4");
+        NativeFieldInfoPtr_DE1 = IL2CPP.GetIl2CppField(klass, "DE1");
+        NativeFieldInfoPtr_DE2 = IL2CPP.GetIl2CppField(klass, "DE2");
+        NativeFieldInfoPtr_DE3 = IL2CPP.GetIl2CppField(klass, "DE3");
+        NativeFieldInfoPtr_DE4 = IL2CPP.GetIl2CppField(klass, "DE4");
+        NativeFieldInfoPtr_DV1 = IL2CPP.GetIl2CppField(klass, "DV1");
+        NativeFieldInfoPtr_DV3 = IL2CPP.GetIl2CppField(klass, "DV3");
+        NativeMethodInfoPtr_ClearChild_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClearChild", "System.Void", "UnityEngine.Transform");
+        NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "Destroy", "System.Void", "UnityEngine.Object");
+        NativeMethodInfoPtr_AddButtonListener_Public_Static_Void_Transform_UnityAction_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddButtonListener", "System.Void", "UnityEngine.Transform", "UnityEngine.Events.UnityAction");
+        NativeMethodInfoPtr_IsPointerOverUI_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsPointerOverUI", "System.Boolean");
+        NativeMethodInfoPtr_RandomByProbability_Public_Static_Int32_List_1_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "RandomByProbability", "System.Int32", "System.Collections.Generic.List`1<System.Single>");
+        NativeMethodInfoPtr_GetWeaponLevel_Public_Static_Int32_WeaponDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetWeaponLevel", "System.Int32", "GameDef.WeaponDefine");
+        NativeMethodInfoPtr_GetArmorLevel_Public_Static_Int32_BodyDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetArmorLevel", "System.Int32", "GameDef.BodyDefine");
+        NativeMethodInfoPtr_CustomEndsWith_Public_Static_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "CustomEndsWith", "System.Boolean", "System.String", "System.String");
+        NativeMethodInfoPtr_CustomStartsWith_Public_Static_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "CustomStartsWith", "System.Boolean", "System.String", "System.String");
+        NativeMethodInfoPtr_Comparison_Private_Static_Int32_ValueTuple_2_IActor_Single_ValueTuple_2_IActor_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "Comparison", "System.Int32", "System.ValueTuple`2<IActor,System.Single>", "System.ValueTuple`2<IActor,System.Single>");
+        NativeMethodInfoPtr_ShaderBlackWater_Public_Static_Task_ShaderDissolveData_List_1_Renderer_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "ShaderBlackWater", "SysaTec.Tasks.Task", "ShaderDissolveData", "System.Collections.Generic.List`1<UnityEngine.Renderer>", "System.Action");
+        NativeMethodInfoPtr_ShaderBlackWaterDisappera_Public_Static_Void_List_1_Renderer_0 = IL2CPP.GetIl2CppMethod(klass, false, "ShaderBlackWaterDisappera", "System.Void", "System.Collections.Generic.List`1<UnityEngine.Renderer>");
+        NativeMethodInfoPtr_ShaderBlackWaterAppera_Public_Static_Void_List_1_Renderer_0 = IL2CPP.GetIl2CppMethod(klass, false, "ShaderBlackWaterAppera", "System.Void", "System.Collections.Generic.List`1<UnityEngine.Renderer>");
+        NativeMethodInfoPtr_IsTransformValueEqualsZero_Public_Static_Boolean_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsTransformValueEqualsZero", "System.Boolean", "UnityEngine.Transform");
+    }
+
     /// <summary>
     /// Empties the children of the given transform on the native side. A null transform is passed
     /// as a zero pointer, and whatever the native code does with it surfaces as a managed
@@ -684,6 +719,17 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_GethitPositions;
         private static readonly System.IntPtr NativeFieldInfoPtr_Gethits;
 
+        // Bound by name: no metadata token was written for these handles.
+        static FindByDistanceJob()
+        {
+            Il2CppClassPointerStore<Utility.FindByDistanceJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "FindByDistanceJob");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility.FindByDistanceJob>.NativeClassPtr);
+            NativeFieldInfoPtr_MaxDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.FindByDistanceJob>.NativeClassPtr, "MaxDistance");
+            NativeFieldInfoPtr_PlayerPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.FindByDistanceJob>.NativeClassPtr, "PlayerPosition");
+            NativeFieldInfoPtr_GethitPositions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.FindByDistanceJob>.NativeClassPtr, "GethitPositions");
+            NativeFieldInfoPtr_Gethits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.FindByDistanceJob>.NativeClassPtr, "Gethits");
+        }
+
         /// <summary>
         /// Wraps an existing native pointer without copying or running any constructor.
         /// </summary>
@@ -790,6 +836,20 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_closeTime;
         private static readonly System.IntPtr NativeFieldInfoPtr_renderers;
         private static readonly System.IntPtr NativeFieldInfoPtr_callback;
+
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass54_0()
+        {
+            Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<>c__DisplayClass54_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr);
+            NativeMethodInfoPtr__ShaderColorChangeOpenAndClose_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, false, "<ShaderColorChangeOpenAndClose>b__0", "System.Void");
+            NativeFieldInfoPtr_color = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, "color");
+            NativeFieldInfoPtr_intensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, "intensity");
+            NativeFieldInfoPtr_closeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, "closeTime");
+            NativeFieldInfoPtr_renderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, "renderers");
+            NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, "callback");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility.__c__DisplayClass54_0>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
 
         /// <summary>
         /// Allocates the native object and then runs its native constructor. Both steps are needed:
@@ -959,6 +1019,22 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
         private static readonly System.IntPtr NativeFieldInfoPtr_magicaBoneCloths;
         private static readonly System.IntPtr NativeFieldInfoPtr_speed;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _MagicaClothController_d__66()
+        {
+            Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<MagicaClothController>d__66");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_magicaBoneCloths = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, "magicaBoneCloths");
+            NativeFieldInfoPtr_speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MagicaClothController_d__66>.NativeClassPtr, "speed");
+        }
 
         /// <summary>
         /// Calls the iterator's native Dispose.
@@ -1169,6 +1245,30 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_suckTime;
         private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
         private static readonly System.IntPtr NativeFieldInfoPtr__effect_5__3;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _MonsterSuck_d__89()
+        {
+            Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<MonsterSuck>d__89");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_suckSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "suckSpeed");
+            NativeFieldInfoPtr_monsters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "monsters");
+            NativeFieldInfoPtr_center = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "center");
+            NativeFieldInfoPtr_centerDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "centerDis");
+            NativeFieldInfoPtr_effectDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "effectDamage");
+            NativeFieldInfoPtr_owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "owner");
+            NativeFieldInfoPtr_actionType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "actionType");
+            NativeFieldInfoPtr_suckTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "suckTime");
+            NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "<timer>5__2");
+            NativeFieldInfoPtr__effect_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._MonsterSuck_d__89>.NativeClassPtr, "<effect>5__3");
+        }
 
         /// <summary>
         /// Calls the iterator's native Dispose.
@@ -1520,6 +1620,26 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr__endValue_5__3;
         private static readonly System.IntPtr NativeFieldInfoPtr__startValue_5__4;
 
+        // Bound by name: no metadata token was written for these handles.
+        static _RendererTransparencyTask_d__81()
+        {
+            Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<RendererTransparencyTask>d__81");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_open = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "open");
+            NativeFieldInfoPtr_renderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "renderers");
+            NativeFieldInfoPtr_allTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "allTime");
+            NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "<timer>5__2");
+            NativeFieldInfoPtr__endValue_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "<endValue>5__3");
+            NativeFieldInfoPtr__startValue_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RendererTransparencyTask_d__81>.NativeClassPtr, "<startValue>5__4");
+        }
+
         /// <summary>
         /// Calls the iterator's native Dispose.
         /// </summary>
@@ -1794,6 +1914,25 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_elapse;
         private static readonly System.IntPtr NativeFieldInfoPtr__startTime_5__2;
 
+        // Bound by name: no metadata token was written for these handles.
+        static _RollingIntLabel_d__13()
+        {
+            Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<RollingIntLabel>d__13");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "label");
+            NativeFieldInfoPtr_start = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "start");
+            NativeFieldInfoPtr_end = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "end");
+            NativeFieldInfoPtr_elapse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "elapse");
+            NativeFieldInfoPtr__startTime_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._RollingIntLabel_d__13>.NativeClassPtr, "<startTime>5__2");
+        }
+
         /// <summary>
         /// Calls the iterator's native Dispose.
         /// </summary>
@@ -2052,6 +2191,28 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_callback;
         private static readonly System.IntPtr NativeFieldInfoPtr___Mats_5__2;
         private static readonly System.IntPtr NativeFieldInfoPtr__time_5__3;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _ShaderBlackWaterUpdate_d__50()
+        {
+            Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<ShaderBlackWaterUpdate>d__50");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_renderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "renderers");
+            NativeFieldInfoPtr_delay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "delay");
+            NativeFieldInfoPtr_startTimePercent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "startTimePercent");
+            NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "timer");
+            NativeFieldInfoPtr_animationCurve = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "animationCurve");
+            NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "callback");
+            NativeFieldInfoPtr___Mats_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "<_Mats>5__2");
+            NativeFieldInfoPtr__time_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderBlackWaterUpdate_d__50>.NativeClassPtr, "<time>5__3");
+        }
 
         /// <summary>
         /// Calls the iterator's native Dispose.
@@ -2376,6 +2537,27 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_callback;
         private static readonly System.IntPtr NativeFieldInfoPtr__timer_5__2;
 
+        // Bound by name: no metadata token was written for these handles.
+        static _ShaderColorChangeTask_d__56()
+        {
+            Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<ShaderColorChangeTask>d__56");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_renderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "renderers");
+            NativeFieldInfoPtr_open = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "open");
+            NativeFieldInfoPtr_color = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "color");
+            NativeFieldInfoPtr_intensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "intensity");
+            NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "time");
+            NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "callback");
+            NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderColorChangeTask_d__56>.NativeClassPtr, "<timer>5__2");
+        }
+
         /// <summary>
         /// Calls the iterator's native Dispose.
         /// </summary>
@@ -2675,6 +2857,28 @@ public static class Utility
         private static readonly System.IntPtr NativeFieldInfoPtr_callback;
         private static readonly System.IntPtr NativeFieldInfoPtr___Mats_5__2;
         private static readonly System.IntPtr NativeFieldInfoPtr__time_5__3;
+
+        // Bound by name: no metadata token was written for these handles.
+        static _ShaderDissolveUpdate_d__48()
+        {
+            Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Utility"), "<ShaderDissolveUpdate>d__48");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_renderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "renderers");
+            NativeFieldInfoPtr_delay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "delay");
+            NativeFieldInfoPtr_startTimePercent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "startTimePercent");
+            NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "timer");
+            NativeFieldInfoPtr_animationCurve = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "animationCurve");
+            NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "callback");
+            NativeFieldInfoPtr___Mats_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "<_Mats>5__2");
+            NativeFieldInfoPtr__time_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility._ShaderDissolveUpdate_d__48>.NativeClassPtr, "<time>5__3");
+        }
 
         /// <summary>
         /// Calls the iterator's native Dispose.

@@ -125,5 +125,16 @@ public static partial class CommonSkillUtility
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__CreatRailGunBullet_b__1_Internal_Void_GameObject_Object_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass8_1()
+		{
+			Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "CommonSkillUtility"), "<>c__DisplayClass8_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_1>.NativeClassPtr);
+			NativeFieldInfoPtr_parryuse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_1>.NativeClassPtr, "parryuse");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_1>.NativeClassPtr, "CS$<>8__locals1");
+			NativeMethodInfoPtr__CreatRailGunBullet_b__1_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_1>.NativeClassPtr, false, "<CreatRailGunBullet>b__1", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_1>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

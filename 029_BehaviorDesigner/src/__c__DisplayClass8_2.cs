@@ -233,5 +233,21 @@ public static partial class CommonSkillUtility
 		private static readonly IntPtr NativeMethodInfoPtr__CreatRailGunBullet_b__5_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__CreatRailGunBullet_b__6_Internal_Void_GameObject_BulletFactory_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass8_2()
+		{
+			Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "CommonSkillUtility"), "<>c__DisplayClass8_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr);
+			NativeFieldInfoPtr_useRailEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, "useRailEffect");
+			NativeFieldInfoPtr_laser = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, "laser");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass8_1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, "CS$<>8__locals1");
+			NativeFieldInfoPtr___9__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, "<>9__6");
+			NativeMethodInfoPtr__CreatRailGunBullet_b__3_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, false, "<CreatRailGunBullet>b__3", "System.Void", "UnityEngine.GameObject");
+			NativeMethodInfoPtr__CreatRailGunBullet_b__4_Internal_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, false, "<CreatRailGunBullet>b__4", "System.Void", "UnityEngine.GameObject", "Bullets.BulletFactory");
+			NativeMethodInfoPtr__CreatRailGunBullet_b__5_Internal_ValueTuple_6_Single_Single_String_Nullable_1_DamageSourceType_Nullable_1_DamageSourceType_Action_2_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, false, "<CreatRailGunBullet>b__5", "System.ValueTuple`6<System.Single,System.Single,System.String,System.Nullable`1<GameDef.DamageSourceType>,System.Nullable`1<GameDef.DamageSourceType>,System.Action`2<UnityEngine.GameObject,Bullets.BulletFactory>>");
+			NativeMethodInfoPtr__CreatRailGunBullet_b__6_Internal_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, false, "<CreatRailGunBullet>b__6", "System.Void", "UnityEngine.GameObject", "Bullets.BulletFactory");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass8_2>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

@@ -97,5 +97,14 @@ public static partial class CommonSkillUtility
 		/// managed wrapper for it.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__CreatSimpleLineRailGunBullet_b__1_Internal_Single_Single_Vector3_Quaternion_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass9_0()
+		{
+			Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass9_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "CommonSkillUtility"), "<>c__DisplayClass9_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass9_0>.NativeClassPtr);
+			NativeMethodInfoPtr__CreatSimpleLineRailGunBullet_b__0_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass9_0>.NativeClassPtr, false, "<CreatSimpleLineRailGunBullet>b__0", "System.Void", "UnityEngine.GameObject", "System.Object");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CommonSkillUtility.__c__DisplayClass9_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

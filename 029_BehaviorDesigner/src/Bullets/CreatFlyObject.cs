@@ -34,6 +34,14 @@ namespace Bullets
 
 		private static readonly IntPtr NativeMethodInfoPtr_CreatRay_Public_Static_Void_IActor_String_Vector3_Quaternion_DamageSourceType_ActionType_Single_AttackType_Single_Single_AttackInfoType_Func_1_Vector3_IRayKeepStage_Boolean_Action_2_GameObject_Transform_Action_2_GameObject_Transform_Action_2_GameObject_Transform_Action_2_GameObject_RayFactory_Boolean_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static CreatFlyObject()
+		{
+			IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "Bullets", "CreatFlyObject");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_StopFire_Public_Static_Void_IActor_Flamethrower_0 = IL2CPP.GetIl2CppMethod(klass, false, "StopFire", "System.Void", "IActor", "Bullets.Flamethrower");
+		}
+
 		[CallerCount(10)]
 		[CachedScanResults(RefRangeStart = 314041, RefRangeEnd = 314051, XrefRangeStart = 314040, XrefRangeEnd = 314041, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static unsafe void StopFire(this IActor actor, Flamethrower flamethrower)

@@ -26,6 +26,16 @@ namespace DraleTec
 
         private static readonly IntPtr NativeMethodInfoPtr_ParseToTupleFloat_Public_Static_Tuple_2_Single_Single_String_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static SenseEx()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "DraleTec", "SenseEx");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_ParseToInt_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ParseToInt", "System.Int32", "System.String");
+            NativeMethodInfoPtr_ParseToFloat_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ParseToFloat", "System.Single", "System.String");
+            NativeMethodInfoPtr_ParseToTupleFloat_Public_Static_Tuple_2_Single_Single_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ParseToTupleFloat", "System.Tuple`2<System.Single,System.Single>", "System.String");
+        }
+
         /// <summary>
         /// 类型转换 Il2Cpp -> Csharp
         /// </summary>

@@ -61,6 +61,29 @@ public static class GameDefConfigExtension
 
     private static readonly nint NativeMethodInfoPtr_GetHostileDamageRatio_Public_Static_Single_HostileDamageRatioDefine_FactionType_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static GameDefConfigExtension()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "GameDef", "GameDefConfigExtension");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetResourceFileByExtension_Public_Static_String_LevelDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetResourceFileByExtension", "System.String", "GameDef.LevelDefine");
+        NativeMethodInfoPtr_GetShowInDevelopViewByExtension_Public_Static_Boolean_TransferDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetShowInDevelopViewByExtension", "System.Boolean", "GameDef.TransferDefine");
+        NativeMethodInfoPtr_GetTimelineDefineEnableByExtension_Public_Static_Boolean_TimeLinerDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTimelineDefineEnableByExtension", "System.Boolean", "GameDef.TimeLinerDefine");
+        NativeMethodInfoPtr_HurtEffectGuid_Public_Static_String_MaterialInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "HurtEffectGuid", "System.String", "GameDef.MaterialInfo");
+        NativeMethodInfoPtr_GethitEffectGuid_Public_Static_String_MaterialInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GethitEffectGuid", "System.String", "GameDef.MaterialInfo");
+        NativeMethodInfoPtr_WallEffectGuid_Public_Static_String_MaterialInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "WallEffectGuid", "System.String", "GameDef.MaterialInfo");
+        NativeMethodInfoPtr_SpecialGetHitEffect_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SpecialGetHitEffect", "System.String", "System.String");
+        NativeMethodInfoPtr_DelayTime_Ready_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_Ready", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_ReadyScale_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_ReadyScale", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_Charge_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_Charge", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_Go_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_Go", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_Air_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_Air", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_Attack_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_Attack", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_HitStop_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_HitStop", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_Return_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_Return", "System.Single", "GameDef.ActionGroupDefine");
+        NativeMethodInfoPtr_DelayTime_OwnerReturn_Public_Static_Single_ActionGroupDefine_0 = IL2CPP.GetIl2CppMethod(klass, false, "DelayTime_OwnerReturn", "System.Single", "GameDef.ActionGroupDefine");
+    }
+
     /// <summary>
     /// Returns the native string converted to managed; a null native string is expected to become
     /// null.

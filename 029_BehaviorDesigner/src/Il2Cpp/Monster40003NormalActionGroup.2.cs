@@ -320,6 +320,14 @@ public partial class Monster40003NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly nint NativeMethodInfoPtr__NecroSkillAction15_b__2_Internal_Quaternion_Single_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass73_0()
+		{
+			Il2CppClassPointerStore<Monster40003NormalActionGroup.__c__DisplayClass73_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster40003NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass73_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster40003NormalActionGroup.__c__DisplayClass73_0>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster40003NormalActionGroup.__c__DisplayClass73_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		/// <summary>
 		/// Allocates a new native instance and runs its native constructor; the wrapper is bound to
 		/// the allocated pointer before the call.

@@ -259,6 +259,16 @@ public partial class Monster120502NormalActionGroup : MonsterActionGroupParent
         private static readonly IntPtr NativeMethodInfoPtr__CreateR7BoomEffect_b__3_Internal_Void_GameObject_BulletFactory_0;
         private static readonly IntPtr NativeMethodInfoPtr__CreateR7BoomEffect_b__4_Internal_Void_GameObject_BulletFactory_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static __c__DisplayClass58_2()
+        {
+            Il2CppClassPointerStore<Monster120502NormalActionGroup.__c__DisplayClass58_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster120502NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass58_2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster120502NormalActionGroup.__c__DisplayClass58_2>.NativeClassPtr);
+            NativeMethodInfoPtr__CreateR7BoomEffect_b__3_Internal_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120502NormalActionGroup.__c__DisplayClass58_2>.NativeClassPtr, false, "<CreateR7BoomEffect>b__3", "System.Void", "UnityEngine.GameObject", "Bullets.BulletFactory");
+            NativeMethodInfoPtr__CreateR7BoomEffect_b__4_Internal_Void_GameObject_BulletFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120502NormalActionGroup.__c__DisplayClass58_2>.NativeClassPtr, false, "<CreateR7BoomEffect>b__4", "System.Void", "UnityEngine.GameObject", "Bullets.BulletFactory");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120502NormalActionGroup.__c__DisplayClass58_2>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         public __c__DisplayClass58_2(IntPtr pointer) : base(pointer)
         {
         }

@@ -405,5 +405,14 @@ public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
 		/// Takes two (int, float) tuples and returns an int, the shape of a comparison callback.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__FindRandomBullet_b__59_0_Internal_Int32_ValueTuple_2_Int32_Single_ValueTuple_2_Int32_Single_0;
+
+		// Bound by name: no metadata token was written for these handles.
+		static __c()
+		{
+			Il2CppClassPointerStore<Monster1210NormalActionGroup.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster1210NormalActionGroup>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster1210NormalActionGroup.__c>.NativeClassPtr);
+			NativeMethodInfoPtr__OnInCombat_b__21_0_Internal_Void_Param_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster1210NormalActionGroup.__c>.NativeClassPtr, false, "<OnInCombat>b__21_0", "System.Void", "Param");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster1210NormalActionGroup.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

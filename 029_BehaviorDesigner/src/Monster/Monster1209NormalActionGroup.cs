@@ -72,6 +72,8 @@ using UnityEngine;
         private static readonly System.IntPtr NativeMethodInfoPtr__Weak_b__59_0_Private_Void_Param_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__Weak_b__59_1_Private_Void_Param_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__Weak_b__59_2_Private_Void_Param_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static Monster1209NormalActionGroup()
         {
         	Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster1209NormalActionGroup");
@@ -140,6 +142,14 @@ using UnityEngine;
         	NativeMethodInfoPtr_OnLateUpdate_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "OnLateUpdate", "Void");
         	NativeMethodInfoPtr_Relive_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Relive", "Void");
         	NativeMethodInfoPtr_Weak_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, "Weak", "Void");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public unsafe Monster1209NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster1209NormalActionGroup>.NativeClassPtr))
+        {
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe Boss1209Data _BossData
         {

@@ -151,6 +151,46 @@ public static class Boss1208ExtensionMethod
 
 		private static readonly IntPtr NativeMethodInfoPtr__Combo_Show_b__19_2_Internal_Boolean_Monster_Int32_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c()
+		{
+			Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "MonsterGroupManager", "Boss1208ExtensionMethod"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__3_0");
+			NativeFieldInfoPtr___9__3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__3_1");
+			NativeFieldInfoPtr___9__3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__3_2");
+			NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__4_0");
+			NativeFieldInfoPtr___9__4_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__4_1");
+			NativeFieldInfoPtr___9__4_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__4_2");
+			NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__5_0");
+			NativeFieldInfoPtr___9__5_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__5_1");
+			NativeFieldInfoPtr___9__5_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__5_2");
+			NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__6_0");
+			NativeFieldInfoPtr___9__6_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__6_1");
+			NativeFieldInfoPtr___9__6_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__6_2");
+			NativeFieldInfoPtr___9__7_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__7_0");
+			NativeFieldInfoPtr___9__7_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__7_1");
+			NativeFieldInfoPtr___9__8_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__8_0");
+			NativeFieldInfoPtr___9__9_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__9_0");
+			NativeFieldInfoPtr___9__9_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__9_1");
+			NativeFieldInfoPtr___9__10_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__10_0");
+			NativeFieldInfoPtr___9__11_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__11_0");
+			NativeFieldInfoPtr___9__11_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__11_1");
+			NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__12_0");
+			NativeFieldInfoPtr___9__13_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__13_0");
+			NativeFieldInfoPtr___9__13_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__13_1");
+			NativeFieldInfoPtr___9__14_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__14_0");
+			NativeFieldInfoPtr___9__15_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__15_0");
+			NativeFieldInfoPtr___9__16_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__16_0");
+			NativeFieldInfoPtr___9__17_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__17_0");
+			NativeFieldInfoPtr___9__18_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__18_0");
+			NativeFieldInfoPtr___9__19_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__19_0");
+			NativeFieldInfoPtr___9__19_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__19_1");
+			NativeFieldInfoPtr___9__19_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, "<>9__19_2");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		/// <summary>
 		/// Shared native instance, kept in a static field of the game. The getter returns null
 		/// until the native side has stored one.
@@ -653,6 +693,15 @@ public static class Boss1208ExtensionMethod
 
 		private static readonly IntPtr NativeMethodInfoPtr__Combo_Dodge_b__1_Internal_Boolean_Monster_Int32_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass2_0()
+		{
+			Il2CppClassPointerStore<Boss1208ExtensionMethod.__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "MonsterGroupManager", "Boss1208ExtensionMethod"), "<>c__DisplayClass2_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c__DisplayClass2_0>.NativeClassPtr);
+			NativeFieldInfoPtr_owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c__DisplayClass2_0>.NativeClassPtr, "owner");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Boss1208ExtensionMethod.__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		/// <summary>
 		/// Exposes the monster field of the dodge closure, stored inside the native object. Reads
 		/// and writes go straight to native memory and are seen at once by native code that holds
@@ -741,6 +790,31 @@ public static class Boss1208ExtensionMethod
 	private static readonly IntPtr NativeMethodInfoPtr_Combo_HR2_3rd_Public_Static_Void_Monster_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Combo_Show_Public_Static_Void_Monster_0;
+
+	// Bound by name: no metadata token was written for these handles.
+	static Boss1208ExtensionMethod()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "MonsterGroupManager", "Boss1208ExtensionMethod");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_PresetComboCheck_Public_Static_Boolean_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "PresetComboCheck", "System.Boolean", "Monster");
+		NativeMethodInfoPtr_Combo_LR10_1st_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_LR10_1st", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_HR15_1st_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_HR15_1st", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_DR2_1st_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_DR2_1st", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_SR15_1st_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_SR15_1st", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_SR15_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_SR15_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_DR10_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_DR10_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_LR15_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_LR15_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_SR4_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_SR4_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_HR10_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_HR10_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_LR11_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_LR11_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_DR15_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_DR15_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_HR4_2nd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_HR4_2nd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_DR15_3rd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_DR15_3rd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_SR10_3rd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_SR10_3rd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_LR11_3rd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_LR11_3rd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_HR2_3rd_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_HR2_3rd", "System.Void", "Monster");
+		NativeMethodInfoPtr_Combo_Show_Public_Static_Void_Monster_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combo_Show", "System.Void", "Monster");
+	}
 
 	/// <summary>
 	/// Asks the game's native logic whether a preset combo applies to this monster and returns its

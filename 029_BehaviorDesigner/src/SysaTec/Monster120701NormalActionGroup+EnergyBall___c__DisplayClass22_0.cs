@@ -26,6 +26,15 @@ using SysaTec;
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
                 private static readonly nint NativeMethodInfoPtr__CreatBoom_b__0_Internal_Void_GameObject_Object_0;
 
+                // Bound by name: no metadata token was written for these handles.
+                static __c__DisplayClass22_0()
+                {
+                    Il2CppClassPointerStore<Monster120701NormalActionGroup.EnergyBall.__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster120701NormalActionGroup.EnergyBall>.NativeClassPtr, "<>c__DisplayClass22_0");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster120701NormalActionGroup.EnergyBall.__c__DisplayClass22_0>.NativeClassPtr);
+                    NativeMethodInfoPtr__CreatBoom_b__0_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120701NormalActionGroup.EnergyBall.__c__DisplayClass22_0>.NativeClassPtr, false, "<CreatBoom>b__0", "System.Void", "UnityEngine.GameObject", "System.Object");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster120701NormalActionGroup.EnergyBall.__c__DisplayClass22_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                }
+
                 public __c__DisplayClass22_0(nint pointer) : base(pointer)
                 {
                 }

@@ -331,6 +331,14 @@ public partial class Monster121002NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly nint NativeMethodInfoPtr__SetAttackParams_b__59_Internal_Void_Param_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass68_4()
+		{
+			Il2CppClassPointerStore<Monster121002NormalActionGroup.__c__DisplayClass68_4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster121002NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass68_4");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster121002NormalActionGroup.__c__DisplayClass68_4>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster121002NormalActionGroup.__c__DisplayClass68_4>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		public __c__DisplayClass68_4(nint pointer) : base(pointer)
 		{
 		}

@@ -304,6 +304,14 @@ public partial class Monster70309NormalActionGroup : MonsterActionGroupParent
 
 		private static readonly IntPtr NativeMethodInfoPtr__ConstantFire_b__3_Internal_Void_GameObject_Object_0;
 
+		// Bound by name: no metadata token was written for these handles.
+		static __c__DisplayClass63_3()
+		{
+			Il2CppClassPointerStore<Monster70309NormalActionGroup.__c__DisplayClass63_3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Monster70309NormalActionGroup>.NativeClassPtr, "<>c__DisplayClass63_3");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Monster70309NormalActionGroup.__c__DisplayClass63_3>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster70309NormalActionGroup.__c__DisplayClass63_3>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		public __c__DisplayClass63_3(IntPtr pointer) : base(pointer)
 		{
 		}

@@ -54,6 +54,18 @@ namespace DraleTec.ActionSequenceSystem
 
         private static readonly IntPtr NativeMethodInfoPtr_Looper_Public_Static_ActionSequence_Component_ActionSequenceHandle_Single_Int32_Boolean_Action_1_Int32_0;
 
+        // Bound by name: no metadata token was written for these handles.
+        static ActionSequenceSystemEx()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "DraleTec.ActionSequenceSystem", "ActionSequenceSystemEx");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Sequence_Public_Static_ActionSequence_Component_0 = IL2CPP.GetIl2CppMethod(klass, false, "Sequence", "DraleTec.ActionSequenceSystem.ActionSequence", "UnityEngine.Component");
+            NativeMethodInfoPtr_StopSequence_Public_Static_Void_Component_0 = IL2CPP.GetIl2CppMethod(klass, false, "StopSequence", "System.Void", "UnityEngine.Component");
+            NativeMethodInfoPtr_StopSequence_Public_Static_Void_Component_ActionSequence_0 = IL2CPP.GetIl2CppMethod(klass, false, "StopSequence", "System.Void", "UnityEngine.Component", "DraleTec.ActionSequenceSystem.ActionSequence");
+            NativeMethodInfoPtr_WaitFor_Public_Static_ActionSequence_Component_Func_1_Boolean_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "WaitFor", "DraleTec.ActionSequenceSystem.ActionSequence", "UnityEngine.Component", "System.Func`1<System.Boolean>", "System.Action");
+            NativeMethodInfoPtr_Sequence_Public_Static_ActionSequence_Component_ActionSequenceHandle_0 = IL2CPP.GetIl2CppMethod(klass, false, "Sequence", "DraleTec.ActionSequenceSystem.ActionSequence", "UnityEngine.Component", "DraleTec.ActionSequenceSystem.ActionSequenceHandle");
+        }
+
         /// <summary>
         /// Starts or gets a sequence tied to the given component. The result may be null if the
         /// native side returns nothing.

@@ -49,6 +49,16 @@ public static class ActionSequenceSystemUnscaledEx
 
     private static readonly IntPtr NativeMethodInfoPtr_LooperUnscaled_Public_Static_ActionSequence_Component_ActionSequenceHandle_Single_Int32_Boolean_Action_1_Int32_0;
 
+    // Bound by name: no metadata token was written for these handles.
+    static ActionSequenceSystemUnscaledEx()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "DraleTec.ActionSequenceSystem", "ActionSequenceSystemUnscaledEx");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_SequenceUnscaled_Public_Static_ActionSequence_Component_0 = IL2CPP.GetIl2CppMethod(klass, false, "SequenceUnscaled", "DraleTec.ActionSequenceSystem.ActionSequence", "UnityEngine.Component");
+        NativeMethodInfoPtr_WaitForUnscaled_Public_Static_ActionSequence_Component_Func_1_Boolean_Action_0 = IL2CPP.GetIl2CppMethod(klass, false, "WaitForUnscaled", "DraleTec.ActionSequenceSystem.ActionSequence", "UnityEngine.Component", "System.Func`1<System.Boolean>", "System.Action");
+        NativeMethodInfoPtr_SequenceUnscaled_Public_Static_ActionSequence_Component_ActionSequenceHandle_0 = IL2CPP.GetIl2CppMethod(klass, false, "SequenceUnscaled", "DraleTec.ActionSequenceSystem.ActionSequence", "UnityEngine.Component", "DraleTec.ActionSequenceSystem.ActionSequenceHandle");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe ActionSequence SequenceUnscaled(this Component id)

@@ -165,5 +165,12 @@
 			// the run, 100670826.
 			NativeMethodInfoPtr__Yell_b__89_0_Private_Void_Param_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100670826);
 		}
+
+		public unsafe Monster50001NormalActionGroup() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster50001NormalActionGroup>.NativeClassPtr))
+		{
+			System.IntPtr exc;
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 

@@ -53,6 +53,8 @@ public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
 	private static readonly System.IntPtr NativeFieldInfoPtr__DecreaseTiemr;
 	private static readonly System.IntPtr NativeFieldInfoPtr__OtherIncreaseHP;
 	private static readonly System.IntPtr NativeFieldInfoPtr_m_LaserEndPoint;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static Monster121202NormalActionGroup()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "", "Monster121202NormalActionGroup");
@@ -124,6 +126,14 @@ public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
 		NativeFieldInfoPtr__Towers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_Towers");
 		NativeFieldInfoPtr___Throne_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "__Throne_k__BackingField");
 		NativeFieldInfoPtr__m_Partner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, "_m_Partner");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public unsafe Monster121202NormalActionGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Monster121202NormalActionGroup>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Each field holds the native method handle for one member. Calls made before these are set

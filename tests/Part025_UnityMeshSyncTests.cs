@@ -18,6 +18,35 @@ public class Part025_UnityMeshSyncTests
     }
 
     [Fact]
+    public void BlendShapeKeepsItsNameWeightAndFrames()
+    {
+        var shape = new BlendShapeData();
+        var before = shape.numFrames;
+        var four = new[] { Vector3.one, Vector3.up, Vector3.right, Vector3.forward };
+
+        shape.name = "smile";
+        shape.weight = 0.75f;
+        shape.AddFrame(0.5f, four, four, four);
+
+        Assert.Equal("smile", shape.name);
+        Assert.Equal(0.75f, shape.weight);
+        Assert.Equal(before + 1, shape.numFrames);
+        Assert.Equal(0.5f, shape.GetWeight((int)before));
+    }
+
+    [Fact]
+    public void BlendShapeFrameWithoutNormalsAndTangentsIsAdded()
+    {
+        var shape = new BlendShapeData();
+        var before = shape.numFrames;
+
+        shape.AddFrame(0.25f, new[] { Vector3.one, Vector3.up, Vector3.right, Vector3.forward }, null, null);
+
+        Assert.Equal(before + 1, shape.numFrames);
+        Assert.Equal(0.25f, shape.GetWeight((int)before));
+    }
+
+    [Fact]
     public void PointCacheClearEmptiesWhatItWasGiven()
     {
         var go = new GameObject("points");

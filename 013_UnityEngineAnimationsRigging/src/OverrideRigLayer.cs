@@ -101,7 +101,7 @@ namespace UnityEngine.Animations.Rigging
             {
                 // Only constraints whose job is bound are refreshed, so the null slots left by
                 // Initialize are not handed to UpdateJobData.
-                if (m_Constraints[i].jobIsBound)
+                if (m_Constraints[i] != null && m_Constraints[i].jobIsBound)
                     m_Constraints[i].UpdateJobData(m_Jobs[i]);
             }
         }

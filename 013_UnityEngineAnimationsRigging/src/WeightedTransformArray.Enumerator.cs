@@ -63,7 +63,7 @@ public unsafe partial class WeightedTransformArray
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1198947, XrefRangeEnd = 1198948, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public Enumerator(ref WeightedTransformArray array) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Enumerator>.NativeClassPtr))
         {
-            var param0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(array);
+            var param0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_byref_WeightedTransformArray_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)&param0, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -56,11 +56,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Explicit layout with no declared fields. The size comes only from the native type named here
-	/// (48 bytes), so the managed struct does not carry the blob's contents in its own fields.
+	/// Explicit layout with no declared fields, sized to the native type named here (48 bytes) so
+	/// the static copy fits; the blob's contents are not exposed as fields.
 	/// </summary>
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=48")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 48)]
 	public struct ValueTypeNPrivateSealed0
 	{
 		static ValueTypeNPrivateSealed0()
@@ -73,7 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Same as above, for the 54-byte blob.
 	/// </summary>
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=54")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 54)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()

@@ -326,8 +326,6 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
             if (PlayerRoom == roomInfo)
             {
                 PlayerRoom = null;
-                EventManager.RemoveListener(EventDefine.OnPlayerCharacterControllerEnable,
-                    OnPlayerCharacterControllerEnable);
             }
                 
             RegisterRooms.Remove(roomInfo);
@@ -506,9 +504,9 @@ public partial class AudioManager : ProcedureMonoSingleton<AudioManager>
         /// </summary>
         public void PlayAreaBgm(AudioType audioType)
         {
+            StopMusic();
             _CurrentAreaBgm = audioType;
             _MusicTypeNow = _CurrentAreaBgm;
-            StopMusic();
             AudioVariableManager.Instance.SetDefaultVaild();
             PlayCommMusic(_CurrentAreaBgm);
         }

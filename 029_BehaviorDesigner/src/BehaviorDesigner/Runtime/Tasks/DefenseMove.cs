@@ -74,6 +74,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         public float TenacityBreakComparison = 1.5F;
         // 蹲下格挡
         private float _DoParryTimer;
+        private Vector2 _OriginalWalkDir;
         private IActor _TargetActor;
         // 行走方向
         private DefenseStandoffStage _WalkStage;
@@ -91,10 +92,12 @@ namespace BehaviorDesigner.Runtime.Tasks
         public override void OnAwake()
         {
             base.OnAwake();
+            _OriginalWalkDir = WalkDir;
         }
         public override void OnStart()
         {
             base.OnStart();
+            WalkDir = _OriginalWalkDir;
         }
         public override void OnEnd()
         {
@@ -284,6 +287,8 @@ namespace BehaviorDesigner.Runtime.Tasks
                                         _TargetActor.Animator.Animator.SetInteger(AniamtorPondAinm.Block_Type.Hash(), 0);
                                         break;
                                 }
+                                _DefenseMoveStage = DefenseMoveStage.DefenseMove;
+                                _DoParryTimer = 0.0f;
                             }
                             //保证合法
                             if (_TargetActor == null
@@ -500,7 +505,8 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             if (_TargetActor == null || _TargetActor.EntityState.State == (int)ActorState.Dead) return 0;
             Vector3 o2t = Owner.transform.position - _TargetActor.transform.position;
-            float v = Vector3.Angle(o2t, _TargetActor.transform.forward);
+            float v = Vector3.SignedAngle(o2t, _TargetActor.transform.forward, Vector3.up);
+            if (v < 0f) v += 360f;
             if (0 <= v && v <= 90f)
             {
                 return 1;

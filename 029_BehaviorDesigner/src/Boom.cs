@@ -128,9 +128,9 @@ public class Boom : FlyingObject
     //计算贝塞尔曲线
     Vector3 GetCurvePoint(float t)
     {
-        // This is a quadratic Bezier curve through the first three points. At t = 0.5 it weights
+        // This is a quadratic Bezier curve through the start, control and last points. At t = 0.5 it weights
         // them 0.25, 0.5 and 0.25, so the apex reaches only half of highDis, e.g. (5,1.5,0).
-        return Mathf.Pow(1 - t, 2) * _FlyPointList[0] + 2 * t * (1 - t) * _FlyPointList[1] + Mathf.Pow(t, 2) * _FlyPointList[2];
+        return Mathf.Pow(1 - t, 2) * _FlyPointList[0] + 2 * t * (1 - t) * _FlyPointList[1] + Mathf.Pow(t, 2) * _FlyPointList[_FlyPointList.Length - 1];
     }
 
     /// <summary>

@@ -118,6 +118,7 @@ public partial class Boss120701DeadRay : CustomMonoBehaviour
             _OtherTemp2 += Time.deltaTime;
             if (_OtherTemp2 >= _OtherAllTime)
             {                
+                _OtherShootRunning.Stop();
                 DestroyThis();
             }
         });
@@ -161,10 +162,11 @@ public partial class Boss120701DeadRay : CustomMonoBehaviour
                     // the closing phase.
                     BigDis = EndDis;
                     _EndTemp += Time.deltaTime;
-                    // DestroyThis is called on every tick after DisapperaTime has elapsed, not
-                    // only once, because the timer is never stopped here.
+                    // The timer is stopped before DestroyThis, so the end timelines are started only
+                    // once, after DisapperaTime has elapsed.
                     if (_EndTemp >= DisapperaTime)
                     {
+                        _BigRunning.Stop();
                         DestroyThis();
                     }
                 });
@@ -227,6 +229,12 @@ public partial class Boss120701DeadRay : CustomMonoBehaviour
         BigDis = 0;
         currentDis = 20;
         _OtherTemp2 = 0;
+        if (_BigRunning != null)
+        {
+            _BigRunning.Stop();
+            Destroy(_BigRunning);
+            _BigRunning = null;
+        }
     }
 
     void OnDestroy()

@@ -32,6 +32,7 @@ public class Boss121201Floors : MonoBehaviour
 
     private void OnEnable()
     {
+        MyAnimator = gameObject.GetComponent<Animator>();
         floorType = FloorRise;
         _StayTimer = 0;
         _DropDownTimer = 0;

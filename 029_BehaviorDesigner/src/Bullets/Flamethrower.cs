@@ -119,8 +119,8 @@ public class Flamethrower
 			else
 				_DamageTimer = _DamageFrequence;
 			
-			// Unlike the spawn check, any dead owner stops firing here; StopFire leaves Use set,
-			// so updates keep running.
+			// Unlike the spawn check, any dead owner stops firing here; StopFire clears Use,
+			// so later updates do nothing.
 			if( _Owner == null || _ShootPoint == null || _Owner.ActorProp == null || _Owner.IsDead)
 			{
 				StopFire();
@@ -154,9 +154,8 @@ public class Flamethrower
 					
 					Assert.IsNotNull(actor.GO);
 					Collider actorCollider = actorData.Collider;//取到碰撞盒子
-					// Hits on the actor's own main collider are skipped, so only its other
-					// colliders count.
-					if( actorCollider == null || actorCollider == colliders[i] )
+					// Actors without a main collider are skipped; a hit on any of its colliders counts.
+					if( actorCollider == null )
 						continue;
 
 					Vector3 actorClosestPoint = actorCollider.ClosestPoint(checkPos);//算出在actor身上最近的点
@@ -201,6 +200,7 @@ public class Flamethrower
 
 	public void StopFire()
 	{
+		Use = false;
 		if(_BulletGroup != null)
 		{
 			_BulletGroup.PooledDispose();

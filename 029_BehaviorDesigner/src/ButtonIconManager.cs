@@ -135,7 +135,7 @@ public class ButtonIconManager : CustomMonoBehaviour
 			if (isGamepad)
 			{
 				ButtonIconManager.GamepadIcons xbox = ButtonIconManager.xbox;
-				result = xbox.LeftAndRigth;
+				result = null;
 			}
 			else
 			{

@@ -29,7 +29,7 @@ public class ButtonLongPress : MonoBehaviour, IPointerDownHandler, IPointerUpHan
     {
         _IsHold = true;
         // onClick fires on press down, before any hold is measured.
-        onClick.Invoke();
+        if (_interactable) onClick.Invoke();
         _PressDownTime = Time.time;
         PressTask = Task.Create(HoldPress());
     }

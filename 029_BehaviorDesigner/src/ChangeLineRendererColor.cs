@@ -24,15 +24,16 @@ public class ChangeLineRendererColor : CustomMonoBehaviour
                 _ChangeColor = _ChangeColor.With(_InitalColor.a);
                 material.color = _ChangeColor;
             });
-            // Each pass waits half a second but adds only 0.01, so the fade back starts once
-            // DurTime reaches 1.8.
+            // Each pass adds the time elapsed since the last frame, so the fade back starts once
+            // DurTime reaches 1.8 seconds.
             while (DurTime < 1.8)
             {
 
-                yield return new WaitForSeconds(0.5f);
-                DurTime += 0.01f;
+                yield return null;
+                DurTime += Time.deltaTime;
 
             }
+            DurTime = 0f;
             Recover();
         }
     }

@@ -338,9 +338,11 @@ public static partial class CommonSkillUtility
     {
         var obj = ResourceManager.mInstance.Load<GameObject>(bulletEffect);
         // Nothing is sent right away. The bullet event is queued on the game-finish event and
-        // fires every time that event is raised.
-        EventManager.m_InitGameFinishEvent += () =>
+        // fires once, the next time that event is raised.
+        Action onInitGameFinish = null;
+        onInitGameFinish = () =>
         {
+            EventManager.m_InitGameFinishEvent -= onInitGameFinish;
             LogicEventBulletParam bulletTimelineParam = new LogicEventBulletParam();
             bulletTimelineParam.bulletGoBindId = owner.BindTimelineObjectDefaultGameDeteled(obj.name);
             bulletTimelineParam.initTimelineLogicEventProcess = proc =>
@@ -357,11 +359,12 @@ public static partial class CommonSkillUtility
                 proc.WriteSingle(maxTime);  // 子弹最大飞行时间
                 proc.WriteSingle(bulletRadius);  // 子弹半径用来做碰撞检测
                 proc.WriteInt32((int)damageSourceType);  // 子弹攻击来源类型
-                // A fixed trailing value. attackInfoType is not written on this path.
-                proc.WriteInt32(95);
+                // The caller's attack info type.
+                proc.WriteInt32((int)attackInfoType);
             };
             LogicEventManager.mInstance.SendLogicEvent(new LogicEventCreateBullet(bulletTimelineParam));
         };
+        EventManager.m_InitGameFinishEvent += onInitGameFinish;
     }
 
     public static void CreatSimpleLineRailGunBullet(
@@ -611,6 +614,11 @@ public static partial class CommonSkillUtility
                 // 销毁
                 break;
             }
+        }
+
+        foreach (var item in exclusionPositionsNotChecked)
+        {
+            positions[item.originIndex] = item.position;
         }
 
         // Finds the first flagged point still inside the zone. It is dropped from positions only

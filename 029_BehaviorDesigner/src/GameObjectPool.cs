@@ -55,8 +55,10 @@ public class GameObjectPool
 
 			if (go != null)
 			{
-				go.SetActive(false);
-				goList.Add(go);
+				var instance = GameObject.Instantiate(go);
+				instance.name = go.name;
+				instance.SetActive(false);
+				goList.Add(instance);
 			}
 
 			yield return null;
@@ -111,7 +113,12 @@ public class GameObjectPool
 			if (goList.Count >= MAX_GAME_OBJECTS_NUM)
 				goList.RemoveAt(0);
 
-			go = Resources.Load(path) as GameObject;
+			var prefab = Resources.Load(path) as GameObject;
+			if (prefab != null)
+			{
+				go = GameObject.Instantiate(prefab);
+				go.name = prefab.name;
+			}
 		}
 
 		if (go != null)
@@ -200,7 +207,10 @@ public class GameObjectPool
 
 			yield return resourceRequest;
 
-			outGameObject = resourceRequest.asset as GameObject;
+			var prefab = resourceRequest.asset as GameObject;
+			outGameObject = prefab != null ? GameObject.Instantiate(prefab) : null;
+			if (outGameObject != null)
+				outGameObject.name = prefab.name;
 		}
 
 		if (outGameObject != null)
@@ -236,18 +246,21 @@ public class GameObjectPool
 			goList.Add(go);
 		}
 		else
-			Resources.UnloadAsset(go);
+			GameObject.Destroy(go);
 	}
 
 	public void ReleasePath(string path)
 	{
 		if (_PathHashCode.TryGetValue(path, out var node) &&
 			_GameObjectPoolList.TryGetValue(node, out var goList))
+		{
 			foreach (var go in goList)
 				if (go != null)
-					Resources.UnloadAsset(go);
+					GameObject.Destroy(go);
 				else
 					Debug.LogError($"ReleasePath({path}) error: Has a null in gameObjectList");
+			goList.Clear();
+		}
 	}
 
 	public void ReleaseAll()
@@ -260,7 +273,7 @@ public class GameObjectPool
 					goList.RemoveAt(i);
 
 					if (go != null)
-						Resources.UnloadAsset(go);
+						GameObject.Destroy(go);
 				}
 	}
 

@@ -33,9 +33,11 @@ namespace HoloToolkit.Unity
 
         public virtual void OnDestroy()
         {
-            // The shared reference is cleared whenever any instance is destroyed, not only the one
-            // it points to.
-            Singleton<T>.instance = default(T);
+            // The shared reference is cleared only when the instance it points to is destroyed.
+            if (Singleton<T>.instance == this)
+            {
+                Singleton<T>.instance = default(T);
+            }
         }
     }
 }

@@ -24,7 +24,7 @@ public class InitChara : CustomMonoBehaviour
     /// </summary>
     private void OnDisable()
     {
-        _obj.SetActive(false);
+        if (_obj != null) _obj.SetActive(false);
         foreach (GameObject go in _cams)
         {
             go.SetActive(false);
@@ -35,7 +35,7 @@ public class InitChara : CustomMonoBehaviour
             cvc.enabled = false;
         }
 
-        pd.enabled = false;
+        if (pd != null) pd.enabled = false;
     }
 
     /// <summary>
@@ -44,7 +44,7 @@ public class InitChara : CustomMonoBehaviour
     /// </summary>
     private void OnEnable()
     {
-        _obj.SetActive(true);
+        if (_obj != null) _obj.SetActive(true);
         foreach (GameObject go in _cams)
         {
             go.SetActive(true);
@@ -55,7 +55,7 @@ public class InitChara : CustomMonoBehaviour
             cvc.enabled = true;
         }
 
-        pd.enabled = true;
+        if (pd != null) pd.enabled = true;
 
     }
 

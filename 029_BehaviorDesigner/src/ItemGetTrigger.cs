@@ -23,6 +23,8 @@ public class ItemGetTrigger : InteractiveObject
     public BackPackManager.PickUpInfo MyPickUpInfo;
     /// <summary>是否已經拿取過該物件</summary>
     private bool _IsGet = false;
+    /// <summary>是否正在執行拿取流程</summary>
+    private bool _IsGetting = false;
     /// <summary>是否已經拿取過該物件</summary>
     public bool IsGet { get { return _IsGet; } private set { _IsGet = value; } }
     /// <summary>拿取動畫種類</summary>
@@ -42,6 +44,12 @@ public class ItemGetTrigger : InteractiveObject
     {
     }
 
+    /// <summary>停用時拿取流程中斷，之後可再次拿取</summary>
+    private void OnDisable()
+    {
+        _IsGetting = false;
+    }
+
     public void Show()
     {
         Item.SetActive(true);
@@ -55,8 +63,8 @@ public class ItemGetTrigger : InteractiveObject
 
     private void OnTriggerStay(Collider other)
     {
-        // IsGet only turns true after the animation waits, so pressing E again during them starts
-        // a second coroutine.
+        // IsGet only turns true after the animation waits, so OnGetItem ignores presses while a
+        // pickup is already running.
         if (!IsGet && other.tag == "Player" && Input.GetKeyDown(KeyCode.E))
         {
             OnGetItem();
@@ -93,6 +101,9 @@ public class ItemGetTrigger : InteractiveObject
 
     private void OnGetItem()
     {
+        if (_IsGetting)
+            return;
+        _IsGetting = true;
         StartCoroutine(GetItemProcess());
     }
 

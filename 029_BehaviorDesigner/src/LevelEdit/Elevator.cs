@@ -276,7 +276,7 @@ namespace LevelEdit
         {
             // Start pose is captured before tweening, so the closing tweens return the car to
             // exactly where it stopped.
-            Vector3 position = Elevator_Car.position;
+            Vector3 position = Elevator_Car.localPosition;
             Vector3 eulerAngles = Elevator_Car.localEulerAngles;
             LeanTween.moveLocalY(Elevator_Car.gameObject, position.y - 0.005f, 0.025f).setEase(LeanTweenType.easeOutQuad);
             // The car tilts 2.5 degrees and ping-pongs 8 times for a short shake. It dips 0.005

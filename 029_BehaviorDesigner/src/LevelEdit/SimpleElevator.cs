@@ -63,6 +63,8 @@ namespace LevelEdit
             {
                 car.Update();
             }
+            var last = _Cars.LastOrDefault();
+            _Cars.RemoveAll(c => !c.Running && c != last);
 
 
 
@@ -201,7 +203,7 @@ namespace LevelEdit
             }
             public void Update()
             {
-                if (!Running) return;
+                if (!Running) { _Timer += Time.deltaTime; return; }
                 if (_MoveState == State.Ready)
                 {
                     if(_Timer >= _ReadyTime)
@@ -239,13 +241,13 @@ namespace LevelEdit
                     }
                     // Progress runs from 0 to 1. For example, with MoveTime 4 and a timer of 1,
                     // the car is a quarter of the way from start to end.
-                    float progress = _Timer / _MoveTime;//计算进度
+                    float progress = _MoveState == State.End ? 1f : _Timer / _MoveTime;//计算进度
                     _GO.transform.position = Vector3.Lerp(_StartPos, _EndPos,progress);
                     
                 } 
                 else if (_MoveState==State.End)
                 {
-                    if (_Timer >= _EndTime) { Destroy(_GO); }
+                    if (_Timer >= _EndTime) { Destroy(_GO); Running = false; }
 
                 }
 

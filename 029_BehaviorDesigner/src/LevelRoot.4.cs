@@ -18,14 +18,23 @@ public partial class LevelRoot : CustomMonoBehaviour
 {
     /// <summary>
     /// Loads every asset-backed actor setting and marks monster loading finished once the callbacks
-    /// have counted up to the list size.
+    /// have counted up to the number of asset-backed settings.
     /// </summary>
     private void _Load_MonsterAsync(List<SceneSettingDef.ActorSetting> monsterDataList)
     {
         var loadedCount = 0;
-        int count = monsterDataList.Count;
-        // The count includes entries skipped for not being assets, so if any entry is skipped the
-        // loaded count never reaches it and Finish is not set here.
+        int count = monsterDataList.FindAll(setting => setting.isAsset).Count;
+        // The count covers only asset-backed entries; with none, no callback runs, so Finish is
+        // set here directly.
+        if (count < 1)
+        {
+            _LoadMonsterState = LoadMonsterState.Finish;
+
+            foreach (var player in _LevelLoadInfo.playerList)
+            {
+                player.Input.enabled = false;
+            }
+        }
         foreach (var actorSetting in monsterDataList)
         {
             if (!actorSetting.isAsset)
@@ -60,12 +69,18 @@ public partial class LevelRoot : CustomMonoBehaviour
     private void _Load_MonsterAsync_AssetBundle(List<SceneSettingDef.ActorSetting> monsterDataList)
     {
         var loadedCount = 0;
-        int count=monsterDataList.Count;
-        // An empty list would leave progress unset, since no callback runs, so it is set to
-        // complete up front; the state still stays unfinished.
+        int count=monsterDataList.FindAll(setting => setting.isAsset).Count;
+        // With no asset-backed entry no callback runs, so progress and the state are set to
+        // complete up front.
         if (count < 1)
         {
             _LevelLoadInfo.progressAssetMonster = 1;
+            _LoadMonsterState = LoadMonsterState.Finish;
+
+            foreach (var player in _LevelLoadInfo.playerList)
+            {
+                player.Input.enabled = false;
+            }
         }
         
         foreach (var actorSetting in monsterDataList)
@@ -83,7 +98,7 @@ public partial class LevelRoot : CustomMonoBehaviour
                 monster.transform.localEulerAngles = actorSetting.rotation;
                 monster.gameObject.SetActive(true);
                 loadedCount++;
-                // Progress is a fraction of the full list, e.g. 3 of 4 loaded gives 0.75.
+                // Progress is a fraction of the asset-backed entries, e.g. 3 of 4 loaded gives 0.75.
                 _LevelLoadInfo.progressAssetMonster = 1f * loadedCount / count;
                 if (loadedCount >= count)
                 {
@@ -106,6 +121,16 @@ public partial class LevelRoot : CustomMonoBehaviour
     private void _Load_AdditiveMonsterAsync(List<SceneSettingDef.ActorSetting> monsterDataList)
     {
         var loadingActorList = new List<SceneSettingDef.ActorSetting>();
+        // With no setting no callback runs, so Finish is set here directly.
+        if (monsterDataList.Count < 1)
+        {
+            _LoadMonsterState = LoadMonsterState.Finish;
+
+            foreach (var player in _LevelLoadInfo.playerList)
+            {
+                player.Input.enabled = false;
+            }
+        }
         foreach (var actorSetting in monsterDataList)
         {
             loadingActorList.Add(actorSetting);
@@ -119,8 +144,7 @@ public partial class LevelRoot : CustomMonoBehaviour
 
                
                 loadingActorList.Remove(actorSettingCallBack);
-                // Reaches zero only after every added setting has come back; an empty input list
-                // never sets Finish.
+                // Reaches zero only after every added setting has come back.
                 if (loadingActorList.Count==0)
                 {
                     _LoadMonsterState = LoadMonsterState.Finish;

@@ -55,7 +55,10 @@ public partial class LevelRoot : CustomMonoBehaviour
                 if (r == null)
                 {
                     var player = summonerAttribute.player;
-                    r = player.animalMonster;
+                    if (player != null)
+                    {
+                        r = player.animalMonster;
+                    }
                 }
 
                 if (r != null)

@@ -546,12 +546,12 @@ public class LevelUpView : UIBehaviour
 	        GUIManager.ViewMessageBox(1282, 1145, cancel: null);
 	        return;
         }
-        if (_Exp > itemsData.GetItemNumBag(SpecialID.KeyNengliangzhasha0) && itemsData.GetItemNumBag(SpecialID.KeyNengliangzhasha0) < 0)
+        if (_Exp > itemsData.GetItemNumBag(SpecialID.KeyNengliangzhasha0) || itemsData.GetItemNumBag(SpecialID.KeyNengliangzhasha0) < 0)
         {
             GUIManager.ViewMessageBox(1282, 1146, cancel: null);
             return;
         }
-        if (_Exp > itemsData.GetItemNumBag(SpecialID.LNengliangzhasha3) && itemsData.GetItemNumBag(SpecialID.LNengliangzhasha3) < 0)
+        if (_Exp > itemsData.GetItemNumBag(SpecialID.LNengliangzhasha3) || itemsData.GetItemNumBag(SpecialID.LNengliangzhasha3) < 0)
         {
             GUIManager.ViewMessageBox(1282, 1147, cancel: null);
             return;

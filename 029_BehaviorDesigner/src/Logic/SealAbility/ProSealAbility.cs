@@ -483,6 +483,11 @@ namespace Logic.SealAbility
             float declareHigh = ConfidenceOption.DECLARE_HIGH / 100f + (rate * hardenCount);
             float failed = ConfidenceOption.DECLARE_FAILED / 100f + (rate * hardenCount);
             float empty = ConfidenceOption.DECLARE_EMPTY / 100f + (rate * hardenCount);
+
+            sealAttr.ConfidenceAxis_01 = declareHigh * 100f;
+            sealAttr.ConfidenceAxis_02 = declareMiddle * 100f;
+            sealAttr.ConfidenceAxis_03 = declareLow * 100f;
+            sealAttr.ConfidenceAxis_04 = empty * 100f;
         }
 
         public (float declareLow, float declareMiddle, float declareHigh, float failed, float empty) GetConfidenceAreaByProSeal()

@@ -274,7 +274,7 @@ public abstract class MagicSystem
         // matches its InfoCode. Otherwise it advances by one.
         foreach (var item in SpecialMagicList)
         {
-            if (GameModeSelectView.StoreInst.m_Saves.Get(item.InfoCode).RestoreCapacity >= 0)
+            if (item.RestoreCapacity >= 0)
             {
                 if (item.InfoCode == GameModeSelectView.StoreInst.m_Saves.Get(CurrentSpecialMagicIndex).InfoCode)
                     return;
@@ -319,9 +319,9 @@ public abstract class MagicSystem
 
     public static void SetCurrentSpecialMagic(MagicInfo info)
     {
-        // Stores the InfoCode itself as the index, and CurrentSpecialMagic later passes that value
-        // to Get.
-        _CurrentSpecialMagicIndex = info.InfoCode;
+        // Stores the entry's position in the store as the index, and CurrentSpecialMagic later
+        // passes that value to Get.
+        _CurrentSpecialMagicIndex = GetMagicIndex(info);
     }
     private static void ChangeSpecialMagicShow(int id)
     {
@@ -384,7 +384,7 @@ public abstract class MagicSystem
     /// <summary>
     /// 当前拥有的特殊魔法
     /// </summary>
-    public static List<MagicInfo> SpecialMagicList { get => SortSMagicList(GameModeSelectView.StoreInst.m_Saves._list); }
+    public static List<MagicInfo> SpecialMagicList { get => SortSMagicList(new List<MagicInfo>(GameModeSelectView.StoreInst.m_Saves._list)); }
 
     //添加特殊魔法
     public static bool AddSpecialMagic(int id)

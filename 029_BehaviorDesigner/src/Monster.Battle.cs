@@ -281,11 +281,11 @@ public partial class Monster
             Vector3 planarFromPos = gamerModel.GetTransform().position.FillY(0);
                 
             float distance_y = Math.Abs(this.GetTransform().position.y - gamerModel.GetTransform().position.y);
-            // Removal needs every condition at once: at least 0.2 apart in 3D, more than 20 apart
-            // on the ground plane (400 is the squared limit), more than 20 apart vertically, state
-            // still ToRemove, and the local player not in battle.
-            if (distance >= 0.2f && Vector3.SqrMagnitude(planarToPos - planarFromPos) > 
-                            c_interval_removeArea_sqrMagnitude && distance_y > c_interval_removeArea_distance_y &&
+            // Removal needs: at least 0.2 apart in 3D, either more than 20 apart on the ground
+            // plane (400 is the squared limit) or more than 20 apart vertically, state still
+            // ToRemove, and the local player not in battle.
+            if (distance >= 0.2f && (Vector3.SqrMagnitude(planarToPos - planarFromPos) > 
+                            c_interval_removeArea_sqrMagnitude || distance_y > c_interval_removeArea_distance_y) &&
                             State == eSymbolState.ToRemove && !OnBattle)
             {
                 // State is set to Remove before RemoveActor so the removal is recorded even if

@@ -41,9 +41,9 @@ public partial class Monster1210NormalActionGroup : MonsterActionGroupParent
             // collider is switched off in Update.
             _Timer = 300.0f / 60.0f;
             Using = true;
-            // The collider stays off from charging until the timer runs out; nothing here switches
-            // it back on.
-            _Effect.GetComponentInChildren<BoxCollider>().enabled = false;
+            // The collider is on from charging until the timer runs out; Update switches it
+            // off again.
+            _Effect.GetComponentInChildren<BoxCollider>().enabled = true;
         }
         public void Get()
         {

@@ -141,9 +141,8 @@ public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
     }
     public void AttackReadyAim(Param par)
     {
-        // The event parameter is offset by one before indexing _nearestThreePoints, so it must
-        // stay one below the highest valid index.
-        var tmp = (par.Param_Int32 + 1);
+        // The event parameter is zero-based and indexes _nearestThreePoints directly.
+        var tmp = (par.Param_Int32);
         monster.SetDesiredAnimatorDirection(_attackAimDir == ENUM_Monster_Attack_Aim_Dir.Front ? _nearestThreePoints[tmp] - monster.transform.position : _playerDir);
     }
     public void AttackReadyThrough(Param par)

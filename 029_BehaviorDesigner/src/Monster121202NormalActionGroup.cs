@@ -630,10 +630,9 @@ public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
         List<InteractWithActor> PowerPointList = _m_Partner.Owner.Components.EntityOwnerCom.Owner.Scene.TotalEntities<InteractWithActor>((kv) => kv.Value.ActorType == ActorType.PowerPoint).Select((kv) => kv.Value).ToList();
         List<Entity> BulletList = _m_Partner.Owner.GameWorld.Entities<Entity>((entity) => IEntitys.Contains(entity.ConfigId)).ToList();
         // num is the number of extra power points beyond the bullets. With 10 points and 8
-        // bullets, num is 2, so 8 pairs are handled. With more bullets than points, num is
-        // negative, the loop bound grows past the point count, and indexing PowerPointList would
-        // throw.
-        int num = PowerPointList.Count == BulletList.Count ? 0 : PowerPointList.Count - BulletList.Count;
+        // bullets, num is 2, so 8 pairs are handled. With more bullets than points, num is 0,
+        // so one pair per power point is handled.
+        int num = PowerPointList.Count <= BulletList.Count ? 0 : PowerPointList.Count - BulletList.Count;
         for (int i = 0; i < PowerPointList.Count - num; i++)
         {
             var item = PowerPointList[i];
@@ -857,7 +856,7 @@ public partial class Monster121202NormalActionGroup : MonsterActionGroupParent
         var BossChildren = Owner.Components.EntityOwnerCom.Owner.Components.BehaviorCom.BehaviorTree.Host.BossParts.TryGet().Select((item) => ((Boss121201Floors)((Boss)item))).ToList();
         foreach (var item in _HideRenderers)
         {
-            item.enabled = true;
+            item.enabled = false;
         }
         foreach (var item in _HideNames)
         {

@@ -370,13 +370,13 @@ public class Monster1214NormalActionGroup : MonsterActionGroupParent
     {
         int animation_count = this.parts_counts[this.parts_counts.Length - 1].animation_count;
         int num = 1;
-        // Hits are taken from the end of g_hits, so the last zone added gets removed with the name
+        // Hits are taken from the front of g_hits, so the first zone added gets removed with the name
         // monster_attack1, and the loop stops early when g_hits runs out.
         while (num <= animation_count && g_hits.Count > 0)
         {
-            RaycheckDate myHit = g_hits[^1];
+            RaycheckDate myHit = g_hits[0];
             monsterEnemy.combat_adjust.RemovePhysHit("monster_attack" + num, myHit);
-            g_hits.RemoveAt(g_hits.Count - 1);
+            g_hits.RemoveAt(0);
             num++;
         }
         this.y_hit = false;
@@ -480,7 +480,7 @@ public class Monster1214NormalActionGroup : MonsterActionGroupParent
             }
         }
 
-        // Unlike the other exits, this one returns an offset from the monster, not a world point.
-        return GetFarestTransform(position) - position;
+        // Like the other exits, this one returns a world point.
+        return GetFarestTransform(position);
     }
 }

@@ -6,7 +6,7 @@ using Bullets;
 /// Shared combat state for this boss; its fields are public so behaviour tasks can read and set
 /// them, and the static tuning values below are shared by every instance.
 /// </summary>
-public class Monster50008NormalActionGroup : MonsterActionGroupParent
+public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
 {
 	/// <summary>
 	/// Each tuple holds a Transform, an array of positions and an int, grouped per entry.

@@ -545,38 +545,17 @@ public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
                 // The fixed 2.32 s stop time matches the one GreatLightingShoot sets.
                 CurAttack.stopTime = 2.32f;
                 ATKData r = new ATKData() { atkInfo = new AtkInfo() { skillSection = 15001 }, };
-                // The current attack data is copied into r first, and r's fields are written back
-                // after the thread and delay are set up.
+                // The current attack data is copied into r first and r is then rebuilt for section
+                // 15001; r's fields are written back after the climb and delay are set up.
                 xTools.Utility.Utils.DeepCopy(param._atkData, r);
+                r.atkInfo = new AtkInfo() { skillSection = 15001 };
+                r.Init();
 
-                (new Thread(() =>
+                float startAnimTime = _AC.lastActionData.AnimTime;
+                if (startAnimTime < 1.5f)
                 {
-                    // The loop polls animation time every 10 ms until it reaches 1.5. Each step
-                    // lifts the boss by its share of 15 units, so the whole climb adds up to 15
-                    // units over 1.5 units of animation time.
-                    float oldAnimTime = _AC.lastActionData.AnimTime;
-                    float nowAnimTime = oldAnimTime;
-                    while (nowAnimTime < 1.5f)
-                    {
-                        nowAnimTime = _AC.lastActionData.AnimTime;
-
-                        // If the boss is hurt during the climb, the cannon fires at once without
-                        // VFX or restoring attack data, and the loop stops. The 1.5 s delayed shot
-                        // below is not cancelled by this.
-                        if (_Mnstr.IsHurt)
-                        {
-                            GreatLightingShoot(pos, false, false);
-                            return;
-                        }
-                        else
-                        {
-                            _Mnstr.NoBodyKnockVelocity((nowAnimTime - oldAnimTime) / 1.5f * new Vector3(0, 15, 0));
-                            oldAnimTime = nowAnimTime;
-                            Thread.Sleep(10);
-                        }
-                    }
+                    GroundStrikeClimb(pos, startAnimTime);
                 }
-                )).Start();
                 _Mnstr.Delay(() =>
                 {
                     _Mnstr.PlayLoopVFX(Var.e_WordPos);
@@ -968,19 +947,39 @@ public partial class Monster50008NormalActionGroup : MonsterActionGroupParent
             if (isResume)
                 _Mnstr.ResumeATKData();   
             CurAttack.stopTime = 2.32f;
-            (new Thread(() =>
+            // Four parallel lines at x = -6, -2, 2 and 6, each 18 units long in z around the
+            // centre, fired 11 times 0.5 s apart, about 5 s in all.
+            for (int i = 0; i <= 10; i++)
             {
-                // Four parallel lines at x = -6, -2, 2 and 6, each 18 units long in z around the
-                // centre, fired 11 times 0.5 s apart, about 5 s in all.
-                for (int i = 0; i <= 10; i++)
+                _Mnstr.Delay(() =>
                 {
                     CreatStrightLighting(posCenter + new Vector3(-6, 0, -9), posCenter + new Vector3(-6, 0, 9), 1, 2, 15);
                     CreatStrightLighting(posCenter + new Vector3(-2, 0, -9), posCenter + new Vector3(-2, 0, 9), 1, 2, 15);
                     CreatStrightLighting(posCenter + new Vector3(2, 0, -9), posCenter + new Vector3(2, 0, 9), 1, 2, 15);
                     CreatStrightLighting(posCenter + new Vector3(6, 0, -9), posCenter + new Vector3(6, 0, 9), 1, 2, 15);
-                    Thread.Sleep(500);
-                }
-            })).Start();
+                }, 0.5f * i);
+            }
+        }
+
+        private void GroundStrikeClimb(Vector3 pos, float oldAnimTime)
+        {
+            // The climb polls animation time about every 10 ms until it reaches 1.5. Each step
+            // lifts the boss by its share of 15 units, so the whole climb adds up to 15 units
+            // over 1.5 units of animation time. It stops if the animation time goes backwards.
+            float nowAnimTime = _AC.lastActionData.AnimTime;
+            if (nowAnimTime < oldAnimTime)
+                return;
+            // If the boss is hurt during the climb, the cannon fires at once without VFX or
+            // restoring attack data, and the climb stops. The 1.5 s delayed shot is not
+            // cancelled by this.
+            if (_Mnstr.IsHurt)
+            {
+                GreatLightingShoot(pos, false, false);
+                return;
+            }
+            _Mnstr.NoBodyKnockVelocity((nowAnimTime - oldAnimTime) / 1.5f * new Vector3(0, 15, 0));
+            if (nowAnimTime < 1.5f)
+                _Mnstr.Delay(() => GroundStrikeClimb(pos, nowAnimTime), 0.01f);
         }
         #endregion
 

@@ -396,7 +396,11 @@ public class Monster50104NormalActionGroup : MonsterActionGroupParent
                 {
                     // Another throw may have cleared _Throw during the delay, so this check
                     // prevents a second projectile.
-                    if (!_Throw) return;
+                    if (!_Throw)
+                    {
+                        BulletFactory.InternalRecycleFromFactory("BH_1_50228_01", Go);
+                        return;
+                    }
 
                     var target = _WorkBB._HateTarget;
                     middle = target == null ? _WorkBB._Trans.position + _WorkBB._Trans.forward * _MinDis : target.position;

@@ -80,7 +80,7 @@ public class Monster70304NormalActionGroup : MonsterActionGroupParent
                     return;
                 if (target != null)
                 {
-                    startDir = (monster.attackTarget.transform.FindChildByRecursive("AIBodyTarget").transform.position -
+                    startDir = (target.transform.FindChildByRecursive("AIBodyTarget").transform.position -
                                 monster.roleFunction.grenadeDiscardPoint.transform.position).normalized;
                 }
                 else
@@ -164,7 +164,7 @@ public class Monster70304NormalActionGroup : MonsterActionGroupParent
                 dartMotion.groundPos = hitupg.point;
                 dartMotion.time = 0.5f;
                 dartMotion.topPosGroundOffset = 10;
-                dartMotion.target = monster.attackTarget.transform;
+                dartMotion.target = monster.attackTarget != null ? monster.attackTarget.transform : null;
                 var main = ps.main;
                 main.simulationSpeed = 2f;
                 

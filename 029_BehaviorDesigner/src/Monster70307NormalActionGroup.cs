@@ -155,9 +155,8 @@ public class Monster70307NormalActionGroup : MonsterActionGroupParent
             // itself, so the aim follows the body position; a target sitting exactly on the root
             // gives a zero vector and LookRotation falls back to identity.
             Quaternion quaternion = Quaternion.LookRotation(_MachineParent.MoveTarget.position - _MachineParent.root.position);
-            // Applied as a local rotation, so the result is relative to _Inside's parent rather
-            // than world space.
-            _Inside.SetLocalRotation(quaternion);
+            // Applied as a world rotation, so the result does not depend on _Inside's parent.
+            _Inside.rotation = quaternion;
         }
     
     }

@@ -1357,6 +1357,9 @@ public class Monster70308NormalActionGroup :MonsterActionGroupParent
 		this.Attack01_WS.SetActive(false);
 		this.Attack02_WS.SetActive(false);
 		this.Ad1Chest.SetActive(false);
+		this.Ad2Chest.SetActive(false);
+		this.Ad3Chest.SetActive(false);
+		this.Ad4Chest.SetActive(false);
 		this.Ad1Body.SetActive(false);
 		this.Ad1Legs.SetActive(false);
 		// Clearing this lets the next attack start without the previous hit parameter.

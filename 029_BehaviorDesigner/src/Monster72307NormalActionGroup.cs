@@ -139,7 +139,7 @@ public partial class Monster72307NormalActionGroup : MonsterActionGroupParent {
 		bool _1200 = AnimatorLayers.SubAttackLayer.Animator
 				.GetCurrentAnimatorStateInfo(0).IsTag(MainAttackTag1200_1700);
 		if (_1300) AnimatorLayers.SubAttackLayer.Animator.SetTrigger("1300_強3再");
-		else if (_1200) AnimatorLayers.SubAttackLayer.Animator.SetTrigger("1200_MA5");
+		else if (_1200) AnimatorLayers.SubAttackLayer.Animator.SetTrigger("1200_1700_MA5");
 		else SetAttackParams(ActionType.Attack_E);
 	}
 

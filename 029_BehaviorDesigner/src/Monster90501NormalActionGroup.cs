@@ -201,9 +201,9 @@ public class Monster90501NormalActionGroup : MonsterActionGroupParent
                         });
                 });
 
-            // When forward is set, the start time is half the clip length divided by 1000, while
-            // the delayed steps below use half the clip length in seconds.
-            MonsterItems.Animator.Play(clip.name, 0, forward ? clip.length / 1000f / 2 : 0);
+            // When forward is set, the clip starts halfway through, matching the delayed steps
+            // below that use half the clip length in seconds.
+            MonsterItems.Animator.Play(clip.name, 0, forward ? 0.5f : 0);
             if (forward)
             {
                 var animatorState = CurrentAnimatorState.InputAnimatorState;

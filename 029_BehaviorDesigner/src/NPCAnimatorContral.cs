@@ -90,6 +90,7 @@ public class NPCAnimatorContral : CustomMonoBehaviour
 	private void OnDisable()
 	{
 		ModSwitchManager.OnModeChange = (Action<bool>)Delegate.Remove(ModSwitchManager.OnModeChange, new Action<bool>(this.CullingGroupCallBack));
+		OTUpdateManager.Instance.Remove(new Action(this.OnUpdata));
 	}
 
 	private void CheckDis(float distence)

@@ -139,8 +139,11 @@ public class NPCNode : CustomMonoBehaviour
 
     void OnMonterLoaded(int id, Monster mon)
     {
-        mon.transform.ResetTransform(transform);
-        _LoadedGO = mon.gameObject;
+        if (mon != null)
+        {
+            mon.transform.ResetTransform(transform);
+            _LoadedGO = mon.gameObject;
+        }
 
         if (Trigger != null)
             PushTriggerHandle(Trigger.transform);

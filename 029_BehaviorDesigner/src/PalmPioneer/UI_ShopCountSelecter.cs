@@ -109,6 +109,7 @@ namespace PalmPioneer
             _RightButton.isLock = false;
             _UpButton.isLock = false;
             _DownButton.isLock = false;
+            _Root.transform.localScale = Vector3.one;
             _Root.SetActive(true);
             RegEvent();
             _ButtonGroup.ResetButtonGroupSelect();

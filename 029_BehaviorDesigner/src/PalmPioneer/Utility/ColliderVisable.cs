@@ -34,8 +34,9 @@ namespace PalmPioneer.Utility
         //画线 
         private static void updateColl_BoxCollider(BoxCollider collider, LineRenderer DrawCube, float width)
         {
-            // The collider is enabled only while its shape is read and is left disabled
-            // afterwards, so an object drawn this way no longer collides.
+            // The collider is enabled while its shape is read and then returned to its
+            // previous state.
+            bool wasEnabled = collider.enabled;
             collider.enabled = true;
             // Corners use only position, center and size; rotation and scale are ignored, so the
             // outline is axis-aligned and unscaled.
@@ -61,7 +62,7 @@ namespace PalmPioneer.Utility
             // Setting positionCount after SetPositions trims or extends the strip to the array
             // length.
             DrawCube.positionCount = vectors.Length;
-            collider.enabled = false;
+            collider.enabled = wasEnabled;
         }
 
         /// <summary>
@@ -69,14 +70,15 @@ namespace PalmPioneer.Utility
         /// </summary>
         private static void updateColl_SphereCollider(SphereCollider sColl, LineRenderer DrawCube, float width)
         {
+            bool wasEnabled = sColl.enabled;
             sColl.enabled = true;
             List<Vector3> vectors = new List<Vector3>();
             float angle = 10f;          //计算弧度角
             float x = 0f;
             float y = 0f;
             float z = 0f;
-            // (int)(360 / 10 + 1) * 3 = 37 * 3 = 111, the padding target; no single ring reaches
-            // it.
+            // (int)(360 / 10 + 1) * 3 = 37 * 3 = 111: three rings of 36 points, each padded by one,
+            // fill it exactly.
             int fulllength = (int)(360f / angle + 1f) * 3;  //最大长度
             for (int i = 0; i < 3; i++)
             {
@@ -107,22 +109,21 @@ namespace PalmPioneer.Utility
                     vectors.Add(new Vector3(x * sColl.radius, y * sColl.radius, z * sColl.radius) + sColl.transform.position + sColl.center);
                 }
 
-                // Each ring has 36 points, below 111, so the last point is always repeated once.
+                // After each ring the list holds 36, 73 or 110 points, all below 111, so each ring's
+                // last point is repeated once.
                 if (vectors.Count < fulllength)     //长度不够要手动回首
                 {
                     vectors.Add(vectors[vectors.Count - 1]);
                 }
-                // This runs inside the ring loop, so each ring overwrites the previous one and
-                // only the last ring, in the x-z plane, stays on the renderer.
-                DrawCube.startWidth = width;
-                DrawCube.endWidth = width;
-                DrawCube.SetPositions(vectors.ToArray());
-                DrawCube.receiveShadows = false;
-                DrawCube.positionCount = vectors.Count;
-                sColl.enabled = false;
-                // The list is cleared per ring, so each ring starts from an empty list.
-                vectors.Clear();
             }
+            // This runs after the ring loop, so all three rings stay on the renderer.
+            DrawCube.startWidth = width;
+            DrawCube.endWidth = width;
+            DrawCube.SetPositions(vectors.ToArray());
+            DrawCube.receiveShadows = false;
+            DrawCube.positionCount = vectors.Count;
+            sColl.enabled = wasEnabled;
+            vectors.Clear();
         }
 
         /// <summary>
@@ -130,6 +131,7 @@ namespace PalmPioneer.Utility
         /// </summary>
         private static void updateColl_CapsuleCollider(CapsuleCollider cColl, LineRenderer drawCube, float width)
         {
+            bool wasEnabled = cColl.enabled;
             cColl.enabled = true;
             List<Vector3> vectors = new List<Vector3>();
             float angle = 10f;
@@ -228,7 +230,7 @@ namespace PalmPioneer.Utility
             drawCube.SetPositions(vectors.ToArray());
             drawCube.receiveShadows = false;
             drawCube.positionCount = vectors.Count;
-            cColl.enabled = false;
+            cColl.enabled = wasEnabled;
         }
 
         /// <summary>
@@ -332,6 +334,7 @@ namespace PalmPioneer.Utility
         private static void updateColl_SpecialCCCollider(CharacterController collider, LineRenderer DrawCube, float width)
         {
             PlayerController pc = collider.GetComponent<PlayerController>();
+            bool wasEnabled = collider.enabled;
             collider.enabled = true;
             List<Vector3> vectors = new List<Vector3>();
             float angle = 10f;          //计算弧度角
@@ -422,7 +425,7 @@ namespace PalmPioneer.Utility
             DrawCube.SetPositions(vectors.ToArray());
             DrawCube.receiveShadows = false;
             DrawCube.positionCount = vectors.Count;
-            collider.enabled = false;
+            collider.enabled = wasEnabled;
         }
 
 

@@ -109,6 +109,7 @@ namespace PalmPioneer
 						// The formula result is truncated to int and offset by 5, so a wave always
 						// holds at least 5 monsters even when the resolved value is 0.
 						int num = (int)float.Parse(GameDataUtility.ResolveDropNumber("(@num@+@RandomRanges(0,3)@)/5", keyId, 0).ToString()) + 5;
+						int waveAlive = 0;
 						bool flag2 = this.ClosestSpawnPoint == null;
 						if (flag2)
 						{
@@ -148,13 +149,20 @@ namespace PalmPioneer
 										MagicaNavMeshAgent.EnableToComponent(obj.BaseModel.gameObject);
 									}
 								});
-								// OnMonsterSpawned only decrements the live wave count; it is
-								// wired to disappearance, freeing a slot for the next wave.
-								obj.OnDispear += new Action<Monster>(this.OnMonsterSpawned);
-								// Keyed by spawn point, so every monster of a wave overwrites the
-								// previous one and only the last is tracked for Enter and distance
-								// cleanup.
-								this._SpawnMonsters[closestSpawnPoint] = obj;
+								// OnMonsterSpawned only decrements the live wave count; it runs
+								// when the last monster of the wave disappears, freeing a slot for the next wave.
+								waveAlive++;
+								obj.OnDispear += delegate(Monster m)
+								{
+									waveAlive--;
+									if (waveAlive == 0)
+									{
+										this.OnMonsterSpawned(m);
+									}
+								};
+								// Keyed by the monster's own transform, so every monster of a wave
+								// is tracked for Enter and distance cleanup.
+								this._SpawnMonsters[obj.transform] = obj;
 							}
 						}
 						this.ClosestSpawnPoint = null;

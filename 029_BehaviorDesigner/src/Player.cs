@@ -13,7 +13,7 @@ using UnityEngine.Animations;
 using UnityEngine.Animations.Rigging;
 using static Player;
 
-public class Player : CustomMonoBehaviour
+public partial class Player : CustomMonoBehaviour
 {
 
 

@@ -25,6 +25,8 @@ namespace PlayerShowSateDefine
         public override void OnEnter(PlayerShowState ownerShowState)
         {
             _Timer = ownerShowState.showTimer;
+            // No ground known yet: the fall is only stopped once the raycast below hits.
+            _EndY = float.NegativeInfinity;
             // In battle record mode the show phase is skipped, and a matching bone is used instead
             // of the player if one is found.
             if (IO.Bridge.GlobalParams.BattleRecord)
@@ -68,7 +70,7 @@ namespace PlayerShowSateDefine
                 // into.
                 var raycast = PhysicsController.Raycast(_Monster.Position + Vector3.up * 10, Vector3.down);
 
-                // With no hit, _EndY keeps its previous value.
+                // With no hit, _EndY stays at negative infinity from OnEnter, so the fall is not stopped.
                 if (raycast.Valid)
                 {
                     _EndY = raycast.ActionHit.PosWS.y;
@@ -77,7 +79,7 @@ namespace PlayerShowSateDefine
             else
             {
                 // Drops 20 units per scaled second, for example 0.32 at scale 1 and 0.016 s.
-                _Monster.Position = _Monster.Position.XZ_to_XYZ(_Monster.Position.y - PlayerShowState.ActorTimeScale() * Time.deltaTime * 20);
+                _Monster.Position = _Monster.Position.XZ_to_XYZ(Mathf.Max(_EndY, _Monster.Position.y - PlayerShowState.ActorTimeScale() * Time.deltaTime * 20));
             }
         }
 

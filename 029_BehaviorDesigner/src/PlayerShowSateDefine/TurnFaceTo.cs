@@ -52,12 +52,13 @@ public class TurnFaceTo : PlayerShowSateAction
         // set up.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         nint num = default(nint);
+        nint ret = default(nint);
         object? result;
         try
         {
             // The virtual slot is resolved on the native object, so a native subclass's override
-            // runs. The boxed enum result is unboxed and copied out before the exception check.
-            result = *(ActorDefine.FallType*)(nint)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AutoChangeToFallStateType_Public_Virtual_FallType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num));
+            // runs. The boxed enum result is unboxed and copied out after the exception check.
+            ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AutoChangeToFallStateType_Public_Virtual_FallType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
         }
         finally
         {
@@ -65,8 +66,9 @@ public class TurnFaceTo : PlayerShowSateAction
             // even when the invoke itself returns normally.
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
-        // This is reached only when no native exception was reported, so the result has been
-        // assigned.
+        // This is reached only when no native exception was reported, so the returned box is safe
+        // to unbox.
+        result = *(ActorDefine.FallType*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         return (ActorDefine.FallType)result;
     }
 

@@ -65,6 +65,7 @@ public class PlayerShowState :PlayerStateParent
         this.Position = position;
         this.Rotation = rotation;
         this.ShowTypeInst = showType;
+        this.EndTimer = allTime;
         this.FollowTrans = followTrans;
 
         Monster = mosnter;

@@ -110,9 +110,11 @@ public sealed class BufferPool : Il2CppSystem.Object
 	{
 		nint exception;
 		nint* args = stackalloc nint[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)buffer);
+		nint bufferPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)buffer);
+		*args = (nint)(&bufferPtr);
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseBufferToPool_Internal_Static_Void_byref_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		buffer = (bufferPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(bufferPtr);
 	}
 
 	static BufferPool()

@@ -95,8 +95,8 @@ public abstract partial class ResourcesManager
     private static bool IsInstantiating;
 
     /// <summary>
-    /// Each call overwrites the shared OnLoadOver and IsInstantiating, so two overlapping LoadAsync
-    /// calls both report to the callback of the later call.
+    /// Each call overwrites the shared OnLoadOver and IsInstantiating; the result still goes to the
+    /// callback passed to that call.
     /// </summary>
     private static IEnumerator LoadIE( string fileName, Action<GameObject> onLoadOver = null )
     {
@@ -139,7 +139,7 @@ public abstract partial class ResourcesManager
             var op = UnityEngine.Object.InstantiateAsync( ConvertStr2Object( fileContent ) );
             // Only the first instantiated object goes to the callback; a result that is not a
             // GameObject arrives as null.
-            op.completed += _ => OnInstantiateComplete( op.Result[ 0 ] as GameObject, null );
+            op.completed += _ => OnInstantiateComplete( op.Result[ 0 ] as GameObject, onLoadOver );
         }
 
         // The coroutine stays alive until OnInstantiateComplete clears IsInstantiating; if asset
@@ -171,7 +171,7 @@ public abstract partial class ResourcesManager
     private static void OnInstantiateComplete( GameObject result, object passThroughParams )
     {
         IsInstantiating = false;
-        OnLoadOver?.Invoke( result );
+        ( passThroughParams as Action<GameObject> )?.Invoke( result );
     }
 
     /// <summary>

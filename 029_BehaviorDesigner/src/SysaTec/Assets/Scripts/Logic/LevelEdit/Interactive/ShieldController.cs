@@ -44,6 +44,11 @@ namespace SysaTec.Assets.Scripts.Logic.LevelEdit.Interactive
             }
         }
 
+        private void Update()
+        {
+            OnUpdate();
+        }
+
         private void OnUpdate()
         {
             switch (_ShieldState)

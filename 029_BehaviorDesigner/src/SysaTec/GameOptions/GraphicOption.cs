@@ -275,8 +275,8 @@ namespace SysaTec.GameOptions
         {
             if (this._GraphicValue.Count == 0)
                 return;
-            ResetGraphicValue();
             Hide();
+            Apply();
         }
 
         /// <summary>

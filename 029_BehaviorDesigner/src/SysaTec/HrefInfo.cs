@@ -29,6 +29,7 @@ public class HrefInfo(IntPtr pointer) : Il2CppSystem.Object(pointer)
     /// </summary>
     public HrefInfo():this(ClassInjector.DerivedConstructorPointer<HrefInfo>())
     {
+        ClassInjector.DerivedConstructorBody(this);
         
     }
 }

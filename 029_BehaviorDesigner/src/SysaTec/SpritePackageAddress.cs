@@ -25,6 +25,7 @@ public class SpritePackageAddress(IntPtr pointer) : MonoBehaviour(pointer)
     /// </summary>
     public SpritePackageAddress():this(ClassInjector.DerivedConstructorPointer<SpritePackageAddress>())
     {
+        ClassInjector.DerivedConstructorBody(this);
         
     }
 }

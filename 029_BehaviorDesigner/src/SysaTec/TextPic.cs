@@ -29,6 +29,7 @@ public class TextPic(IntPtr pointer) : UnityEngine.UI.Text(pointer)
     /// </summary>
     public TextPic():this(ClassInjector.DerivedConstructorPointer<TextPic>())
     {
+        ClassInjector.DerivedConstructorBody(this);
         
     }
 }

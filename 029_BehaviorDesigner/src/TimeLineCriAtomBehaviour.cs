@@ -41,7 +41,7 @@ public class TimeLineCriAtomBehaviour : PlayableBehaviour
 
     public override void OnPlayableDestroy(Playable playable)
     {
-        if (ActionAudioObjectRecovery != null && ActionAudioObjectRecovery.IsRightsRetirement())
+        if (ActionAudioObjectRecovery != null && !ActionAudioObjectRecovery.IsRightsRetirement())
         {
             ActionAudioObjectRecovery.StopPlay();
         }

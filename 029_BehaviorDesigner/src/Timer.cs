@@ -14,6 +14,13 @@ public class Timer
 	[NonSerialized]
 	public float _PauseStartTime;
 
+	private bool _Paused;
+
+	private float Now()
+	{
+		return _Paused ? _PauseStartTime : Time.time;
+	}
+
 	public bool IsEnable()
 	{
 		if (_TotalTime > 0f)
@@ -31,14 +38,14 @@ public class Timer
 		}
 		// Counts as run out only once strictly more than _TotalTime seconds have passed since
 		// _StartTime.
-		return Time.time - _StartTime > _TotalTime;
+		return Now() - _StartTime > _TotalTime;
 	}
 
 	public bool ToNextTime()
 	{
 		if (IsTimeOut())
 		{
-			_StartTime = Time.time;
+			_StartTime = Now();
 			return true;
 		}
 		return false;
@@ -48,7 +55,7 @@ public class Timer
 	{
 		if (IsTimeOut())
 		{
-			_StartTime = Time.time;
+			_StartTime = Now();
 			return true;
 		}
 		return false;
@@ -62,7 +69,7 @@ public class Timer
 
 	public float GetRemain()
 	{
-		return Mathf.Max(_TotalTime - (Time.time - _StartTime), 0f);
+		return Mathf.Max(_TotalTime - (Now() - _StartTime), 0f);
 	}
 
 	private void Update()
@@ -72,6 +79,7 @@ public class Timer
 	public void Pause()
 	{
 		_PauseStartTime = Time.time;
+		_Paused = true;
 	}
 
 	public void UnPause()
@@ -80,5 +88,6 @@ public class Timer
 		// the pause mark keeps a repeated call from adding it twice.
 		_StartTime += Time.time - _PauseStartTime;
 		_PauseStartTime = Time.time;
+		_Paused = false;
 	}
 }

@@ -92,6 +92,7 @@ public class Transfer : InteractiveObject
     //分支剧情传送特效
     public EffectRecovery _BranchEffectRecovery;
     public const int TransferTutorialID = 17;
+    private bool _SceneLoadedListening;
     public Transform BranchPoint
     {
         get
@@ -468,14 +469,22 @@ public class Transfer : InteractiveObject
     public override void Init()
     {
         IsFinishedInit = true;
-        // In StarTower1 setup waits for the scene-loaded event; the listener is never removed
-        // here, so repeated Init calls add more listeners.
+        // In StarTower1 setup waits for the scene-loaded event; each tower adds the listener once,
+        // and it does nothing after the tower is destroyed.
         if (GameManager.GetInstance().CurrentEquipArea == GameArea.StarTower1)
         {
-            EventCentre.GetInstance().AddEventListener(EventDefine.SceneLoaded, delegate
+            if (!_SceneLoadedListening)
             {
-                ChangeEquipAndInitBranch();
-            });
+                _SceneLoadedListening = true;
+                EventCentre.GetInstance().AddEventListener(EventDefine.SceneLoaded, delegate
+                {
+                    if (this == null)
+                    {
+                        return;
+                    }
+                    ChangeEquipAndInitBranch();
+                });
+            }
         }
         else
         {

@@ -35,9 +35,9 @@ public partial class TransfromUIElement
     {
         get
         {
-            // The counter is zero when nothing holds the element, so this is true in that case and
-            // the fade-out branch runs.
-            return _IsHold == 0;
+            // The counter is not zero while something holds the element, so this is true in that
+            // case and the fade-out branch runs.
+            return _IsHold != 0;
         }
     }
     //初始化
@@ -91,7 +91,7 @@ public partial class TransfromUIElement
     {
         // Adds a hold only while the object is active and the counter is zero, so a repeated mode
         // change does not stack holds.
-        if (!Root.activeSelf || !IsHold)
+        if (!Root.activeSelf || IsHold)
         {           
             return;
         }          
@@ -194,9 +194,9 @@ public partial class TransfromUIElement
                         Root.SetActive(false);
                         break;
                     }
-                    // _WaitTime grows at the same rate as _NowTime from zero, so this usually
-                    // skips the alpha update until _NowTime has already reached 1.
-                    if (_WaitTime <= 1)
+                    // _WaitTime is reset after each alpha update, so the alpha is lowered on
+                    // every step.
+                    if (_WaitTime < _SpeedHide)
                     {
                         continue;
                     }

@@ -167,27 +167,29 @@ public class UIListScrollbar : UIBehaviour, ICanvasElement, IBeginDragHandler, I
             this.m_Tracker.Add(this, this.m_HandleRect, DrivenTransformProperties.Anchors);
             Vector2 anchorMin = new Vector2(0f, 0f);
             Vector2 anchorMax = new Vector2(0f, 1f);
+            int a = (int)this.axis;
+            if (a == 1) anchorMax = new Vector2(1f, 0f);
             var value = this.value;
             switch (this.direction)
             {
                 case Direction.BottomToTop:
                 case Direction.LeftToRight:
                     {
-                        anchorMax.x = value;
+                        anchorMax[a] = value;
                         break;
                     }
                 case Direction.RightToLeft:
                 case Direction.TopToBottom:
                     {
-                        anchorMin.x = 1f - value;
+                        anchorMin[a] = 1f - value;
                         break;
                     }
             }
-            var containerWidth = this.m_ContainerRect.rect.width;
+            var containerWidth = this.m_ContainerRect.rect.size[a];
             var m_width = containerWidth / this.m_Size;
             if (m_width > containerWidth) m_width = containerWidth;
             var offsetMin = anchorMin * (containerWidth - m_width);
-            var offsetMax = anchorMax * (containerWidth - m_width) + new Vector2(m_width, 0);
+            var offsetMax = anchorMax * (containerWidth - m_width) + (a == 0 ? new Vector2(m_width, 0) : new Vector2(0, m_width));
             this.m_HandleRect.anchorMin = anchorMin;
             this.m_HandleRect.anchorMax = anchorMax;
             this.m_HandleRect.offsetMin = offsetMin;

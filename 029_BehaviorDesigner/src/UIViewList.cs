@@ -135,9 +135,9 @@ public partial class UIViewList : MonoBehaviour
             return;
         }
         // When modif is set, null entries pad the list up to the next multiple of the page size;
-        // with 9 per page and ElementCount 14, 4 nulls are added. If ElementCount is already a
+        // with 9 per page and 14 entries, 4 nulls are added. If the entry count is already a
         // multiple, a whole page of nulls is added.
-        int num = modif ? _ItemElementConut - (ElementCount % _ItemElementConut) : 0;
+        int num = modif ? _ItemElementConut - (infoList.Count % _ItemElementConut) : 0;
 
         List<object> list = new List<object>();
         for (int i = 0; i < infoList.Count; i++)
@@ -212,10 +212,9 @@ public partial class UIViewList : MonoBehaviour
         int totalCount = (int)Count;
 
         int num = 0;
-        // An index past the first page selects the last visible slot; any other index that is not
-        // negative selects slot 0.
-        if (index >= onceCount)
-            num = onceCount - 1;
+        // An index that is not negative selects its own slot on the page that holds it.
+        if (index > 0)
+            num = index % onceCount;
         if (index >= 0)
             CurrentElement = _ElementList[num];
         if (index < TopIndex)
@@ -239,12 +238,12 @@ public partial class UIViewList : MonoBehaviour
         }
         else if (index >= TopIndex + onceCount)
         {
-            // TopIndex moves forward by onceCount - 1 before the page is worked out, so the new
-            // page starts one page after the one that holds the old top.
+            // TopIndex moves forward by onceCount - 1 before the page is worked out; the new
+            // page is the one that holds the selected index.
             TopIndex += onceCount - 1;
             int maxElementIndex = ((totalCount + onceCount - 1) / onceCount) - 1;
-            int elementIndex = (int)(TopIndex / onceCount) + 1;
-            TopElementIndex = Mathf.Clamp(elementIndex, 0, maxElementIndex);
+            int elementIndex = Mathf.Clamp(index / onceCount, 0, maxElementIndex);
+            TopElementIndex = elementIndex;
             for (int i = 0; i < _ElementList.Count; i++)
             {
                 _ElementList[i].Init(elementIndex * onceCount + i);
@@ -363,13 +362,19 @@ public partial class UIViewList : MonoBehaviour
         // held; repeats while held come from HoldPress.
         this._Down = false;
         if (!this._Up)
+        {
+            this._Up = true;
             this.DoLeftStickEvent();
+        }
     }
     private void DoLeftStickDown()
     {
         this._Up = false;
         if (!this._Down)
+        {
+            this._Down = true;
             this.DoLeftStickEvent();
+        }
     }
     private void DoLeftStickEvent()
     {
@@ -420,7 +425,7 @@ public partial class UIViewList : MonoBehaviour
     private IEnumerator HoldPress()
     {
         // Movement repeats every _RepeatRate seconds while the stick is held. The coroutine calls
-        // StopHold once the hold or direction is released.
+        // StopHold and ends once the hold or direction is released.
         yield return new WaitForSeconds(_RepeatRate);
         while (true)
         {
@@ -429,11 +434,15 @@ public partial class UIViewList : MonoBehaviour
                 if (this._Up || this._Down)
                     this.DoLeftStickEvent();
                 else
+                {
                     this.StopHold();
+                    yield break;
+                }
             }
             else
             {
                 this.StopHold();
+                yield break;
             }
             yield return new WaitForSeconds(_RepeatRate);
             yield return null;
@@ -463,8 +472,13 @@ public partial class UIViewList : MonoBehaviour
     }
     private void LoadElement<U>(List<U> infos) where U : new()
     {
-        // The element list is replaced, not cleared. Any slot objects created earlier under _Root
-        // are not destroyed here.
+        // The element list is replaced, not cleared. Slot objects created earlier for the old list
+        // are destroyed first.
+        if (_ElementList != null)
+        {
+            for (int i = 0; i < _ElementList.Count; i++)
+                GameObject.Destroy(_ElementList[i].gameObject);
+        }
         _ElementList = new List<IUIList_Element>();
         for (int i = 0; i < CurrentElementCount; i++)
         {

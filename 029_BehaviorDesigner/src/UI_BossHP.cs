@@ -45,6 +45,22 @@ public class UI_BossHP : CustomMonoBehaviour
 
 	private void OnDestroy()
 	{
+		if (this.ActorList != null)
+		{
+			foreach (Monster actor in ActorList)
+			{
+				actor.EventBus().UnRegEvent(LogicEventDefine.EvtUpdateConfidence_KEY, UpdateUI_ConfidenceEvent);
+			}
+		}
+		if (this.Actor != null)
+		{
+			this.Actor.EventBus().UnRegEvent(LogicEventDefine.EvtUpdateConfidence_KEY, UpdateUI_ConfidenceEvent);
+		}
+		this.SetActor(null, false);
+		if (this.ActorList != null)
+		{
+			this.BossShareHPUnRegEvents();
+		}
 		UnRegEvents();
 	}
 
@@ -80,6 +96,8 @@ public class UI_BossHP : CustomMonoBehaviour
 
 	private void InitConfidencUI(bool show)
 	{
+		if (Actor == null)
+		{ return; }
 		this.ConConfidenceBarWidth = HpBarWidth;
 		this._ConfidenceLow = Actor.ConfidenceParam.LowConfidence;
 		this._ConfidenceHigh = Actor.ConfidenceParam.HighConfidence;
@@ -112,9 +130,8 @@ public class UI_BossHP : CustomMonoBehaviour
 			{ return; }
 		}
 		// Since num and num2 are both 1, the factor (num2 - num) * confidencePercentage + num is
-		// always 1, so the width depends only on ConConfidenceBarWidth and the invariant culture's
-		// PercentPositivePattern, not on the confidence value.
-		this.ConConfidenceBar.SetWidth(this.ConConfidenceBarWidth / 100f * invariantCulture.NumberFormat.PercentPositivePattern *
+		// always 1, so the width scales with ConConfidenceBarWidth and the confidence percentage.
+		this.ConConfidenceBar.SetWidth(this.ConConfidenceBarWidth / 100f * confidencePercentage *
 										((num2 - num) * confidencePercentage + num));
 	}
 
@@ -137,6 +154,8 @@ public class UI_BossHP : CustomMonoBehaviour
 
 	private void UpdateUI_Confidence(float progress)
 	{
+		if (Actor == null)
+		{ return; }
 		this._ConConfidenceUI.Confidence = Actor.BossHPManager.ConfidencePercentage;
 		this._ConConfidenceUI.UpdatePercentUI();
 		if (this.ConConfidenceBar != null)
@@ -148,9 +167,9 @@ public class UI_BossHP : CustomMonoBehaviour
 			if (invariantCulture.NumberFormat != null)
 			{
 				// The same fixed factor of 1 applies here, so a confidence update refreshes the
-				// percent display but leaves this width unchanged between calls.
+				// percent display and sets this width from the confidence percentage.
 				this.ConConfidenceBar.SetWidth(this.ConConfidenceBarWidth / 100f *
-												invariantCulture.NumberFormat.PercentPositivePattern *
+												confidencePercentage *
 												((num2 - num) * confidencePercentage + num));
 			}
 		}
@@ -166,7 +185,7 @@ public class UI_BossHP : CustomMonoBehaviour
 		this.HpBarWidth = this.UIHpBar.Widget.width;
 		base.gameObject.SetActive(true);
 		actor.EventBus().RegEvent(LogicEventDefine.EvtUpdateConfidence_KEY, UpdateUI_ConfidenceEvent);
-		actor.EventBus().RegEvent(LogicEventDefine.EvtShareUpdateHPValue_KEY, UpdateUI_ShareHPValueEvent);
+		actor.EventBus().RegEvent(LogicEventDefine.EvtShareUpdateHPValue_KEY, UpdateUI_HPValueEvent);
 		this.InitConfidencUI(showConfidence);
 	}
 
@@ -177,8 +196,8 @@ public class UI_BossHP : CustomMonoBehaviour
 		{
 			this.ShowHPTask.Cancel();
 		}
-		this.UnRegEvents();
 		this.SetActor(null, false);
+		this.UnRegEvents();
 	}
 
 	public void HideConfidenceUI()
@@ -193,7 +212,8 @@ public class UI_BossHP : CustomMonoBehaviour
 	{
 		if (this.Actor != null)
 		{
-			this.Actor.EventBus().UnRegEvent(LogicEventDefine.EvtUpdateHPValue_KEY, UpdateUI_ShareHPValueEvent);
+			this.Actor.EventBus().UnRegEvent(LogicEventDefine.EvtShareUpdateHPValue_KEY, UpdateUI_ShareHPValueEvent);
+			this.Actor.EventBus().UnRegEvent(LogicEventDefine.EvtShareUpdateHPValue_KEY, UpdateUI_HPValueEvent);
 			// While the boss is weak, the confidence handler stays registered on the old actor, so
 			// weak-state updates keep reaching this panel after the actor changes.
 			if (!this.Actor.BossHPManager.IsWeak)
@@ -259,9 +279,10 @@ public class UI_BossHP : CustomMonoBehaviour
 		if (invariantCulture.NumberFormat == null)
 		{ return; }
 		this.ConConfidenceBar.SetWidth(
-			this.ConConfidenceBarWidth / 100f * invariantCulture.NumberFormat.PercentPositivePattern *
+			this.ConConfidenceBarWidth / 100f * confidencePercentage *
 										((num2 - num) * confidencePercentage + num));
 
+		this.RegEvents();
 		// 移除事件
 		ActorList[0].EventBus().UnRegEvent(LogicEventDefine.EvtUpdateConfidence_KEY, UpdateUI_ConfidenceEvent);
 		// 注入事件
@@ -273,7 +294,7 @@ public class UI_BossHP : CustomMonoBehaviour
 		IInstanceID iinstanceID = SceneLogic.Ins.EntityMgr.GetInstance(0);
 		IActor actorByInstanceId = ((iinstanceID != null) ? iinstanceID.Cast<IActor>() : null);
 		// With no entity at instance id 0, or when the boss bar is not requested, the confidence
-		// display is pushed once and then hidden.
+		// display is pushed once (only when an actor is already set) and then hidden.
 		if (actorByInstanceId == null || !showBossBar)
 		{
 			this.UpdateUI_ConfidenceEvent.Invoke(0);
@@ -290,6 +311,7 @@ public class UI_BossHP : CustomMonoBehaviour
 												UpdateUI_ShareHPValueEvent);
 		this.HpBarWidth = this.UIHpBar.Widget.width;
 		base.gameObject.SetActive(true);
+		this.UIHpBar.Widget.enabled = true;
 		this.InitConfidencUI(false);
 	}
 

@@ -137,7 +137,7 @@ public class UI_HUD : UIBehaviour
 
     private void Awake()
     {
-        BT_BaseInstance.Instance.AddPropEvent += () => { Dialog.ShowAddPropInfo();};
+        BT_BaseInstance.Instance.AddPropEvent += OnAddProp;
         // These callbacks write the fields directly and refresh unconditionally, unlike the
         // setters, which skip unchanged values.
         Dialog._InitCallBack = () => {
@@ -309,7 +309,13 @@ public class UI_HUD : UIBehaviour
 
     void OnDestroy()
     {
+        BT_BaseInstance.Instance.AddPropEvent -= OnAddProp;
         UnRegEvent();
+    }
+
+    private void OnAddProp()
+    {
+        Dialog.ShowAddPropInfo();
     }
 
     /// <summary>

@@ -128,9 +128,12 @@ using SysaTec;
 					{
 						foreach (UIView item in ViewPool.views)
 						{
-							// This indexer throws if an entry in ViewPool.views has not been added
-							// to _ViewPool yet.
-							UIBehaviour uiBehaviour1 = this._ViewPool[item];
+							// Entries in ViewPool.views that have not been added to _ViewPool yet
+							// are skipped.
+							if (!this._ViewPool.TryGetValue(item, out UIBehaviour uiBehaviour1))
+							{
+								continue;
+							}
 						
 							// The loop removes only when hidePrevious is true, and this happens
 							// inside a foreach over ViewPool.views, not over _ViewPool, so the
@@ -142,8 +145,11 @@ using SysaTec;
 							else if (hidePrevious == true)
 							{
 								uiBehaviour1 .OnHide();
-								uiBehaviour1 .GameObject.Destroy();
-								_ViewPool.Remove(item);
+								if (item != id)
+								{
+									uiBehaviour1 .GameObject.Destroy();
+									_ViewPool.Remove(item);
+								}
 							}
 						}
 					}

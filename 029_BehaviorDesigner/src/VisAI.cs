@@ -81,10 +81,10 @@ public class VisAI : CustomMonoBehaviour
 			agent.enabled = false;
 			change = true;
 		}
-		if (change)
+		if (change && agent.enabled)
 		{
-			// Re-enables the agent and animator that the stop points switched off; target must be
-			// assigned or this throws.
+			// Redirects the agent after the first waypoint while the stop points leave it off;
+			// target must be assigned or this throws.
 			target1 = target;
 			agent.enabled = true;
 			agent.SetDestination(target1.position);

@@ -18,7 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Opaque fixed-size blob type; only its native class pointer is bound here, so it has no
     /// managed fields.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 695)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=695")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -30,7 +30,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 818)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=818")]
     public struct ValueTypeNPrivateSealed1
     {

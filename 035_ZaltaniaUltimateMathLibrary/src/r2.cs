@@ -38,7 +38,11 @@ namespace Zaltania.UltimateMathLibrary
         /// </summary>
         /// <param name="v">Vector to get direction of</param>
         /// <returns>Vector2 with given direction</returns>
-        public Vector2 Normalized(Vector2 v) => this.Multiply(v, 1 / this.Magnitude(v));
+        public Vector2 Normalized(Vector2 v)
+        {
+            float magnitude = this.Magnitude(v);
+            return magnitude > Vector2.kEpsilon ? this.Multiply(v, 1 / magnitude) : Vector2.zero;
+        }
 
         /// <summary>
         /// Performs a linear interpolation in a Vector2's space   

@@ -7,6 +7,8 @@ namespace UnityEngine
     [StructLayout(LayoutKind.Sequential)]
     public struct Vector2 : IEquatable<Vector2>
     {
+        public const float kEpsilon = 1e-5f;
+
         public float x;
         public float y;
 

@@ -56,7 +56,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 6159)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=6159")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -68,7 +68,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 6796)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=6796")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -46,7 +46,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object 
     /// Explicit layout keeps this struct's memory shape under the binding's control instead of
     /// letting the runtime rearrange it.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 194)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=194")]
     public struct ValueTypeNPrivateSealed0 {
         static unsafe ValueTypeNPrivateSealed0() {
@@ -55,7 +55,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object 
             Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=194");
         }
     }
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 389)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=389")]
     public struct ValueTypeNPrivateSealed1 {
         static unsafe ValueTypeNPrivateSealed1() {

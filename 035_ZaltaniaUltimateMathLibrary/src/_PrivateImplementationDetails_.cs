@@ -43,7 +43,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	/// Explicit layout with no declared fields; the native class pointer is resolved by nested type
 	/// name.
 	/// </summary>
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 2889)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2889")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -55,7 +55,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 3083)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=3083")]
 	public struct ValueTypeNPrivateSealed1
 	{

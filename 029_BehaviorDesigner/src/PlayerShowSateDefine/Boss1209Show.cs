@@ -72,17 +72,19 @@ public class Boss1209Show : PlayerShowSateAction
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         nint num = default(nint);
+        nint ret = default(nint);
         object? result;
         try
         {
             // Virtual dispatch on the native object means overrides below this class still run.
-            // The enum comes back boxed and is unboxed here.
-            result = *(ActorDefine.FallType*)(nint)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AutoChangeToFallStateType_Public_Virtual_FallType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num));
+            // The enum comes back boxed and is unboxed after the exception check.
+            ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AutoChangeToFallStateType_Public_Virtual_FallType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
         }
         finally
         {
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
+        result = *(ActorDefine.FallType*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         return (ActorDefine.FallType)result;
     }
 

@@ -40,6 +40,19 @@ public class Part013_UnityEngineAnimationsRiggingTests
     }
 
     [Fact]
+    public void OverrideRigLayerUpdateSkipsAnEmptyConstraintSlot()
+    {
+        var rig = new GameObject("rig").AddComponent<Rig>();
+        var ik = new GameObject("ik").AddComponent<TwoBoneIKConstraint>();
+        var layer = new OverrideRigLayer(rig, new[] { null, ik.Cast<IRigConstraint>() });
+        layer.Initialize(new GameObject("animator").AddComponent<Animator>());
+
+        layer.Update();
+
+        Assert.Null(layer.jobs[0]);
+    }
+
+    [Fact]
     public void ConstraintWeightIsKeptInItsNativeObject()
     {
         var constraint = new GameObject("ik").AddComponent<TwoBoneIKConstraint>();

@@ -12,7 +12,7 @@ public class Part029E_AudioManagerTests
     public Part029E_AudioManagerTests() => EngineHost.Reset();
 
     [Fact]
-    public void InitTakesItsVolumesFromTheSavedSettings()
+    public unsafe void InitTakesItsVolumesFromTheSavedSettings()
     {
         // The saved settings the native PlayerPrefsSaveUtil hands back, by key.
         var saved = new Dictionary<string, int>
@@ -42,6 +42,13 @@ public class Part029E_AudioManagerTests
             Assert.Equal(new[] { 90, 70, 50, 30, 10 }, new[] { audio.OverallVolume, audio.MusicVolume, audio.AudioVolume, audio.DialogueVolume, audio.CGVolume });
             Assert.Equal(2, audio.LanguageIndex);
             Assert.Equal(5, Il2CppHost.CallsOf("PlayerPrefsSaveUtil", "GetDateByInt").Count(c => saved.ContainsKey(IL2CPP.Il2CppStringToManaged(c.Args[0]))));
+
+            // Area music, once started, is the music that is playing.
+            _ = AudioVariableManager.Instance;
+            var variables = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioVariableManager>.NativeClassPtr);
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioVariableManager>.NativeClassPtr, "Instance"), &variables);
+            audio.PlayAreaBgm(GameDef.AudioType.CommBGMBreak);
+            Assert.Equal(GameDef.AudioType.CommBGMBreak, audio.GetNowMusicType());
         }
         finally
         {

@@ -43,6 +43,39 @@ public class Part029F1_FrameworkTests
     }
 
     [Fact]
+    public void ShieldControllerFollowsItsMonsterNodesFrameByFrame()
+    {
+        var node = Wrap(p => new MonsterNode(p));
+        var shield = new GameObject("Part029F1-FrameShield").AddComponent<ShieldController>();
+        shield.Shield = new GameObject("Part029F1-FrameShieldWall");
+        shield.CloseAnimationTime = 0f;
+        shield.MonsterNodes.Add(node);
+        EngineHost.Step();
+
+        node.OnDead.Invoke();
+        EngineHost.Step(2);
+
+        Assert.False(shield.Shield.activeSelf);
+    }
+
+    private class Part029F1Singleton : HoloToolkit.Unity.Singleton<Part029F1Singleton>
+    {
+    }
+
+    [Fact]
+    public void DestroyingAnotherSingletonInstanceKeepsTheSharedOne()
+    {
+        var first = new GameObject("Part029F1-Singleton1").AddComponent<Part029F1Singleton>();
+        var shared = new GameObject("Part029F1-Singleton2").AddComponent<Part029F1Singleton>();
+
+        UnityEngine.Object.Destroy(first);
+
+        Assert.Same(shared, Part029F1Singleton.Instance);
+        UnityEngine.Object.Destroy(shared);
+        Assert.False(Part029F1Singleton.IsInitialized);
+    }
+
+    [Fact]
     public void OnScreenLogKeepsEachMessageAsARedBoldLine()
     {
         OnScreenLog.Add("Part029F1 watchtower spotted the player");

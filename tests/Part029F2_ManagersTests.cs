@@ -25,6 +25,26 @@ public class Part029F2_ManagersTests
     }
 
     [Fact]
+    public void BufferPoolHandsThePoolTheSlotThatHoldsTheBuffer()
+    {
+        var buffer = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(16);
+        var held = buffer;
+        var passed = System.IntPtr.Zero;
+        Il2CppHost.On("ProtoBuf.BufferPool", "ReleaseBufferToPool", call => { passed = call.Arg<System.IntPtr>(0); return System.IntPtr.Zero; });
+        try
+        {
+            ProtoBuf.BufferPool.ReleaseBufferToPool(ref held);
+        }
+        finally
+        {
+            Il2CppHost.Off("ProtoBuf.BufferPool", "ReleaseBufferToPool");
+        }
+
+        Assert.Equal(buffer.Pointer, passed);
+        Assert.Same(buffer, held);
+    }
+
+    [Fact]
     public void AddressResourcesManagerHandsTheLoadersParametersBackToItsCallback()
     {
         var passThrough = new object();

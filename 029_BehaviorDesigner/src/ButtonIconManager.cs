@@ -134,7 +134,6 @@ public class ButtonIconManager : CustomMonoBehaviour
 			bool isGamepad = InputManager.IsGamepad;
 			if (isGamepad)
 			{
-				ButtonIconManager.GamepadIcons xbox = ButtonIconManager.xbox;
 				result = null;
 			}
 			else

@@ -185,11 +185,11 @@ public class UIListScrollbar : UIBehaviour, ICanvasElement, IBeginDragHandler, I
                         break;
                     }
             }
-            var containerWidth = this.m_ContainerRect.rect.size[a];
-            var m_width = containerWidth / this.m_Size;
-            if (m_width > containerWidth) m_width = containerWidth;
-            var offsetMin = anchorMin * (containerWidth - m_width);
-            var offsetMax = anchorMax * (containerWidth - m_width) + (a == 0 ? new Vector2(m_width, 0) : new Vector2(0, m_width));
+            var containerLength = this.m_ContainerRect.rect.size[a];
+            var handleLength = containerLength / this.m_Size;
+            if (handleLength > containerLength) handleLength = containerLength;
+            var offsetMin = anchorMin * (containerLength - handleLength);
+            var offsetMax = anchorMax * (containerLength - handleLength) + (a == 0 ? new Vector2(handleLength, 0) : new Vector2(0, handleLength));
             this.m_HandleRect.anchorMin = anchorMin;
             this.m_HandleRect.anchorMax = anchorMax;
             this.m_HandleRect.offsetMin = offsetMin;

@@ -1,6 +1,6 @@
 // The binding half of ActionGroupParent<TOwner>: its native class (ActionGroupParent`1 closed over
-// TOwner), the handles of the fields and methods the proxy pieces (ActionGroupParent.cs, .2-.4,
-// ActionGroupParent_1.cs, Il2Cpp/ActionGroupParent.cs, SysaTec/ActionGroupParent_1.cs) use, and the
+// TOwner), the handles of the fields and methods the proxy pieces (ActionGroupParent.cs, .HitReactions, .Callbacks, .DelayInfo,
+// ActionGroupParent_1.cs, ActionGroupParent.Properties.cs, ActionGroupParent.CameraDistenceChange.cs) use, and the
 // handles its nested closure classes left undeclared.
 using System;
 using Il2CppInterop.Common.Attributes;

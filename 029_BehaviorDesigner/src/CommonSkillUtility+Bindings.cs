@@ -1,4 +1,4 @@
-// The binding half of CommonSkillUtility's closure classes (pieces CommonSkillUtility.2/.3 and
+// The binding half of CommonSkillUtility's closure classes (pieces CommonSkillUtility.DisplayClass22_0And22_1/.DisplayClass9_1 and
 // __c__DisplayClass8_0.cs): each one's native nested class, the handles of its fields and methods,
 // and the pointer constructor the object pool uses.
 using System;

@@ -1,5 +1,5 @@
 // The binding half of MonsterActionGroupParent: its native class and the handles of the fields and
-// methods the proxy pieces (MonsterActionGroupParent.cs, .2 ... .5, and the R16-R38 piece) use.
+// methods the proxy pieces (MonsterActionGroupParent.cs, .R1ToR15, .CombatHooks, .FeetAndStateHooks, .FieldsAndClosures, and the R16-R38 piece) use.
 using Il2CppInterop.Runtime;
 
 public partial class MonsterActionGroupParent

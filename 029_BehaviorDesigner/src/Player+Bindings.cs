@@ -1,5 +1,5 @@
 // The binding half of Player: its native class, the handles of the fields and methods the proxy
-// pieces (Player.2 ... Player.13) use, the constructors the object pool and AddComponent use, and
+// pieces (Player.BodyAndCombat, .IKAndRagdoll, .ControlSetters, .AttributeGetters, Player.ModelProperties, .StateProperties, .ControlProperties, .ConfidenceProperties, .CombatProperties) use, the constructors the object pool and AddComponent use, and
 // the missing halves of the closure classes whose other halves stand in their own files.
 using System;
 using Il2CppInterop.Runtime;

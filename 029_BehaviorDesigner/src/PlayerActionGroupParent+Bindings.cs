@@ -1,5 +1,5 @@
 // The binding half of PlayerActionGroupParent: its native class, the handles of the fields the
-// proxy pieces (PlayerActionGroupParent.2 ... .7) use, the virtual members the weapon action groups
+// proxy pieces (PlayerActionGroupParent.Properties, .DisplayClass146_0, .DisplayClass152_0, .DisplayClass155_0, .DisplayClass158_0, .DisplayClass32_1) use, the virtual members the weapon action groups
 // override, and the missing halves of the closure classes.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,5 @@
 // The binding half of UIList: its native class, the handles of the methods the proxy pieces
-// (UIList.2 ... UIList.4) forward to, and the constructor the object pool uses.
+// (UIList.InputHandling, UIList.Lifecycle, UIList.HoldPressCoroutine) forward to, and the constructor the object pool uses.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -4,7 +4,7 @@ namespace SceneSettingDef;
 
 /// <summary>
 /// The native field and method handles of ActorSetting, which its static constructor
-/// (ActorSetting.3.cs) resolves and the getters in the other pieces call through.
+/// (ActorSetting.StaticConstructor.cs) resolves and the getters in the other pieces call through.
 /// </summary>
 public partial class ActorSetting : Il2CppSystem.Object
 {

@@ -115,7 +115,7 @@ public partial class Monster121101NormalActionGroup : MonsterActionGroupParent
 			// factory; null arguments go in as zero.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(Go);
-			ptr[(long)((ulong)sizeof(IntPtr)) / (long)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr intPtr2;
 			IL2CPP.il2cpp_runtime_invoke(Monster121101NormalActionGroup.__c__DisplayClass70_0.NativeMethodInfoPtr__Throw_b__3_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);

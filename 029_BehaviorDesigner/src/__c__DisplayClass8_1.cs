@@ -98,10 +98,9 @@ public static partial class CommonSkillUtility
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Argument array in the native call's parameter order: slot 0 is go, slot 1 is obj.
-			// The index expression works out to 1 on any pointer size.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
-			ptr[(long)((ulong)sizeof(IntPtr)) / (long)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(CommonSkillUtility.__c__DisplayClass8_1.NativeMethodInfoPtr__CreatRailGunBullet_b__1_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -167,7 +167,7 @@ public static partial class CommonSkillUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bu);
-			ptr[(long)((ulong)sizeof(IntPtr)) / (long)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(fa);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(fa);
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(CommonSkillUtility.__c__DisplayClass8_2.NativeMethodInfoPtr__CreatRailGunBullet_b__4_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -202,7 +202,7 @@ public static partial class CommonSkillUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(parryBullet);
-			ptr[(long)((ulong)sizeof(IntPtr)) / (long)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(parryFactory);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parryFactory);
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(CommonSkillUtility.__c__DisplayClass8_2.NativeMethodInfoPtr__CreatRailGunBullet_b__6_Internal_Void_GameObject_BulletFactory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -41,9 +41,8 @@ public static partial class CommonSkillUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
-			// The second slot holds obj. The offset expression is pointer size divided by pointer
-			// size, which is index 1.
-			ptr[(long)((ulong)sizeof(IntPtr)) / (long)sizeof(IntPtr)] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+			// The second slot holds obj.
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(CommonSkillUtility.__c__DisplayClass9_0.NativeMethodInfoPtr__CreatSimpleLineRailGunBullet_b__0_Internal_Void_GameObject_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Rethrows any native exception as managed, so a failed callback is not silently

@@ -1,5 +1,5 @@
 // The binding half of CommonSkillUtility's closure classes (pieces CommonSkillUtility.DisplayClass22_0And22_1/.DisplayClass9_1 and
-// __c__DisplayClass8_0.cs): each one's native nested class, the handles of its fields and methods,
+// CommonSkillUtility.DisplayClass8_0.cs): each one's native nested class, the handles of its fields and methods,
 // and the pointer constructor the object pool uses.
 using System;
 using Il2CppInterop.Runtime;

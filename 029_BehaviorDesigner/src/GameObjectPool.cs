@@ -55,8 +55,7 @@ public class GameObjectPool
 
 			if (go != null)
 			{
-				var instance = GameObject.Instantiate(go);
-				instance.name = go.name;
+				var instance = InstantiateKeepingName(go);
 				instance.SetActive(false);
 				goList.Add(instance);
 			}
@@ -113,12 +112,7 @@ public class GameObjectPool
 			if (goList.Count >= MAX_GAME_OBJECTS_NUM)
 				goList.RemoveAt(0);
 
-			var prefab = Resources.Load(path) as GameObject;
-			if (prefab != null)
-			{
-				go = GameObject.Instantiate(prefab);
-				go.name = prefab.name;
-			}
+			go = InstantiateKeepingName(Resources.Load(path) as GameObject);
 		}
 
 		if (go != null)
@@ -207,10 +201,7 @@ public class GameObjectPool
 
 			yield return resourceRequest;
 
-			var prefab = resourceRequest.asset as GameObject;
-			outGameObject = prefab != null ? GameObject.Instantiate(prefab) : null;
-			if (outGameObject != null)
-				outGameObject.name = prefab.name;
+			outGameObject = InstantiateKeepingName(resourceRequest.asset as GameObject);
 		}
 
 		if (outGameObject != null)
@@ -225,6 +216,18 @@ public class GameObjectPool
 		}
 
 		_GameObjectPoolList[node] = goList;
+	}
+
+	/// <summary>
+	/// A pooled copy keeps its prefab's name, since ReleaseGameObject finds the pool by name.
+	/// </summary>
+	private static GameObject InstantiateKeepingName(GameObject prefab)
+	{
+		if (prefab == null)
+			return null;
+		var instance = GameObject.Instantiate(prefab);
+		instance.name = prefab.name;
+		return instance;
 	}
 
 	public void ReleaseGameObject(GameObject go)

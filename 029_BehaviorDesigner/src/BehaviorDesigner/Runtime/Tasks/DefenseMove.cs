@@ -123,7 +123,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 
             if (!CheckTargetState() && CanWalkBack && CheckState)
             {
-                Target = null;
+                Target.Value = null;
                 return TaskStatus.Success;
             }
             _TargetActor = Target.Value.GetComponent<BaseActor>();
@@ -491,7 +491,7 @@ namespace BehaviorDesigner.Runtime.Tasks
                     {
                         DoAttack();
                     }
-                    Target = null;
+                    Target.Value = null;
                     Arrived = true;
                     ActionCountSum.Value += 1;
                     return TaskStatus.Success;

@@ -86,19 +86,17 @@ public class Monster40201NormalActionGroup : MonsterActionGroupParent
     {
         base.ForceCancel();
         _Monster.StopAgent();
-        // With a running pattern, interrupting it is the whole cancel: the early return skips the
-        // animation speed change and keeps the reference.
+        // A running pattern is interrupted first; the animation speed is then reset and the
+        // reference cleared, so a later hit-stop does not reach the interrupted pattern.
         if (_MultiPattern != null)
         {
             _MultiPattern.DoInterrupt();
-            return;
         }
 
         Animancer currentValue = _Animancer.CurrentValue;
         if (currentValue != null)
         {
-            // Only reached when no pattern is running; the current animation's speed is set from
-            // Variable<float>.ZeroToOneFloat.
+            // The current animation's speed is set from Variable<float>.ZeroToOneFloat.
             currentValue.Speed = Variable<float>.ZeroToOneFloat;
         }
 

@@ -152,7 +152,7 @@ public class GameObjectPool
 
 	/// <summary>
 	/// outGameObject is a by-value parameter, so assignments here are not seen by the caller; the
-	/// object is only positioned and activated.
+	/// object is positioned, activated and handed to the caller as the coroutine's last value.
 	/// </summary>
 	public IEnumerator GetGameObjectByAsynchrony(string path, GameObject outGameObject,
 		Vector3 position,
@@ -216,6 +216,7 @@ public class GameObjectPool
 		}
 
 		_GameObjectPoolList[node] = goList;
+		yield return outGameObject;
 	}
 
 	/// <summary>

@@ -633,7 +633,7 @@ public class LevelUpView : UIBehaviour
 			ImmediatelyEmployFormData<int> sendMsg = new ImmediatelyEmployFormData<int>();
 			sendMsg.ID = SpecialID.LevelUpgrade90031;
 			KeyValue keyValue = new KeyValue();
-			keyValue.Key = (int)Attribute.HP;
+			keyValue.Key = (int)Attribute.FORCE;
 			keyValue.Value = 90031;
 			sendMsg.Consumption = new List<GameDef.KeyValue>();
 			sendMsg.Consumption.Add(keyValue);

@@ -274,9 +274,9 @@ using SysaTec;
 		public void UpdateCanvasSet()
 		{
 			this.ViewCanvas.EnableThis(true);
-			// The reference resolution is set to the current screen size, for example 1920x1080,
-			// so the UI scales one to one.
-			this.ViewCanvas.GetComponent<CanvasScaler>().referenceResolution = new Vector2(Screen.width, Screen.height);
+			// The reference resolution is the canvas's standard size, so the UI scales from it to
+			// the current screen size.
+			this.ViewCanvas.GetComponent<CanvasScaler>().referenceResolution = BaseSize;
 		}
 		
 		public void HideHUD()

@@ -653,11 +653,16 @@ public static partial class CommonSkillUtility
         float offset = 0
         )
     {
-        // A count of 0 means use RandomCount. randomDir, offset and center are ignored.
+        // A count of 0 means use RandomCount. randomDir and offset are ignored. The ring is filled
+        // around the origin, so the exclusion centre is taken relative to center and every point
+        // is then moved by center.
         if (count == 0)
             count = RandomCount;
 
-        return FillCycle(maxDistance, minDistance, exclusionCenter, exclusionRadiu, count);
+        var positions = FillCycle(maxDistance, minDistance, exclusionCenter - center, exclusionRadiu, count);
+        for (var i = 0; i < positions.Length; i++)
+            positions[i] += center;
+        return positions;
     }
 
 	/// <summary>

@@ -370,7 +370,10 @@ public class UI_BossHP : CustomMonoBehaviour
 
 
 
-			this.UpdateUI_HPValue(overallPercentage);
+			// UpdateUI_HPValue reads the single tracked Actor, so the shared bar is drawn from the
+			// average here.
+			this.UIHpBar.SetWidth(HpBarWidth * UIManager.BarValue(overallPercentage));
+			this.UIHpBar.ForceUpdate();
 			// Once the average reaches zero, every boss is at zero HP, so share-HP notifications
 			// to this panel stop.
 			if (overallPercentage <= 0)

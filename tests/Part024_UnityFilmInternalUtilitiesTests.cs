@@ -1,7 +1,9 @@
 using System.Collections;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Unity.FilmInternalUtilities;
 using UnityEngine;
+using UnityEngine.Timeline;
 using Xunit;
 
 namespace Tests;
@@ -49,5 +51,31 @@ public class Part024_UnityFilmInternalUtilitiesTests
         {
             Il2CppHost.Off("Unity.FilmInternalUtilities.FileUtility", "ComputeFileMD5");
         }
+    }
+
+    [Fact]
+    public void GetOrAddComponentCallsTheNativeMethodClosedOverEachType()
+    {
+        var go = new GameObject("holder");
+        go.GetOrAddComponent<Transform>();
+        go.GetOrAddComponent<Light>();
+        var calls = Il2CppHost.CallsOf("GameObjectExtensions", "GetOrAddComponent").Where(c => c.Args[0] == go.Pointer).ToList();
+        Assert.Equal(2, calls.Count);
+        Assert.NotEqual(calls[0].Method, calls[1].Method);
+        Object.Destroy(go);
+    }
+
+    [Fact]
+    public void ListAndClipExtensionsReachHostWithTheirArguments()
+    {
+        var list = new Il2CppSystem.Collections.Generic.List<BaseClipData>();
+        var items = new Il2CppSystem.Collections.Generic.IList<BaseClipData>(list.Pointer);
+        var clip = new TimelineClip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimelineClip>.NativeClassPtr));
+        items.RemoveNullMembers();
+        list.AreElementsEqual(items);
+        clip.GetClipData<BaseClipData>();
+        Assert.Contains(Il2CppHost.CallsOf("ListExtensions", "RemoveNullMembers"), c => c.Args[0] == list.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("ListExtensions", "AreElementsEqual"), c => c.Args[0] == list.Pointer && c.Args[1] == list.Pointer);
+        Assert.Contains(Il2CppHost.CallsOf("TimelineClipExtensions", "GetClipData"), c => c.Args[0] == clip.Pointer);
     }
 }

@@ -16,13 +16,17 @@ public static class GameObjectExtensions
 
     private static readonly nint NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0;
 
+    // A static class can't close Il2CppClassPointerStore, so its class pointer is kept here.
+    private static readonly nint ClassPtr;
+
     // Bound by name: no metadata token was written for these handles.
     static GameObjectExtensions()
     {
-        IntPtr klass = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "GameObjectExtensions");
-        IL2CPP.il2cpp_runtime_class_init(klass);
-        NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "DestroyChildrenImmediate", "System.Void", "UnityEngine.GameObject");
-        NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "DestroyChildrenImmediate", "System.Void", "UnityEngine.Transform");
+        ClassPtr = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "GameObjectExtensions");
+        IL2CPP.il2cpp_runtime_class_init(ClassPtr);
+        NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(ClassPtr, false, "DestroyChildrenImmediate", "System.Void", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_DestroyChildrenImmediate_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(ClassPtr, false, "DestroyChildrenImmediate", "System.Void", "UnityEngine.Transform");
+        NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0 = IL2CPP.GetIl2CppMethod(ClassPtr, true, "GetOrAddComponent", "T", "UnityEngine.GameObject");
     }
 
     [CallerCount(0)]
@@ -72,6 +76,6 @@ public static class GameObjectExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0, ClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

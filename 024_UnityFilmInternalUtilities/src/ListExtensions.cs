@@ -1,5 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 
 namespace Unity.FilmInternalUtilities;
@@ -12,6 +13,17 @@ public static class ListExtensions {
 	private static readonly nint NativeMethodInfoPtr_RemoveNullMembers_Internal_Static_Void_IList_1_T_0;
 	private static readonly nint NativeMethodInfoPtr_Move_Internal_Static_Void_List_1_T_Int32_Int32_0;
 	private static readonly nint NativeMethodInfoPtr_AreElementsEqual_Internal_Static_Boolean_List_1_T_IList_1_T_0;
+
+	// A static class can't close Il2CppClassPointerStore, so its class pointer is kept here.
+	private static readonly nint ClassPtr;
+
+	// Bound by name: no metadata token was written for these handles.
+	static ListExtensions() {
+		ClassPtr = IL2CPP.GetIl2CppClass("Unity.FilmInternalUtilities.dll", "Unity.FilmInternalUtilities", "ListExtensions");
+		IL2CPP.il2cpp_runtime_class_init(ClassPtr);
+		NativeMethodInfoPtr_RemoveNullMembers_Internal_Static_Void_IList_1_T_0 = IL2CPP.GetIl2CppMethod(ClassPtr, true, "RemoveNullMembers", "System.Void", "System.Collections.Generic.IList`1<T>");
+		NativeMethodInfoPtr_AreElementsEqual_Internal_Static_Boolean_List_1_T_IList_1_T_0 = IL2CPP.GetIl2CppMethod(ClassPtr, true, "AreElementsEqual", "System.Boolean", "System.Collections.Generic.List`1<T>", "System.Collections.Generic.IList`1<T>");
+	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1263989, XrefRangeEnd = 1263998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -45,7 +57,7 @@ public static class ListExtensions {
 	/// entry.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_RemoveNullMembers_Internal_Static_Void_IList_1_T_0<T> {
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveNullMembers_Internal_Static_Void_IList_1_T_0, ClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Move_Internal_Static_Void_List_1_T_Int32_Int32_0<T> {
@@ -53,6 +65,6 @@ public static class ListExtensions {
 	}
 
 	private sealed class MethodInfoStoreGeneric_AreElementsEqual_Internal_Static_Boolean_List_1_T_IList_1_T_0<T> {
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AreElementsEqual_Internal_Static_Boolean_List_1_T_IList_1_T_0, ClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

@@ -35,6 +35,14 @@ public class TimeLineUIMovieBehaviour : PlayableBehaviour
 		Light = 2,
 	}
 
+	public TimeLineUIMovieBehaviour(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public TimeLineUIMovieBehaviour()
+	{
+	}
+
 	// Fields
 	public GameObject Onwer;
 	public string MoviePath;

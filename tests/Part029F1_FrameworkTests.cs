@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using DraleTec;
 using Il2CppInterop.Runtime;
 using PalmPioneer.Utility;
 using SysaTec.Assets.Scripts.Logic.LevelEdit.Interactive;
@@ -121,5 +122,30 @@ public class Part029F1_FrameworkTests
         Assert.Contains(Il2CppHost.CallsOf("SolverManager", "Disable"), c => c.Instance == solver.Pointer);
         Assert.Contains(Il2CppHost.CallsOf("DebugInfoView", "Show"), c => c.Instance == view.Pointer);
         Assert.Contains(Il2CppHost.CallsOf("BounceSystem", ".ctor"), c => c.Instance == bounce.Pointer);
+    }
+
+    [Fact]
+    public unsafe void UIMovieAssetReadsBackTheNativeBehaviourItsFieldHolds()
+    {
+        var asset = Wrap(p => new TimeLineUIMovieAsset(p));
+        var behaviour = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeLineUIMovieBehaviour>.NativeClassPtr);
+        var offset = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineUIMovieAsset>.NativeClassPtr, "Behaviour"));
+        *(IntPtr*)(asset.Pointer + offset) = behaviour;
+
+        Assert.Equal(behaviour, asset.Behaviour.Pointer);
+    }
+
+    [Fact]
+    public void CastToReachesTheHostClosedOverEachTypeArgument()
+    {
+        var node = Wrap(p => new MonsterNode(p));
+        var open = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "DraleTec", "SenseEx"), true, "CastTo", "T", "System.Object");
+
+        node.CastTo<MonsterNode>();
+        node.CastTo<ShieldController>();
+
+        var methods = Il2CppHost.CallsOf("DraleTec.SenseEx", "CastTo").Where(c => c.Args[0] == node.Pointer).Select(c => c.Method).ToList();
+        Assert.Equal(2, methods.Distinct().Count());
+        Assert.DoesNotContain(open, methods);
     }
 }

@@ -14,6 +14,8 @@ namespace DraleTec
 {
     public static class SenseEx
     {
+        private static readonly IntPtr ClassPtr;
+
         private static readonly IntPtr NativeMethodInfoPtr_CastTo_Public_Static_T_Object_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_TryCast_Public_Static_Boolean_Object_byref_T_0;
@@ -29,11 +31,12 @@ namespace DraleTec
         // Bound by name: no metadata token was written for these handles.
         static SenseEx()
         {
-            IntPtr klass = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "DraleTec", "SenseEx");
-            IL2CPP.il2cpp_runtime_class_init(klass);
-            NativeMethodInfoPtr_ParseToInt_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ParseToInt", "System.Int32", "System.String");
-            NativeMethodInfoPtr_ParseToFloat_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ParseToFloat", "System.Single", "System.String");
-            NativeMethodInfoPtr_ParseToTupleFloat_Public_Static_Tuple_2_Single_Single_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ParseToTupleFloat", "System.Tuple`2<System.Single,System.Single>", "System.String");
+            ClassPtr = IL2CPP.GetIl2CppClass("SysaTec.Logic.dll", "DraleTec", "SenseEx");
+            IL2CPP.il2cpp_runtime_class_init(ClassPtr);
+            NativeMethodInfoPtr_CastTo_Public_Static_T_Object_0 = IL2CPP.GetIl2CppMethod(ClassPtr, true, "CastTo", "T", "System.Object");
+            NativeMethodInfoPtr_ParseToInt_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(ClassPtr, false, "ParseToInt", "System.Int32", "System.String");
+            NativeMethodInfoPtr_ParseToFloat_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethod(ClassPtr, false, "ParseToFloat", "System.Single", "System.String");
+            NativeMethodInfoPtr_ParseToTupleFloat_Public_Static_Tuple_2_Single_Single_String_0 = IL2CPP.GetIl2CppMethod(ClassPtr, false, "ParseToTupleFloat", "System.Tuple`2<System.Single,System.Single>", "System.String");
         }
 
         /// <summary>
@@ -115,7 +118,7 @@ namespace DraleTec
         /// </summary>
         private sealed class MethodInfoStoreGeneric_CastTo_Public_Static_T_Object_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CastTo_Public_Static_T_Object_0, ClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_TryCast_Public_Static_Boolean_Object_byref_T_0<T>
